@@ -1,0 +1,16 @@
+using UnityEngine;
+
+/// <summary>
+/// Only caches its transform.
+/// </summary>
+public class SeaHurt : MonoBehaviour 
+{
+	private Transform mTrans;
+
+	// Use this for initialization
+	void Awake () 
+	{
+		mTrans = transform;
+	}
+	
+}
