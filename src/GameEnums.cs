@@ -190,6 +190,7 @@ public enum CoinListID
 	COINLIST_ID_24 = 24,
 	COINLIST_ID_25 = 25,
 	COINLIST_ID_26 = 26,
+	Route1 = 100,
 }
 
 public enum CoinListLevel
@@ -490,6 +491,7 @@ public enum PANEL_NAME
 	PKCONTRASTPANEL = 18,
 	PKCHAMPIONPANEL = 19,
 	PKLOSEORGIVEUPPANEL = 20,
+	NONE_PANEL = 21,
 }
 
 public enum PAY_CHANNEL

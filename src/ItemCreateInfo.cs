@@ -1,4 +1,5 @@
 using UnityEngine;
+using GameLogicNew.ItemLogic;
 
 /// <summary>
 /// Where an item spawns and what type it is. Rate defaults to 100.

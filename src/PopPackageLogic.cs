@@ -3,6 +3,7 @@ using UnityEngine;
 using GameLogicNew.RoleLogicNew;
 using GameLogicNew.RoleLogicNew.AchieveSystem;
 using LitJson;
+using GameLogicNew.ItemLogic;
 
 /// <summary>
 /// Drives the shop's offer popups. Most Show methods open a popup only when

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using GameLogicNew.ItemLogic;
 
 /// <summary>
 /// 当游戏长度满足进入排行榜条件时，点击check，会弹出本ui

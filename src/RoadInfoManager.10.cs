@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using GameLogicNew.ItemLogic;
 /*
 	道路情報管理クラス
 */

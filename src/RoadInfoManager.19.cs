@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using GameLogicNew.ItemLogic;
 
 /// <summary>
 /// 赛道管理 ROAD_HIGH_VERYHARD

@@ -5,6 +5,7 @@ using INGAME.STUDYITEM;
 using ErrorDataType;
 using LitJson;
 using StaticMemberInGame;
+using GameLogicNew.ItemLogic;
 
 
 public partial class RoadInfoManager{

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using GameLogicNew.ItemLogic;
 
 public partial class RoadInfoManager
 {

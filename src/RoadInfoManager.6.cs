@@ -1,5 +1,7 @@
 using UnityEngine;
 using GameLogicNew;
+using ItemLogic = GameLogicNew.ItemLogic;
+using GameLogicNew.ItemLogic;
 
 public partial class RoadInfoManager
 {

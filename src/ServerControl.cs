@@ -54,10 +54,6 @@ public class ServerCommon
     }
 }
 
-public delegate void EventResultWithServerInfo(ServerInfo _serverInfo);
-public delegate void EventResultNoParam();
-public delegate void EventResult(string[]result);
-
 public class ServerInfo
 {
 	public string id;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using GameLogicNew.ItemLogic;
 
 /// <summary>
 /// 算术游戏道具工具

@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using GameLogicNew;
+using GameLogicNew.ItemLogic;
 
 public class UnLockCharacterWin : MonoBehaviour
 {

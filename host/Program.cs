@@ -1,0 +1,56 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// `dotnet run --project host`: starts the game and reads the player's hands from standard input,
+/// one command a line: tap &lt;Component&gt; &lt;Method&gt;, swipe left|right|up|down, frames N, show, quit.
+/// </summary>
+public static class Program
+{
+	public static int Main(string[] args)
+	{
+		GameScene.Start();
+		Engine.Frame();
+		string line;
+		while (!Engine.QuitRequested && (line = Console.ReadLine()) != null)
+		{
+			string[] w = line.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+			if (w.Length == 0)
+			{
+				continue;
+			}
+			switch (w[0])
+			{
+			case "tap":
+				if (w.Length == 3)
+				{
+					GameScene.Tap(w[1], w[2]);
+				}
+				else
+				{
+					Console.WriteLine("usage: tap <Component> <Method>");
+				}
+				break;
+			case "swipe":
+				if (w.Length != 2 || !GameScene.Swipe(w[1]))
+				{
+					Console.WriteLine("usage: swipe left|right|up|down");
+				}
+				break;
+			case "frames":
+				int n;
+				Engine.Frames(w.Length > 1 && int.TryParse(w[1], out n) ? n : 1);
+				break;
+			case "show":
+				Console.Write(GameScene.Show());
+				break;
+			case "quit":
+				return 0;
+			default:
+				Console.WriteLine("commands: tap <Component> <Method>, swipe left|right|up|down, frames N, show, quit");
+				break;
+			}
+		}
+		return 0;
+	}
+}

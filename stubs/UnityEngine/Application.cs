@@ -1,0 +1,70 @@
+// Stand-in for the Unity engine's Application, Screen, Input and Debug, written for this project (not
+// Unity's code). Level loads, quitting and URLs go to the host through Engine's handlers.
+using System;
+using System.IO;
+
+namespace UnityEngine
+{
+    public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
+    public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11, LinuxPlayer = 13 }
+
+    public static class Application
+    {
+        public static string loadedLevelName { get; internal set; } = "";
+        public static bool isPlaying { get { return true; } }
+        public static bool isEditor { get { return false; } }
+        public static RuntimePlatform platform { get { return RuntimePlatform.Android; } }
+        public static NetworkReachability internetReachability { get { return Engine.InternetReachability; } }
+        public static string persistentDataPath { get { return Path.Combine(Directory.GetCurrentDirectory(), "persistent"); } }
+        public static string dataPath { get { return Directory.GetCurrentDirectory(); } }
+        public static int targetFrameRate { get; set; } = -1;
+
+        public static void Quit() { Engine.Quit(); }
+        public static void OpenURL(string url) { Engine.OpenURLHandler?.Invoke(url); }
+        public static void LoadLevel(string name) { Engine.LoadLevel(name); }
+        // Without build settings a level index has no name: the handler gets the index as text.
+        public static void LoadLevel(int index) { Engine.LoadLevel(index.ToString()); }
+    }
+
+    public static class SleepTimeout
+    {
+        public const int NeverSleep = -1;
+        public const int SystemSetting = -2;
+    }
+
+    public static class Screen
+    {
+        public static int width { get; set; } = 1280;
+        public static int height { get; set; } = 720;
+        public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
+    }
+
+    public static class Input
+    {
+        public static bool multiTouchEnabled { get; set; } = true;
+        public static int touchCount { get { return 0; } }
+        public static Vector3 mousePosition { get { return Vector3.zero; } }
+        public static bool GetMouseButton(int button) { return false; }
+        public static bool GetMouseButtonDown(int button) { return false; }
+        public static bool GetMouseButtonUp(int button) { return false; }
+        public static bool GetKey(KeyCode key) { return false; }
+        public static bool GetKeyDown(KeyCode key) { return false; }
+        public static bool GetKeyUp(KeyCode key) { return false; }
+    }
+
+    public enum KeyCode { None = 0, Escape = 27, Space = 32, UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276 }
+
+    public static class Debug
+    {
+        public static void Log(object message) { Console.Out.WriteLine(Text(message)); }
+        public static void LogWarning(object message) { Console.Out.WriteLine("Warning: " + Text(message)); }
+        public static void LogError(object message) { Console.Out.WriteLine("Error: " + Text(message)); }
+        public static void LogException(Exception e) { Console.Out.WriteLine("Error: " + e); }
+        public static void Log(object message, Object context) { Log(message); }
+        public static void LogWarning(object message, Object context) { LogWarning(message); }
+        public static void LogError(object message, Object context) { LogError(message); }
+        public static void DrawLine(Vector3 start, Vector3 end, Color color = default(Color), float duration = 0f) { }
+        public static void DrawRay(Vector3 start, Vector3 dir, Color color = default(Color), float duration = 0f) { }
+        static string Text(object m) { return m == null ? "Null" : m.ToString(); }
+    }
+}
