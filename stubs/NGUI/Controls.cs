@@ -7,12 +7,11 @@ public class UIButton : MonoBehaviour
 {
     public static UIButton current;
     public List<EventDelegate> onClick = new List<EventDelegate>();
-    public GameObject tweenTarget;
     [SerializeField] string mNormalSprite;
     public string hoverSprite, pressedSprite, disabledSprite;
     bool disabled;
 
-    UISprite TargetSprite { get { return (tweenTarget != null ? tweenTarget : gameObject).GetComponent<UISprite>(); } }
+    UISprite TargetSprite { get { return GetComponent<UISprite>(); } }
 
     // Setting the normal sprite shows it at once, as NGUI does for a button in its normal state.
     public string normalSprite

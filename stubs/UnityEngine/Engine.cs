@@ -88,16 +88,17 @@ namespace UnityEngine
         }
 
         // ---- calling methods by name ----
-        static readonly Dictionary<(Type, string), MethodInfo[]> methodCache = new Dictionary<(Type, string), MethodInfo[]>();
+        static readonly Dictionary<(Type, string), (MethodInfo m, Type[] ps)[]> methodCache = new Dictionary<(Type, string), (MethodInfo, Type[])[]>();
 
-        static MethodInfo[] Methods(Type t, string name)
+        // The methods with that name, most derived first (an override hides what it overrides).
+        static (MethodInfo m, Type[] ps)[] Methods(Type t, string name)
         {
             if (methodCache.TryGetValue((t, name), out var ms)) return ms;
             var list = new List<MethodInfo>();
             for (var b = t; b != null && b != typeof(object); b = b.BaseType)
                 list.AddRange(b.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
                     .Where(m => m.Name == name && !m.IsGenericMethodDefinition && !list.Any(o => m.IsVirtual && o.GetBaseDefinition() == m.GetBaseDefinition())).ToArray());
-            return methodCache[(t, name)] = list.ToArray();
+            return methodCache[(t, name)] = list.Select(m => (m, m.GetParameters().Select(p => p.ParameterType).ToArray())).ToArray();
         }
 
         // Calls the method with that name on the target: the overload taking the arguments given,
@@ -106,15 +107,18 @@ namespace UnityEngine
         {
             args = args ?? new object[0];
             MethodInfo m = null;
-            foreach (var c in Methods(target.GetType(), name))
+            bool withArgs = false;
+            foreach (var (c, ps) in Methods(target.GetType(), name))
             {
-                var ps = c.GetParameters();
-                if (ps.Length == args.Length && ps.Select((p, i) => args[i] == null ? !p.ParameterType.IsValueType : p.ParameterType.IsInstanceOfType(args[i])).All(ok => ok)) { m = c; break; }
+                bool fits = ps.Length == args.Length;
+                for (int i = 0; fits && i < ps.Length; i++)
+                    fits = args[i] == null ? !ps[i].IsValueType : ps[i].IsInstanceOfType(args[i]);
+                if (fits) { m = c; withArgs = ps.Length > 0; break; }
                 if (ps.Length == 0 && m == null) m = c;
             }
             found = m != null;
             if (m == null) return null;
-            try { return m.Invoke(m.IsStatic ? null : target, m.GetParameters().Length == 0 ? null : args); }
+            try { return m.Invoke(m.IsStatic ? null : target, withArgs ? args : null); }
             catch (TargetInvocationException e) { ExceptionHandler?.Invoke(e.InnerException ?? e); return null; }
         }
 
@@ -172,7 +176,7 @@ namespace UnityEngine
             {
                 bool active = go.activeInHierarchy;
                 DestroyTree(go, active);
-                go.transform.parentT?.children.Remove(go.transform);
+                if (go.transform.parentT != null) RemoveRef(go.transform.parentT.children, go.transform);
                 go.transform.parentT = null;
             }
             else if (obj is Transform) Debug.LogError("Can't destroy Transform component of '" + obj.name + "'.");
@@ -183,7 +187,7 @@ namespace UnityEngine
                     if (mb.enabled && c.gameObject.activeInHierarchy) Send(mb, "OnDisable");
                     Send(mb, "OnDestroy");
                 }
-                c.gameObject.components.Remove(c);
+                RemoveRef(c.gameObject.components, c);
                 Unregister(c);
             }
             else obj.destroyed = true;
@@ -198,7 +202,7 @@ namespace UnityEngine
             foreach (var ch in go.transform.children.ToArray()) DestroyTree(ch.gameObject, active && ch.gameObject.activeSelf);
             foreach (var c in go.components) Unregister(c);
             go.destroyed = true;
-            objects.Remove(go);
+            RemoveRef(objects, go);
         }
 
         static void Unregister(Component c)
@@ -206,10 +210,17 @@ namespace UnityEngine
             c.destroyed = true;
             if (c is MonoBehaviour mb)
             {
-                behaviours.Remove(mb);
+                RemoveRef(behaviours, mb);
                 timers.RemoveAll(t => ReferenceEquals(t.owner, mb));
                 StopCoroutinesOf(mb);
             }
+        }
+
+        // Removes by reference: Unity's Equals calls any two destroyed objects equal.
+        internal static void RemoveRef<T>(List<T> list, T item) where T : class
+        {
+            int i = list.FindIndex(x => ReferenceEquals(x, item));
+            if (i >= 0) list.RemoveAt(i);
         }
 
         static void ProcessDestroys()

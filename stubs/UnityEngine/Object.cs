@@ -104,7 +104,7 @@ namespace UnityEngine
             var list = new List<FieldInfo>();
             for (var b = t; b != null && b.Assembly != typeof(Object).Assembly; b = b.BaseType)
                 list.AddRange(b.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                    .Where(f => !f.IsInitOnly && !f.FieldType.IsPrimitive && f.FieldType != typeof(string) && !f.FieldType.IsEnum));
+                    .Where(f => !f.IsInitOnly && !f.FieldType.IsValueType && f.FieldType != typeof(string)));
             return fieldCache[t] = list.ToArray();
         }
 

@@ -40,7 +40,7 @@ namespace UnityEngine
             for (var a = p; a != null; a = a.parentT) if (ReferenceEquals(a, this)) return; // no cycles
             Vector3 pos = position, scale = lossyScale; Quaternion rot = rotation;
             bool wasActive = gameObject.activeInHierarchy;
-            parentT?.children.Remove(this);
+            if (parentT != null) Engine.RemoveRef(parentT.children, this);
             parentT = p;
             p?.children.Add(this);
             if (worldPositionStays)
