@@ -152,6 +152,13 @@ public class ActivityLogic : MonoBehaviour
         GemRate = 1f;
     }
 
+    // 记下界面, 经传入的请求者请求活动信息, 结果交给onSuccess/onFail
+    public void FetchInfo(string _idg, string _secretKey, string _channelID, Func<string, Action<string>, Action<string>, IEnumerator> _request, IActivityView _view)
+    {
+        activityView = _view;
+        StartCoroutine(_request(url, onSuccess, onFail));
+    }
+
     private void onSuccess(string _param)
     {
         this.tickEnable = true;

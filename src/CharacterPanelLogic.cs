@@ -523,8 +523,7 @@ public class CharacterPanelLogic : MonoBehaviour
             UnlockSucRoleIcon[i].SetActive(false);
         }
 
-        // Here the icon array is indexed by the hero type itself, with no offset.
-        UnlockSucRoleIcon[_RoleType].SetActive(true);
+        UnlockSucRoleIcon[_RoleType - 1].SetActive(true);
 
         text_UnlockSucRoleName.SetText(RolePropertyManager.m_pIns.GetRoleName(_RoleType));
 

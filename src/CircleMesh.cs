@@ -51,7 +51,7 @@ public class CircleMesh : MonoBehaviour
 			_circleColor[i*2] = Color.white;
 			_circleColor[i*2+1] = Color.white;
 			
-			float ratio = 1/(float)(_numberOfSlice-1);
+			float ratio = _numberOfSlice > 1 ? 1/(float)(_numberOfSlice-1) : 0;
 			_circleUV[i*2] = new Vector2(1-i*ratio,1);
 			_circleUV[i*2+1] = new Vector2(1-i*ratio,0);
 		}

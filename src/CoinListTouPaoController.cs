@@ -33,13 +33,13 @@ public class CoinListTouPaoController : TouPaoLogicBase
 	
 	public override void Update ()
 	{
-		if (InGameUIManager.mIsGameOver || Time.timeScale == 0)
+		if (GameUIController.m_pIns.m_PauseGame || Time.timeScale == 0)
 			return;
 
 		if (m_state != CoinState.Coin_Sorb) {
 			// While waiting, the coin moves along world z at the director's speed so it stays with
 			// the scrolling road.
-			mTrans.Translate (0, 0, GameDirector.Instance.MySpeed * Time.deltaTime, Space.World);
+			mTrans.Translate (0, 0, SpeedManager.m_pIns.speed * Time.deltaTime, Space.World);
 		} else {
 			Vector3 mPos = mTrans.position;
 			Vector3 direction = m_player.transform.position - mPos;

@@ -343,6 +343,8 @@ public enum HERO_STATE : uint
 	UNLOCK = 0u,
 	ACTIVE = 1u,
 	EQUIP = 2u,
+	//未拥有（锁定）
+	NOTACTIVE = 3u,
 }
 
 /// <summary>
@@ -497,6 +499,37 @@ public enum PANEL_NAME
 public enum PAY_CHANNEL
 {
 	PC_THREENET = 0,
+	ALL_THREE_PLAT = PC_THREENET,
+}
+
+/// <summary>
+/// Payment products; the value is the SDK's product index.
+/// </summary>
+public enum PayType
+{
+	Item1 = 1,
+	Item2 = 2,
+	Item3 = 3,
+	Item4 = 4,
+	Item5 = 5,
+	Item6 = 6,
+	Item7 = 7,
+	Item8 = 8,
+	Item9 = 9,
+	Item10 = 10,
+	Item11 = 11,
+	Item12 = 12,
+	Item13 = 13,
+	Item14 = 14,
+	Item15 = 15,
+	Item16 = 16,
+	Item17 = 17,
+	Item18 = 18,
+	Item19 = 19,
+	Item20 = 20,
+	Item21 = 21,
+	Item22 = 22,
+	Item23 = 23,
 }
 
 public enum PKEND_TYPE

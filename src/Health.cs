@@ -17,42 +17,43 @@ public class Health : MonoBehaviour
 
 	void OnTriggerEnter (Collider col) 
 	{
-		if(col.tag == TagsMgr.Tag_Mine_Line || col.tag == TagsMgr.Tag_TouPao_Safety_Line)
+		if(col.tag == CommonStr.Instance.Tag_Mine_Line || col.tag == CommonStr.Instance.Tag_TouPao_Safety_Line)
 		{
 			//前轨道
-			switch(DataHold.Instance().UpdateDeathType)
+			switch(DeathControl.m_pIns.CurDeathType)
 			{
 			case DEATH_TYPE.BURN:
-				DataHold.Instance().UpdateDeathType = DEATH_TYPE.BURN;
+				DeathControl.m_pIns.CurDeathType = DEATH_TYPE.BURN;
 				break;
 			}
 		}
 		// Past this point nothing runs after game over, so the finish screen opens only once.
-		if(InGameUIManager.Instance == null || InGameUIManager.mIsGameOver == true)
+		if(GameUIController.m_pIns == null || GameUIController.m_pIns.m_PauseGame == true)
 			return;
 		//显示失败面板			
-		if(col.tag == TagsMgr.Tag_Health)//若碰到健康线
+		if(col.tag == CommonStr.Instance.Tag_Health)//若碰到健康线
 		{
 			//do health
 			if(col.name == "FinalHealth00")
 			{
-				InGameUIManager.Instance.OverAndShowPanel (PANEL_NAME.FINISH_PANEL);
-				DataHold.Instance().ClearItemInfo();
+				GameUIController.m_pIns.PauseGame(true);
+				GameUIController.m_pIns.RealDeath();
+				RoleLogic.m_pIns.ItemModuleObj.EndAllItem();
 				bool isNewRecord = false;
 				int mScore = 0;
 				int mCoin = 0;
 				int mDistance = 0;
-				if(GameDirector.Instance != null)
+				if(RoleRunLogic.m_pIns != null)
 				{
-					int tempScore = GameDirector.Instance.GetCurrentPlayerScore();//当前游戏分数
-					int tempCh = GameDirector.Instance.GetCurrentPlayerNote();
-					int tempDis = InGameUIManager.Instance.GameSumDis;
+					int tempScore = RoleRunLogic.m_pIns.CurStatisticsInfo.Score;//当前游戏分数
+					int tempCh = RoleRunLogic.m_pIns.CurStatisticsInfo.Gold;
+					int tempDis = (int)RoleRunLogic.m_pIns.CurStatisticsInfo.Length;
 					
 					// The best score is saved only when strictly beaten; a tie is not a new
 					// record.
-					if(LocalSave.Instance().Score < tempScore)
+					if(GameRunningData.m_pIns.SingleStatisticsInfo.Score < tempScore)
 					{
-						LocalSave.Instance().Score = tempScore;
+						GameRunningData.m_pIns.SingleStatisticsInfo.Score = tempScore;
 						isNewRecord = true;
 					}
 					
@@ -60,8 +61,8 @@ public class Health : MonoBehaviour
 					mCoin = tempCh;
 					mDistance = tempDis;
 				}
-				// Without a GameDirector, the screen shows zeros and no record.
-				FinishPanelController.Instance.StartFinishShow(isNewRecord, mScore, mCoin, mDistance);
+				// Without a RoleRunLogic, there is no record.
+				FinishPanelLogic.m_pIns.newHisRecord = isNewRecord;
 			}
 			
 		}

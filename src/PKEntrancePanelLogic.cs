@@ -339,6 +339,7 @@ public class PKEntrancePanelLogic : MonoBehaviour
         //降低背景音乐音量
         AudioManager.m_pIns.UpdateMusicVolume(0.25f);
         // Music is lowered here and not restored in this class.
+        PKLogic.m_pIns.SetTurnResult(_win);
         if (_win)
         {
             SoundController.m_pIns.PlaySoundByName("PK_Win");
@@ -365,6 +366,7 @@ public class PKEntrancePanelLogic : MonoBehaviour
     {
         GameOverObj.SetActive(false);
         MainPanelLogic.m_pIns.Invoke_ResurrectNoReturn();
+        PKLogic.m_pIns.ShowTurnResult();
     }
 
     void playSpecialEffect()

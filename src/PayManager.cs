@@ -300,12 +300,12 @@ public class PayManager : MonoBehaviour
         CharacterPanelLogic.m_pIns.ShowCouldUpdateNumber();
         if (tCurrencyType == CoinID)
         {
-            int tIndex = _payType == PayType.Item22 ? 3 : (int)_payType - (int)PayType.Item6;
+            int tIndex = _payType == PayType.Item22 ? 3 : _payType == PayType.Item16 ? 2 : (int)_payType - (int)PayType.Item6;
             PopPackageLogic.m_pIns.ShowSuccessBuy(CURRENCY_TYPE.GOLD, ShopItemMap[_payType].Value, tIndex);
         }
         else if (tCurrencyType == GemID)
         {
-            int tIndex = _payType == PayType.Item23 ? 3 : (int)_payType - (int)PayType.Item9;
+            int tIndex = _payType == PayType.Item23 ? 3 : _payType == PayType.Item17 ? 2 : (int)_payType - (int)PayType.Item9;
             PopPackageLogic.m_pIns.ShowSuccessBuy(CURRENCY_TYPE.GEM, ShopItemMap[_payType].Value, tIndex);
         }
         else
@@ -395,11 +395,11 @@ public class PayManager : MonoBehaviour
                     callbackPurchaseCurrencySuccess(PayType.Item17);
                     break;
                 case PayType.Item18:
-                    AcceptPurchaseItem(PayType.Item18);
+                    AcceptPurchaseItem(PayType.Item4);
                     PopPackageLogic.m_pIns.GetSuperPackage();
                     break;
                 case PayType.Item19:
-                    AcceptPurchaseItem(PayType.Item19);
+                    AcceptPurchaseItem(PayType.Item12);
                     CharacterPanelLogic.m_pIns.BuyIconFaceSuccess();
                     FinishPanelLogic.m_pIns.HidePackage();
                     break;

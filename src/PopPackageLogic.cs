@@ -125,7 +125,7 @@ public class PopPackageLogic : MonoBehaviour {
 			SpecialOfferBtn.SetActive(true);
 		}
 
-		if( PGIAPManager.sharedInstance.payChannel != PGChannel.ThreeNetChannel_TYPE ){
+		if( PGIAPManager.sharedInstance.payChannel != PAY_CHANNEL.PC_THREENET ){
 			MoreGameBtnForEgame.SetActive( false );
 		}
 
@@ -156,7 +156,7 @@ public class PopPackageLogic : MonoBehaviour {
 			{
 				ReviveShow[i].SetActive( _isReviver );
 			}
-			for( int i = 0; i < ReviveShow.Length; ++i )
+			for( int i = 0; i < NormalShow.Length; ++i )
 			{
 				NormalShow[i].SetActive( !_isReviver );
 			}
@@ -282,7 +282,7 @@ public class PopPackageLogic : MonoBehaviour {
 	public void ShowIconFaceMainPackage()
 	{
 		// Offered only while this hero is still locked, so buyers never see it again.
-		if(GameRunningData.m_pIns.LoadedHeroInfoMap[GameLogicNew.RoleLogicNew.HeroType.IronFaceMan].RoleRunningInfoObj.HeroState==RolerState.Locked){
+		if(GameRunningData.m_pIns.LoadedHeroInfoMap[GameLogicNew.RoleLogicNew.HeroType.IronFaceMan].RoleRunningInfoObj.HeroState==HERO_STATE.NOTACTIVE){
 			
 			if( GameUIController.m_pIns.enableGameWin ){
 				IconFaceMainPackage.SetActive(true);
@@ -303,7 +303,7 @@ public class PopPackageLogic : MonoBehaviour {
 		int _curNeed;
 		int _chipNeed;
 
-		if(GameRunningData.m_pIns.LoadedHeroInfoMap[GameLogicNew.RoleLogicNew.HeroType.Panada].RoleRunningInfoObj.HeroState==RolerState.Locked){
+		if(GameRunningData.m_pIns.LoadedHeroInfoMap[GameLogicNew.RoleLogicNew.HeroType.Panada].RoleRunningInfoObj.HeroState==HERO_STATE.NOTACTIVE){
 			int _chipCost = 0;
 			
 			CurrencyTypeValuePair[] _OtherRoleCostArray = GameRunningData.m_pIns.ComputeUnlockNeed(GameLogicNew.RoleLogicNew.HeroType.Panada);
@@ -663,7 +663,7 @@ public class PopPackageLogic : MonoBehaviour {
 		showAllHero = true;
 
 		if(ActivityLogic.m_pIns.IsSuperRoleActive()){
-			if(GameRunningData.m_pIns.LoadedHeroInfoMap[GameLogicNew.RoleLogicNew.HeroType.IronFaceMan].RoleRunningInfoObj.HeroState != GameLogicNew.RoleLogicNew.RolerState.Locked)
+			if(GameRunningData.m_pIns.LoadedHeroInfoMap[GameLogicNew.RoleLogicNew.HeroType.IronFaceMan].RoleRunningInfoObj.HeroState != HERO_STATE.NOTACTIVE)
 			{
 				tProba -= 0.25f;
 				showIron = false;
@@ -675,7 +675,7 @@ public class PopPackageLogic : MonoBehaviour {
 			}
 		}
 		else{
-			if(GameRunningData.m_pIns.LoadedHeroInfoMap[GameLogicNew.RoleLogicNew.HeroType.IronFaceMan].RoleRunningInfoObj.HeroState != GameLogicNew.RoleLogicNew.RolerState.Locked){
+			if(GameRunningData.m_pIns.LoadedHeroInfoMap[GameLogicNew.RoleLogicNew.HeroType.IronFaceMan].RoleRunningInfoObj.HeroState != HERO_STATE.NOTACTIVE){
 				Debug.Log(GameRunningData.m_pIns.LoadedHeroInfoMap[GameLogicNew.RoleLogicNew.HeroType.IronFaceMan].RoleRunningInfoObj.HeroState);
 				tProba -= 0.6f;
 				showIron = false;
@@ -1212,7 +1212,7 @@ public class PopPackageLogic : MonoBehaviour {
 	{
 		PurchaseSurperBtn4Common.SetActive(true);
 		PurchaseSurperBtn4360.SetActive(true);
-		PurchaseBtn4Common.transform.localPosition = new Vector3( 88.4f, -182f, 0f );
+		PurchaseSurperBtn4Common.transform.localPosition = new Vector3( 88.4f, -182f, 0f );
 	}
 	
 	//----------------
@@ -1221,7 +1221,7 @@ public class PopPackageLogic : MonoBehaviour {
 
 	public void Invoke_MoreGame()
 	{
-		if(PGIAPManager.sharedInstance.payChannel == PGChannel.ThreeNetChannel_TYPE){
+		if(PGIAPManager.sharedInstance.payChannel == PAY_CHANNEL.PC_THREENET){
 			// The cast holds only for this channel, which is why it sits inside the check.
 			PayThreeNet obj = (PayThreeNet)PGIAPManager.sharedInstance.payInfo;
 			obj.More();
@@ -1260,6 +1260,16 @@ public class PopPackageLogic : MonoBehaviour {
 	{
 		RedeemGiftPanel.SetActive(false);
 		SoundController.m_pIns.PlaySoundByName("Button");
+	}
+	public void Invoke_SubmitRedeem()
+	{
+		StartCoroutine(requestRedeem(ServerCommon.LocalUrl("/redeem.php?code=" + Uri.EscapeDataString(CDK.value))));
+	}
+	System.Collections.IEnumerator requestRedeem(string _url)
+	{
+		WWW www = new WWW(_url);
+		yield return www;
+		if (www.error == null && !www.text.StartsWith("Error")) SuccessFunc(www.text); else ErrorFunc(www.error == null ? www.text : www.error);
 	}
 	public void Invoke_CloseRedeemFailedPanel()
 	{

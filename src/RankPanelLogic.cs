@@ -410,7 +410,7 @@ public class RankPanelLogic : MonoBehaviour
 
         //2、当涨名次的时候，会有一段对应的奖励过程，涉及很多累计计算
         //判断奖励是什么:发送奖励,更新currency,多钱、宝石分开算，收集条目有总和的文件
-        for (int i = RankLogic.m_pIns.LastRank; i > RankLogic.m_pIns.BestRank; i--)
+        for (int i = RankLogic.m_pIns.RiseFromRank; i > RankLogic.m_pIns.BestRank; i--)
         {
             Debug.Log("超过第" + (i - 1) + "的奖励");
             RankAward award = RankInfo.RankConfigLst[i - 2].Award;

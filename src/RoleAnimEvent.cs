@@ -99,7 +99,7 @@ public class RoleAnimEvent : MonoBehaviour
         }
 
         // 震动1
-        Vector3 euler = Quaternion.ToEulerAngles(CameraFocus.m_pIns.transform.localRotation);
+        Vector3 euler = CameraFocus.m_pIns.transform.localEulerAngles;
 
         // Flips the sign of the roll on each call, with a size from 1 to ShakeFactor, so the
         // camera rocks left and right. It starts at 0, so the first shake tilts negative.

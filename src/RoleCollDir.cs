@@ -13,7 +13,7 @@ public class RoleCollDir : MonoBehaviour
 	void Update ()
 	{
 		// Nothing is released while the game is over or time is paused.
-		if (InGameUIManager.mIsGameOver || Time.timeScale == 0)
+		if (GameUIController.m_pIns.m_PauseGame || Time.timeScale == 0)
 			return;
 		
 		if(transform.rigidbody.isKinematic == true && transform.rigidbody.velocity == Vector3.zero)

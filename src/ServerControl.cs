@@ -8,6 +8,18 @@ using LitJson;
 
 public class ServerCommon
 {
+    // 服务器地址设置(如 "http://127.0.0.1:5123"); 每个请求只发往这里, 未设置则不发(请求失败)
+    public static string BaseUrl = null;
+
+    public static string LocalUrl(string _url)
+    {
+        if (string.IsNullOrEmpty(BaseUrl))
+        {
+            return null;
+        }
+        int i = _url.StartsWith("/") ? 0 : _url.IndexOf('/', _url.IndexOf("//") + 2);
+        return BaseUrl.TrimEnd('/') + _url.Substring(i);
+    }
     
     public static string Md5Sum(string strToEncrypt)
     {
@@ -132,7 +144,7 @@ public partial class ServerControl : MonoBehaviour
         //兼容老版本
         if (results.Length >= 5)
         {
-            Inin360SDK(results[3]);
+            Inin360SDK(results[4]);
         }
         
         this.idg = results[0];
@@ -206,7 +218,7 @@ public partial class ServerControl : MonoBehaviour
     public IEnumerator RequestServer(string _url)
     {
         checkNetwork(); // network test
-        WWW wwwPost = new WWW(_url);
+        WWW wwwPost = new WWW(ServerCommon.LocalUrl(_url));
         float stop = Time.time + waitTime;
         while (!wwwPost.isDone && stop > Time.time)
         {

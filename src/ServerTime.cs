@@ -34,7 +34,7 @@ public class ServerTime : MonoBehaviour
     public IEnumerator RequestServerTime()
     {
 
-        WWW wwwPost = new WWW(url);
+        WWW wwwPost = new WWW(ServerCommon.LocalUrl(url));
         float stop = Time.time + waitTime;
         while (!wwwPost.isDone && stop > Time.time)
         {

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using GameLogicNew;
 using GameLogicNew.ItemLogic;
+using RoleLogicNew = GameLogicNew.RoleLogicNew;
 
 public class UnLockCharacterWin : MonoBehaviour
 {
@@ -110,6 +111,11 @@ public class UnLockCharacterWin : MonoBehaviour
         
         //以下函数内的遍历返回的count为元素数，不是value总数，故不合适简洁一些
         CurrencyTypeValuePair[] curNeedLst = GameRunningData.m_pIns.ComputeUnlockNeed(_roleType);
+        //已经解锁了
+        if (curNeedLst == null)
+        {
+            return;
+        }
         // Only the last pair is kept, so cType and NeedNum describe the final entry of curNeedLst.
         for (int i = 0; i < curNeedLst.Length; i++)
         {
@@ -171,7 +177,7 @@ public class UnLockCharacterWin : MonoBehaviour
                     {
                         costNum = 240;
                         costPrice = 29;
-                        curBuyIndex = 17;//1220 2号删档停止540售卖，1号接管540销售
+                        curBuyIndex = 23;//1220 2号删档停止540售卖，1号接管540销售
                     }
 
         }
@@ -206,7 +212,7 @@ public class UnLockCharacterWin : MonoBehaviour
                     {
                         costNum = 80000;
                         costPrice = 20;
-                        curBuyIndex = 16;
+                        curBuyIndex = 22;
                     }
         }
         #endregion
@@ -225,11 +231,6 @@ public class UnLockCharacterWin : MonoBehaviour
         // From here purchase mode stays on until OnExit clears it, so later entries skip the
         // direct-confirm branch.
         buyRoleIAP = true;
-        //已经解锁了
-        if (curNeedLst == null)
-        {
-            return;
-        }
 
         #region 是否够碎片，中断逻辑区分
         if (!ExMethod.IsCurrencyEnoughForDT(GameRunningData.m_pIns.CurrencyInfoMap, curNeedLst))

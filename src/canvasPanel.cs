@@ -26,10 +26,10 @@ public class canvasPanel : MonoBehaviour
 	{
 		// LateUpdate runs after the camera has moved this frame, so the canvas follows the final
 		// camera position.
-		if (InGameUIManager.Instance == null)
+		if (UILogic.m_pIns == null)
 			return;
 		
-		if (InGameUIManager.Instance.CurrentPanelName == PANEL_NAME.FINISH_PANEL) {
+		if (UILogic.m_pIns.CurPanelName == PANEL_NAME.FINISH_PANEL) {
 			Vector3 pos = Vector3.zero;
 			// On the finish panel the camera x and y are scaled by 90 into parent space. For
 			// example, camera x 2 gives local x 180.

@@ -62,7 +62,7 @@ public class dropCoinItem : MonoBehaviour
 	void Update ()
 	{
 		if (State != DropCoinState.Coin_Sorb) {
-			if (InGameUIManager.mIsGameOver || Time.timeScale == 0)
+			if (GameUIController.m_pIns.m_PauseGame || Time.timeScale == 0)
 				return;
 
 			// Only when no node is held does it pick the first non-empty record (header differs
@@ -113,7 +113,7 @@ public class dropCoinItem : MonoBehaviour
 					mTrans.Translate(direction * 30 * Time.deltaTime, Space.World);
 				}
 			} else {
-				var player = InGameUIManager.Instance.PlayerController;
+				var player = playerMgr.m_pIns;
 				if (null != player)
 				{
 					// When the records are used up, it continues from the last node of the
@@ -125,7 +125,7 @@ public class dropCoinItem : MonoBehaviour
 		} else {
 			// While sorbing, a game over or pause returns the coin to the pool at once instead of
 			// freezing it.
-			if (InGameUIManager.mIsGameOver || Time.timeScale == 0)
+			if (GameUIController.m_pIns.m_PauseGame || Time.timeScale == 0)
 			{
 				PoolManager.Pools["Coins"].Despawn(transform);
 				return;

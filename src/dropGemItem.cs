@@ -59,7 +59,7 @@ public class dropGemItem : MonoBehaviour
 	void Update ()
 	{
 		if (State != DropGemState.Gem_Sorb) {
-			if (InGameUIManager.mIsGameOver || Time.timeScale == 0)
+			if (GameUIController.m_pIns.m_PauseGame || Time.timeScale == 0)
 				return;
 
 			// 仅当目标记录为空对时 开始搜索目标记录
@@ -102,7 +102,7 @@ public class dropGemItem : MonoBehaviour
 					mTrans.Translate(direction * DropSpeed * Time.deltaTime, Space.World);
 				}
 			} else {
-				var player = InGameUIManager.Instance.PlayerController;
+				var player = playerMgr.m_pIns;
 				if (null != player)
 				{
 					// This continues on the player's record with the same index as the shared
@@ -113,7 +113,7 @@ public class dropGemItem : MonoBehaviour
 			}	
 		} else {
 			// A game over or pause sends a sorbing gem back to the "Gems" pool.
-			if (InGameUIManager.mIsGameOver || Time.timeScale == 0)
+			if (GameUIController.m_pIns.m_PauseGame || Time.timeScale == 0)
 			{
 				PoolManager.Pools["Gems"].Despawn(transform);
 				return;

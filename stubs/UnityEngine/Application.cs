@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's Application, Screen, Input and Debug, written for this project (not
 // Unity's code). Level loads, quitting and URLs go to the host through Engine's handlers.
 using System;
+using System.Collections.Generic;
 using System.IO;
 
 namespace UnityEngine
@@ -39,14 +40,38 @@ namespace UnityEngine
         public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
     }
 
+    // The pointer (mouse button 0, which a touch screen also drives) is the host's hands: QueuePointer
+    // gives its state for one coming frame each call; Engine.Frame takes the next one at its start.
     public static class Input
     {
+        static readonly Queue<KeyValuePair<bool, Vector3>> queued = new Queue<KeyValuePair<bool, Vector3>>();
+        static bool held, wasHeld;
+        static Vector3 pointer;
+
         public static bool multiTouchEnabled { get; set; } = true;
         public static int touchCount { get { return 0; } }
-        public static Vector3 mousePosition { get { return Vector3.zero; } }
-        public static bool GetMouseButton(int button) { return false; }
-        public static bool GetMouseButtonDown(int button) { return false; }
-        public static bool GetMouseButtonUp(int button) { return false; }
+        public static Vector3 mousePosition { get { return pointer; } }
+        public static bool GetMouseButton(int button) { return button == 0 && held; }
+        public static bool GetMouseButtonDown(int button) { return button == 0 && held && !wasHeld; }
+        public static bool GetMouseButtonUp(int button) { return button == 0 && !held && wasHeld; }
+        public static void QueuePointer(bool down, Vector3 position) { queued.Enqueue(new KeyValuePair<bool, Vector3>(down, position)); }
+        // A swipe in screen pixels: press at from, drag over two frames, release at to.
+        public static void QueueSwipe(Vector3 from, Vector3 to)
+        {
+            QueuePointer(true, from);
+            QueuePointer(true, Vector3.Lerp(from, to, 0.5f));
+            QueuePointer(true, to);
+            QueuePointer(false, to);
+        }
+        internal static void NextFrame()
+        {
+            wasHeld = held;
+            if (queued.Count == 0) return;
+            var p = queued.Dequeue();
+            held = p.Key;
+            pointer = p.Value;
+        }
+        internal static void Reset() { queued.Clear(); held = wasHeld = false; pointer = Vector3.zero; }
         public static bool GetKey(KeyCode key) { return false; }
         public static bool GetKeyDown(KeyCode key) { return false; }
         public static bool GetKeyUp(KeyCode key) { return false; }

@@ -39,6 +39,7 @@ namespace UnityEngine
         public static void Frame()
         {
             inFrame = true;
+            Input.NextFrame();
             try
             {
                 var mbs = behaviours.ToArray();
@@ -83,6 +84,7 @@ namespace UnityEngine
             objects.Clear(); behaviours.Clear(); timers.Clear(); coroutines.Clear(); pendingDestroys.Clear();
             pendingLevel = null; fixedAccumulator = 0; QuitRequested = false;
             Physics.ResetState();
+            Input.Reset();
             Time.Reset();
             Application.loadedLevelName = "";
         }

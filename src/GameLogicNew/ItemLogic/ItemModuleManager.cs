@@ -136,7 +136,7 @@ namespace GameLogicNew.ItemLogic{
                             if(!MainPanelLogic.m_pIns.IPShieldInShop.IsFinish())
                             {
                                 float tDurtion = ((ICPShield)useItem).TimeLong;
-                                MainPanelLogic.m_pIns.IPDashInShop.AddCondition(tDurtion);
+                                MainPanelLogic.m_pIns.IPShieldInShop.AddCondition(tDurtion);
                                 break;
                             }
                             else

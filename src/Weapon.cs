@@ -1,0 +1,83 @@
+using UnityEngine;
+
+/// <summary>
+/// 角色手中的武器：挂在手上，掷出后飞向当前Boss，命中造成攻击力的伤害
+/// </summary>
+public class Weapon : MonoBehaviour
+{
+	public float FlySpeed = 40f;
+	public float HitRange = 1.5f;
+	//掷出后最长飞行时间
+	public float FlyTime = 2f;
+
+	[HideInInspector]
+	public WeaponType WType;
+
+	private float m_Attack = 1;
+	private bool m_bThrown = false;
+	private float m_FlyCounter = 0;
+	private Transform m_Target = null;
+	private Vector3 m_Dir;
+
+	public void Init(Transform _parent, float _attack)
+	{
+		transform.parent = _parent;
+		transform.localPosition = Vector3.zero;
+		transform.localRotation = Quaternion.identity;
+		m_Attack = _attack;
+		m_bThrown = false;
+	}
+
+	//_target为空时飞向当前可攻击的Boss，没有Boss就朝角色前方
+	public void ThrowAway(Transform _target)
+	{
+		BossLogic tBoss = BossLogicManager.m_pIns.CurBossLogic;
+		if(_target == null && tBoss != null && tBoss.CanBeAttack())
+		{
+			_target = tBoss.transform;
+		}
+		m_Target = _target;
+		m_Dir = RoleControl.m_pIns.transform.forward;
+		transform.parent = null;
+		m_FlyCounter = 0;
+		m_bThrown = true;
+	}
+
+	public void Reset()
+	{
+		m_bThrown = false;
+		m_Target = null;
+		transform.parent = WeaponManager.m_pIns.transform;
+	}
+
+	void Update()
+	{
+		if(!m_bThrown || GameUIController.m_pIns.m_PauseGame)
+			return;
+
+		m_FlyCounter += Time.deltaTime;
+		if(m_Target != null)
+		{
+			m_Dir = m_Target.position - transform.position;
+			if(m_Dir.magnitude <= HitRange)
+			{
+				BossLogic tBoss = m_Target.GetComponent<BossLogic>();
+				if(tBoss != null)
+				{
+					tBoss.BeAttack((int)m_Attack);
+				}
+				Reset();
+				gameObject.SetActive(false);
+				return;
+			}
+			m_Dir.Normalize();
+		}
+		transform.position += m_Dir * FlySpeed * Time.deltaTime;
+
+		if(m_FlyCounter >= FlyTime)
+		{
+			Reset();
+			gameObject.SetActive(false);
+		}
+	}
+}
