@@ -9,7 +9,9 @@ public static class Program
 {
 	public static int Main(string[] args)
 	{
-		GameScene.Start();
+		// the game's server stand-in on 127.0.0.1, with the data it is given (stubs/Server/data.json)
+		ServerStandIn.GameServer server = new ServerStandIn.GameServer(ServerStandIn.ServerData.Load(System.IO.Path.Combine(AppContext.BaseDirectory, "data.json")));
+		GameScene.Start(server.Start());
 		Engine.Frame();
 		string line;
 		while (!Engine.QuitRequested && (line = Console.ReadLine()) != null)

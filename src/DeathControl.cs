@@ -10,6 +10,7 @@ public class DeathControl : MonoBehaviour
 
 	public GameObject DeathModel;
 	public Animation DeathAnim;
+	//这次死亡的原因
 	[HideInInspector] public DEATH_TYPE CurDeathType;
 
 	void Awake()

@@ -3,7 +3,7 @@ using GameLogicNew.ItemLogic;
 
 /// <summary>
 /// PK对手：在右道沿+z以自己的速度（基础速度乘对手的速度比）前进，统计自己的跑动，
-/// 吃到的道具在这里生效；每帧把双方位置报给进度条
+/// 吃到的道具在这里生效；每帧把双方位置报给进度条。只在比赛中出现在场景里
 /// </summary>
 public class PKControl : MonoBehaviour {
 	public static PKControl m_pIns = null;
@@ -16,7 +16,7 @@ public class PKControl : MonoBehaviour {
 	private float titanTimeLong = 5f;	//泰坦时长
 	// 每多少米拾到一个金币/水果/数字、击飞一个动物（再按对手等级加快）
 	[SerializeField]
-	private float coinStep = 2f, fruitStep = 25f, numberStep = 25f, monsterStep = 60f;
+	private float coinStep = 2f, fruitStep = 40f, numberStep = 40f, monsterStep = 150f;
 
 	private bool running;
 	private float dashTime, titanTime;
@@ -34,6 +34,10 @@ public class PKControl : MonoBehaviour {
 		tCollider.size = new Vector3(0.6f, 1.6f, 0.6f);
 	}
 
+	void Start() {
+		PKStop();
+	}
+
 	/// <summary>
 	/// 比赛开始：对手站到右道与玩家齐平，初始化进度条
 	/// </summary>
@@ -44,6 +48,7 @@ public class PKControl : MonoBehaviour {
 		PKStop();
 		coinDis = fruitDis = numberDis = monsterDis = 0;
 		running = true;
+		gameObject.SetActive(true);
 		PKProgressbar.m_pIns.PKInit(new PKNPCInfo(curNPC.NPCType, transform.position, PKStatus.Running),
 			new PKRoleInfo(GameRunningData.m_pIns.CurHeroType, tRolePos, PKStatus.Running));
 	}
@@ -52,6 +57,7 @@ public class PKControl : MonoBehaviour {
 		running = false;
 		dashTime = 0;
 		titanTime = 0;
+		gameObject.SetActive(false);
 	}
 
 	public void AddItem(int _itemType) {

@@ -34,7 +34,7 @@ public class PlaneSceneBuilder
 			{
 				break;
 			}
-			RoadObj tRoad = m_Owner.CreateRoad(tInfo, new Vector3(0, PLANE_HEIGHT, z), false);
+			RoadObj tRoad = m_Owner.CreateRoad(tInfo, new Vector3(0, PLANE_HEIGHT, z));
 			// 路面碰撞盒挂在路的根物体上；PlaneRoadLogic启用时会打开它，所以先停用根物体再挂
 			tRoad.Root.SetActive(false);
 			Collider tFloor = tRoad.Root.AddComponent<Collider>();

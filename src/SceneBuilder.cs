@@ -166,7 +166,7 @@ public class SceneBuilder : MonoBehaviour
 			{
 				return;
 			}
-			RoadObj tRoad = CreateRoad(tInfo, new Vector3(0, 0, m_NextZ), true);
+			RoadObj tRoad = CreateRoad(tInfo, new Vector3(0, 0, m_NextZ));
 			m_RoadLst.Add(tRoad);
 			m_NextZ = tRoad.EndZ;
 			m_RoadCount++;
@@ -219,7 +219,7 @@ public class SceneBuilder : MonoBehaviour
 	/// <summary>
 	/// 在 _origin 处按路段信息摆放路段、金币、障碍、道具、学习道具和路边怪物
 	/// </summary>
-	public RoadObj CreateRoad(RoadInfo _info, Vector3 _origin, bool _withItem)
+	public RoadObj CreateRoad(RoadInfo _info, Vector3 _origin)
 	{
 		RoadObj tRoad = new RoadObj();
 		tRoad.Info = _info;
@@ -268,7 +268,7 @@ public class SceneBuilder : MonoBehaviour
 		}
 
 		// 道具之间至少隔两条路(ItemModuleManager.BeCanCreateItem)，按概率出现
-		if (_withItem && _info.m_ItemInfoList.Count > 0 && RoleLogic.m_pIns.ItemModuleObj.BeCanCreateItem(m_RoadSerial))
+		if (_info.m_ItemInfoList.Count > 0 && RoleLogic.m_pIns.ItemModuleObj.BeCanCreateItem(m_RoadSerial))
 		{
 			for (int i = 0; i < _info.m_ItemInfoList.Count; i++)
 			{

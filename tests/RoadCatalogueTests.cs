@@ -10,31 +10,20 @@ using Xunit;
 
 public class RoadCatalogueTests
 {
-	static readonly object gate = new object();
-	static RoadInfoManager loaded;
-
-	// Loads the catalogue as the game does: Init, then the rest on InitSync's thread.
+	// Loads the catalogue as the game does: the game scene's SceneBuilder calls Init (and the
+	// tutorial roads) at load, then the rest comes on InitSync's thread.
 	static RoadInfoManager Catalogue()
 	{
-		lock (gate)
+		GameScene.Start();
+		RoadInfoManager m = RoadInfoManager.GetSingleton();
+		Stopwatch w = Stopwatch.StartNew();
+		// the thread's last set ends with High_015
+		while (m.GetRoadInfo(RoadID.RoadID_High_015) == null && w.ElapsedMilliseconds < 20000)
 		{
-			if (loaded == null)
-			{
-				RoadInfoManager m = RoadInfoManager.GetSingleton();
-				m.Init();
-				m.InitSync();
-				Stopwatch w = Stopwatch.StartNew();
-				// the thread's last set ends with High_015
-				while (m.GetRoadInfo(RoadID.RoadID_High_015) == null && w.ElapsedMilliseconds < 20000)
-				{
-					Thread.Sleep(10);
-				}
-				Thread.Sleep(50);
-				m.InitTutorialRoad();
-				loaded = m;
-			}
-			return loaded;
+			Thread.Sleep(10);
 		}
+		Thread.Sleep(50);
+		return m;
 	}
 
 	static IEnumerable<RoadInfo> Registered(RoadInfoManager m)
