@@ -29,7 +29,9 @@ public static class SceneFile
 
 	// Parts outside the panels whose labels `show` prints while their object is active.
 	public static readonly string[] Popups = {
-		"UIDialogShow",
+		"UIDialogShow", "TutorialDialogManager", "PKTutorialDialogManager",
+		"CountDownLogic",
+		"UnLockCharacterWin",
 	};
 
 	// Child objects a part carries, one for each component named.
@@ -53,6 +55,22 @@ public static class SceneFile
 		{ "FinishPanelLogic.ShareBtns", 5 },
 		{ "MusicController.MusicClips", 7 },
 		{ "UILogic.PanelObj", 21 },
+		{ "TutorialDialogManager.DialogPrefabLst", 10 },
+		{ "QinZiPanelLogic.QinZiTreeStateObj", 3 },
+		{ "QinZiPanelLogic.FormerPicObj", 2 },
+		{ "QinZiPanelLogic.LatterPicObj", 2 },
+		{ "QinZiPanelLogic.FormerNamePic", 2 },
+		{ "QinZiPanelLogic.LatterNamePic", 2 },
+		{ "QinZiPanelLogic.WinAnim", 2 },
+		{ "QinZiPanelLogic.ScoreAnim", 2 },
+		{ "QinZiPanelLogic.FailLine", 2 },
+		{ "UI_SlotMachine.m_Slots", 3 },
+		{ "QuestionPanelLogic.QuestionStateObj", 3 },
+		{ "QuestionPanelLogic.OptionTxt", 4 },
+		{ "PreWarAnswerPanelLogic.OptionsObj", 4 },
+		{ "PreWarAnswerPanelLogic.FourRight", 4 },
+		{ "PreWarAnswerPanelLogic.FourWrong", 4 },
+		{ "PreWarAnswerPanelLogic.PreWarQuesOptions", 4 },
 		{ "PKEntrancePanelLogic.RoomInfo", 4 },
 		{ "PKTreeViewPanelLogic.PlayerInfo", 4 },
 		{ "PKTreeViewPanelLogic.NPCInfo", 4 },
@@ -73,8 +91,18 @@ public static class SceneFile
 
 	// Fields whose object starts hidden (popups).
 	public static readonly HashSet<string> Inactive = new HashSet<string> {
+		// PopPackageLogic's offer and result popups
+		"PopPackageLogic.FreePackage", "PopPackageLogic.SpecialOfferPackage", "PopPackageLogic.OverValuePackage",
+		"PopPackageLogic.SuperPackage", "PopPackageLogic.MonthPackage", "PopPackageLogic.MonthPackageToday",
+		"PopPackageLogic.MaxLevelPackage", "PopPackageLogic.SuccessBuyPackage", "PopPackageLogic.FailureBuyPackage",
+		"PopPackageLogic.IconFaceMainPackage", "PopPackageLogic.PandaPackage", "PopPackageLogic.NewPlayerPackage",
+		"PopPackageLogic.NeedMoreCoinCandy", "PopPackageLogic.pop_UnlockSuccess", "PopPackageLogic.ConnectionFailed",
+		"PopPackageLogic.HaveNewVersionTipPanel", "PopPackageLogic.RedeemGiftPanel", "PopPackageLogic.RedeemSuccessPanel",
+		"PopPackageLogic.RedeemFailedPanel", "PopPackageLogic.RedeemNetFailedPanel", "PopPackageLogic.DisIconFacePackage_Obj",
+		"PopPackageLogic.DisMonthPackage_Obj", "PopPackageLogic.AllHeroPackage_Obj", "PopPackageLogic.LimitActivityIntro_Obj",
 		"PKEntrancePanelLogic.GameOverObj",
 		"PKEntrancePanelLogic.PKArchivePopObj",
+		"InitPanelLogic.ExitTip",
 	};
 
 	// Fields whose object is a prefab, copied with Instantiate: kept under an inactive holder.
@@ -82,7 +110,7 @@ public static class SceneFile
 		"RankPanelLogic.RankItem",
 		"WeaponManager.WeaponPrefabArr",
 		"QinZiResultPanelLogic.RoleModelCopy",
-		"TutorialDialogManager.dialogPrefab",
+		"TutorialDialogManager.DialogPrefabLst",
 	};
 
 	// Arrays whose elements are of given (sub)types.
@@ -95,6 +123,11 @@ public static class SceneFile
 		{ "CharacterPanelLogic.FullTxt", new[] { typeof(NGUIButton) } },
 		{ "PowerupsPanelLogic.OptionCards", new[] { typeof(NGUIButton) } },
 		{ "UnLockCharacterWin", new[] { typeof(TweenPosition) } },
+		{ "TutorialDialogManager.DialogPrefabLst", new[] { typeof(Animation) } },
+		{ "TutorialDialogManager.ForceClickObj", new[] { typeof(Animation) } },
+		{ "QinZiPanelLogic.FailLine", new[] { typeof(Animation) } },
+		{ "QinZiResultPanelLogic.RoleModelCopy", new[] { typeof(CharacterPanelRolePossAnim) } },
+		{ "PreWarAnswerPanelLogic.OptionsObj", new[] { typeof(UISprite), typeof(NGUIButton) } },
 		{ "PKTreeRoleInfo.XTex", new[] { typeof(Animation) } },
 		{ "PKTreeRoleInfo.RoleIconTex", new[] { typeof(Animation) } },
 		{ "PKRoomInfo.LockObj", new[] { typeof(Animation) } },
@@ -102,13 +135,23 @@ public static class SceneFile
 		{ "SoundPlayerController", new[] { typeof(AudioSource), typeof(AudioSource), typeof(AudioSource), typeof(AudioSource), typeof(AudioSource), typeof(AudioSource), typeof(AudioSource), typeof(AudioSource) } },
 	};
 
-	// Animation clips on a field's object.
+	// Named child objects a field's object carries ("Name:Component").
+	public static readonly Dictionary<string, string[]> NamedChildren = new Dictionary<string, string[]> {
+		{ "TutorialDialogManager.DialogPrefabLst", new[] { "Content:UILabel", "Mask:NGUIButton" } },
+	};
+
+	// Animation clips on a field's object (besides its own default clip).
 	public static readonly Dictionary<string, string[]> Clips = new Dictionary<string, string[]> {
+		{ "TutorialDialogManager.ForceClickObj", new[] { "FingerAnim" } },
+		{ "CharacterPanelRolePossAnim.m_Animation", new[] { "Idle", "Joke1", "Joke2", "Joke3", "Appear", "Fail" } },
+		{ "RankPanelLogic.RankAnim", new[] { "RankAnim1", "RankAnim2", "RankAnim3", "RankAnim4", "RankAnim5", "RankAnim6", "RankAnim7", "RankAnim8", "RankAnim9", "RankAnim10" } },
+		{ "InitPanelLogic.startAnim", new[] { "LogoInitAnim", "LogoInitAnim_ROLL" } },
 	};
 
 	// Inspector values.
 	public static readonly Dictionary<string, object> Values = new Dictionary<string, object> {
 		{ "PKRunningLogic.CurModelID", -1 },
+		{ "PreWarAnswerPanelLogic.PreWarQuesOptions.ThisOption", new[] { FourOptions.A, FourOptions.B, FourOptions.C, FourOptions.D } },
 		{ "MainPanelLogic.IPDashInShop.CurItemType", 103 },
 		{ "MainPanelLogic.IPShieldInShop.CurItemType", 105 },
 		{ "MainPanelLogic.IPHealHPInShop.CurItemType", 104 },

@@ -7,7 +7,6 @@ public class CountDownLogic : MonoBehaviour
 {
 	public static CountDownLogic m_pIns = null;
 
-	public GameObject CountDownObj;
 	public UILabel CountDownTxt;
 
 	private const int COUNT_FROM = 3;
@@ -32,7 +31,7 @@ public class CountDownLogic : MonoBehaviour
 	{
 		CancelInvoke("countDown");
 		curCount = COUNT_FROM;
-		CountDownObj.SetActive(true);
+		CountDownTxt.gameObject.SetActive(true);
 		CountDownTxt.SetText(curCount);
 		InvokeRepeating("countDown", 1f, 1f);
 	}
@@ -43,7 +42,7 @@ public class CountDownLogic : MonoBehaviour
 	public void CountDownEnd()
 	{
 		CancelInvoke("countDown");
-		CountDownObj.SetActive(false);
+		CountDownTxt.gameObject.SetActive(false);
 	}
 
 	void countDown()

@@ -279,15 +279,19 @@ public class GameRunningData : MonoBehaviour
 		SingleStatisticsInfo.Save();
 	}
 
+	//每局只计一次：同一局再次记入（满级/活动奖励翻倍后）时替换上次记入的值
 	public void UpdateTotalStatisticsInfo(CurStatistics _cur)
 	{
-		TotalStatisticsInfo.Gold += _cur.Gold;
-		TotalStatisticsInfo.Gem += _cur.Gem;
-		TotalStatisticsInfo.Score += _cur.Score;
-		TotalStatisticsInfo.Length += (int)_cur.Length;
-		TotalStatisticsInfo.MonsterKill += _cur.MonsterKill;
-		TotalStatisticsInfo.ReviveCount += _cur.ReviveCount;
-		TotalStatisticsInfo.GamePlayCount++;
+		int[] tNow = { _cur.Gold, _cur.Gem, _cur.Score, (int)_cur.Length, _cur.MonsterKill, _cur.ReviveCount, 1 };
+		int[] tOld = _cur.CountedInTotal ?? new int[tNow.Length];
+		TotalStatisticsInfo.Gold += tNow[0] - tOld[0];
+		TotalStatisticsInfo.Gem += tNow[1] - tOld[1];
+		TotalStatisticsInfo.Score += tNow[2] - tOld[2];
+		TotalStatisticsInfo.Length += tNow[3] - tOld[3];
+		TotalStatisticsInfo.MonsterKill += tNow[4] - tOld[4];
+		TotalStatisticsInfo.ReviveCount += tNow[5] - tOld[5];
+		TotalStatisticsInfo.GamePlayCount += tNow[6] - tOld[6];
+		_cur.CountedInTotal = tNow;
 		TotalStatisticsInfo.Save();
 	}
 

@@ -398,6 +398,12 @@ public class GameUIController : MonoBehaviour
 		UILogic.m_pIns.EndGameOpenPanel();
         // Stats are submitted only here, on the real death after the revive offer is turned down.
         computeScore(true);
+        // PK：玩家真实死亡即本轮失败，进入失败界面
+        if (PKRunningLogic.m_pIns.BeInPKModel && CurPKGameEndType == PKEND_TYPE.PlayerDeath)
+        {
+            PKLogic.m_pIns.SetTurnResult(false);
+            PKLogic.m_pIns.ShowTurnResult();
+        }
     }
     
 

@@ -97,6 +97,7 @@ public class InitPanelLogic : MonoBehaviour
         // Reached only on the normal path, so the timed activity countdown starts only once the
         // tutorial is past its key node.
         TimeLimitActivityColdDown.instance.m_bIsStart = true;
+        CharacterPanelLogic.m_pIns.Init();
         UILogic.m_pIns.BringIn(PANEL_NAME.CHARACTER_PANEL);
         // INIT_PANEL is pushed so going back from the character panel returns here.
         UILogic.m_pIns.PushPanel(PANEL_NAME.INIT_PANEL);

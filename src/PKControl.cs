@@ -51,6 +51,7 @@ public class PKControl : MonoBehaviour {
 		gameObject.SetActive(true);
 		PKProgressbar.m_pIns.PKInit(new PKNPCInfo(curNPC.NPCType, transform.position, PKStatus.Running),
 			new PKRoleInfo(GameRunningData.m_pIns.CurHeroType, tRolePos, PKStatus.Running));
+		PKProgressbar.m_pIns.ResetProgress();
 	}
 
 	public void PKStop() {

@@ -124,6 +124,10 @@ public class PKRoomInfo : MonoBehaviour {
 	}
 
 	public void Invoke_EnterThisRoom() {
+		if (IsLock) {	//未解锁的房间不能进入
+			SoundController.m_pIns.PlaySoundByName("Button");
+			return;
+		}
 		// The free entry skips couldPayEntryFee entirely, so no currency is taken.
 		if (CurModelID == 1 && LocalInfoLogic.m_pIns.GetInt("TodayFirstEntryPKRoom1", 0 ) == 1) {	//如果血魔塔只是免费一次
 			CollectInfoManager.instance.PKEvent("Youzhi_Free");		//只免费一次，如果这一次没有玩完则不计入

@@ -425,6 +425,7 @@ public class PayManager : MonoBehaviour
         }
         , delegate(PayItem payItem)
         {
+            PopPackageLogic.m_pIns.ShowFailureBuy();
         });
     }
     public void AcceptPurchaseItem(PayType _payType)

@@ -258,6 +258,7 @@ public class RoleControl : MonoBehaviour
 	public void Revive(float _rate)
 	{
 		m_bDead = false;
+		DeathControl.m_pIns.Reset();
 		HP = Mathf.Max(1, (int)(MaxHP * _rate));
 		m_HurtCounter = 0;
 		ResetSlip();

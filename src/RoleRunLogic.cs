@@ -64,6 +64,11 @@ public class RoleRunLogic : MonoBehaviour
 			CurStatisticsInfo.Length += dz;
 			m_Score += dz * ScoreMultipleLogic.m_pIns.Multiply;
 			CurStatisticsInfo.Score = (int)m_Score;
+			// 局内分数显示；PK模式下这个标签显示本轮主题的数值(FinishPanelLogic里绑定)
+			if (!PKRunningLogic.m_pIns.BeInPKModel)
+			{
+				MainPanelLogic.m_pIns.UpdatePlayerScore(CurStatisticsInfo.Score);
+			}
 			if ((int)CurStatisticsInfo.Length != m_LastLength)
 			{
 				m_LastLength = (int)CurStatisticsInfo.Length;

@@ -14,6 +14,7 @@ public class RoadObj
 	public float StartZ;
 	public float EndZ;
 	public List<GameObject> CoinLst = new List<GameObject>();
+	public List<GameObject> MovingCarLst = new List<GameObject>();
 }
 
 /// <summary>
@@ -38,6 +39,9 @@ public class SceneBuilder : MonoBehaviour
 	//一排金币的个数和间距
 	public int CoinRowCount = 5;
 	public float CoinSpace = 2f;
+	//开过来的车：跑者离它这么近时开始迎面开，每秒开多远
+	public float CarStartDistance = 40f;
+	public float CarSpeed = 8f;
 
 	public PlaneSceneBuilder PlaneSceneBuilder;
 
@@ -92,6 +96,10 @@ public class SceneBuilder : MonoBehaviour
 		}
 		float z = RoleControl.m_pIns.transform.position.z;
 		fillAhead(z);
+		if (!GameUIController.m_pIns.m_PauseGame && !RoleControl.m_pIns.m_bDead)
+		{
+			moveCars(z);
+		}
 		for (int i = m_RoadLst.Count - 1; i >= 0; i--)
 		{
 			if (m_RoadLst[i].EndZ < z - KeepBehind)
@@ -264,7 +272,11 @@ public class SceneBuilder : MonoBehaviour
 			ObstacleInfo tObstacle = _info.ObstacleInfoLst[i];
 			Vector3 tCenter;
 			Vector3 tSize = obstacleSize(tObstacle.ObstacleType, out tCenter);
-			addObj(tRoot.transform, "Obstacle_" + tObstacle.ObstacleType, OBSTACLE_TAG, tObstacle.Pos, tCenter, tSize);
+			GameObject tObj = addObj(tRoot.transform, "Obstacle_" + tObstacle.ObstacleType, OBSTACLE_TAG, tObstacle.Pos, tCenter, tSize);
+			if (tObstacle.ObstacleType == ObstacleType.MOVING_CAR || tObstacle.ObstacleType == ObstacleType.NEWMOVING_CAR)
+			{
+				tRoad.MovingCarLst.Add(tObj);
+			}
 		}
 
 		// 道具之间至少隔两条路(ItemModuleManager.BeCanCreateItem)，按概率出现
@@ -297,6 +309,23 @@ public class SceneBuilder : MonoBehaviour
 			addObj(tRoot.transform, "Monster_" + tMonster.RoadSideMonsterType, MONSTER_TAG, tMonster.Pos, new Vector3(0, 0.6f, 0), new Vector3(1f, 1.2f, 1f));
 		}
 		return tRoad;
+	}
+
+	//跑者前方CarStartDistance内的车迎面开来
+	void moveCars(float _z)
+	{
+		for (int i = 0; i < m_RoadLst.Count; i++)
+		{
+			List<GameObject> tCarLst = m_RoadLst[i].MovingCarLst;
+			for (int k = 0; k < tCarLst.Count; k++)
+			{
+				Transform tCar = tCarLst[k].transform;
+				if (tCar.position.z - _z < CarStartDistance)
+				{
+					tCar.position += new Vector3(0, 0, -CarSpeed * Time.deltaTime);
+				}
+			}
+		}
 	}
 
 	public void DestroyRoad(RoadObj _road)

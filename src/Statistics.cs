@@ -18,6 +18,9 @@ public class CurStatistics
 	public event Action<int> OnLengthChangeEvent;
 	public event Action<int> OnMonsterKillChangeEvent;
 
+	//本局已记入累计统计的值（结算时可能记两次：先记一次，奖励翻倍后再记），新一局清空
+	public int[] CountedInTotal;
+
 	public int Gold { get { return gold; } set { change(ref gold, value, OnGoldChangeEvent); } }
 	public int Gem { get { return gem; } set { change(ref gem, value, OnGemChangeEvent); } }
 	public int Score { get { return score; } set { change(ref score, value, OnScoreChangeEvent); } }
@@ -49,6 +52,7 @@ public class CurStatistics
 		MonsterKill = 0;
 		ReviveCount = 0;
 		Length = 0;
+		CountedInTotal = null;
 	}
 
 	static void change(ref Int _field, int _value, Action<int> _event)

@@ -117,10 +117,12 @@ namespace UnityEngine
                     fits = args[i] == null ? !ps[i].IsValueType : ps[i].IsInstanceOfType(args[i]);
                 if (fits) { m = c; withArgs = ps.Length > 0; break; }
                 if (ps.Length == 0 && m == null) m = c;
+                // a button's call of a method whose parameters all have defaults passes the defaults
+                else if (m == null && args.Length == 0 && c.GetParameters().All(p => p.IsOptional)) m = c;
             }
             found = m != null;
             if (m == null) return null;
-            try { return m.Invoke(m.IsStatic ? null : target, withArgs ? args : null); }
+            try { return m.Invoke(m.IsStatic ? null : target, withArgs ? args : m.GetParameters().Length > 0 ? m.GetParameters().Select(p => p.DefaultValue).ToArray() : null); }
             catch (TargetInvocationException e) { ExceptionHandler?.Invoke(e.InnerException ?? e); return null; }
         }
 
