@@ -3,7 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// `dotnet run --project host`: starts the game and reads the player's hands from standard input,
-/// one command a line: tap &lt;Component&gt; &lt;Method&gt;, swipe left|right|up|down, frames N, show, quit.
+/// one command a line: tap &lt;Component&gt;[/child...] &lt;Method&gt;, swipe left|right|up|down,
+/// type &lt;Component&gt; &lt;field&gt; &lt;text&gt;, server stop|start, frames N, show, quit.
 /// </summary>
 public static class Program
 {
@@ -39,6 +40,24 @@ public static class Program
 					Console.WriteLine("usage: swipe left|right|up|down");
 				}
 				break;
+			case "type":
+				// the player types text into an input field: type <Component> <field> <text>
+				if (w.Length < 4 || !GameScene.TypeText(w[1], w[2], string.Join(" ", w, 3, w.Length - 3)))
+				{
+					Console.WriteLine("usage: type <Component> <input field> <text>");
+				}
+				break;
+			case "server":
+				// the game's server goes away or comes back
+				if (w.Length > 1 && w[1] == "stop")
+				{
+					server.Stop();
+				}
+				else if (w.Length > 1 && w[1] == "start")
+				{
+					server.Start(new Uri(ServerCommon.BaseUrl).Port);
+				}
+				break;
 			case "frames":
 				int n;
 				Engine.Frames(w.Length > 1 && int.TryParse(w[1], out n) ? n : 1);
@@ -49,7 +68,7 @@ public static class Program
 			case "quit":
 				return 0;
 			default:
-				Console.WriteLine("commands: tap <Component> <Method>, swipe left|right|up|down, frames N, show, quit");
+				Console.WriteLine("commands: tap <Component> <Method>, swipe left|right|up|down, type <Component> <field> <text>, server stop|start, frames N, show, quit");
 				break;
 			}
 		}

@@ -11,6 +11,19 @@ public static class SceneFile
 {
 	// Scene components without a static m_pIns/instance field.
 	public static readonly HashSet<string> Parts = new HashSet<string> {
+		"IAPPopLogic",
+	};
+
+	// Parts that sit inside another part's object (a view inside its panel).
+	public static readonly Dictionary<string, string> Under = new Dictionary<string, string> {
+		{ "UpgradeView", "UpgradePanelLogic" },
+		{ "PropertyViewManager", "UpgradePanelLogic" },
+	};
+
+	// A field's object that sits inside another field's object of the same part ("Part.field" = field).
+	public static readonly Dictionary<string, string> Inside = new Dictionary<string, string> {
+		{ "PKTutorialDialogManager.ContentTxt", "DialogObj" },
+		{ "BossViewLogic.HPTxt", "HPObj" },
 	};
 
 	// Parts woken first, in this order (the others follow by name, the panels last).
@@ -25,6 +38,12 @@ public static class SceneFile
 			"FinishPanelLogic", "RecordPanelLogic", "CharacterPanelLogic", "PowerupsPanelLogic", "UpgradePanelLogic",
 			"ItemBeginPanelLogic", null, "QuestionPanelLogic", "QinZiPanelLogic", "QinZiResultPanelLogic", "RankPanelLogic",
 			"PKEntrancePanelLogic", "PKTreeViewPanelLogic", null, "PKChampingPanel", "PKLoseOrGiveUpPanelLogic" } },
+		// the winner's line is on the QinZi result screen; the slot machine is the lottery's QZSlot
+		{ "QinZiPanelLogic.AwardAbide", new[] { "QinZiResultPanelLogic" } },
+		{ "QinZiPanelLogic.QZSlot", new[] { "UI_SlotMachine" } },
+		{ "QinZiResultPanelLogic.QZSlot", new[] { "UI_SlotMachine" } },
+		// the quiz popup is the quiz part's own object
+		{ "PreWarAnswerPanelLogic.PreWarAnsPanel", new[] { "PreWarAnswerPanelLogic" } },
 	};
 
 	// Parts outside the panels whose labels `show` prints while their object is active.
@@ -32,6 +51,11 @@ public static class SceneFile
 		"UIDialogShow", "TutorialDialogManager", "PKTutorialDialogManager",
 		"CountDownLogic",
 		"UnLockCharacterWin",
+		"PreWarAnswerPanelLogic",
+		// the timed event's countdown on the title screen
+		"TimeLimitView",
+		// the boss's HP in the run
+		"BossViewLogic",
 	};
 
 	// Child objects a part carries, one for each component named.
@@ -43,8 +67,8 @@ public static class SceneFile
 	public static readonly Dictionary<string, int> Lengths = new Dictionary<string, int> {
 		{ "BossLogicManager.BossLogicArr", 3 },
 		{ "BossViewLogic.BossIconArr", 3 },
-		{ "RankPanelLogic.AwardPic", 3 },
-		{ "RankPanelLogic.AwardTxt", 3 },
+		{ "RankPanelLogic.AwardPic", 4 },
+		{ "RankPanelLogic.AwardTxt", 4 },
 		{ "ItemBeginPanelLogic.SurplusNumber", 3 },
 		{ "PowerupsPanelLogic.OptionItems", 4 },
 		{ "PowerupsPanelLogic.OptionCards", 4 },
@@ -55,6 +79,8 @@ public static class SceneFile
 		{ "FinishPanelLogic.ShareBtns", 5 },
 		{ "MusicController.MusicClips", 7 },
 		{ "UILogic.PanelObj", 21 },
+		{ "ExpressionLogic.Tex4MouthLst", 3 },
+		{ "ExpressionLogic.Tex4EyeLst", 2 },
 		{ "TutorialDialogManager.DialogPrefabLst", 10 },
 		{ "QinZiPanelLogic.QinZiTreeStateObj", 3 },
 		{ "QinZiPanelLogic.FormerPicObj", 2 },
@@ -103,6 +129,10 @@ public static class SceneFile
 		"PKEntrancePanelLogic.GameOverObj",
 		"PKEntrancePanelLogic.PKArchivePopObj",
 		"InitPanelLogic.ExitTip",
+		// tutorial: the tap-here finger, the attack tip and the first-pickup dialog
+		"TutorialDialogManager.ForceClickObj", "TutorialAttack.TipsObj", "PKTutorialDialogManager.DialogObj",
+		// the skip button, shown by the tutorial while it is on
+		"InitPanelLogic.StepBtn",
 	};
 
 	// Fields whose object is a prefab, copied with Instantiate: kept under an inactive holder.
@@ -111,6 +141,8 @@ public static class SceneFile
 		"WeaponManager.WeaponPrefabArr",
 		"QinZiResultPanelLogic.RoleModelCopy",
 		"TutorialDialogManager.DialogPrefabLst",
+		// the coin and the gem a hit throws (pools "Coins", "Gems")
+		"playerMgr.DropCoinPrefab", "playerMgr.DropGemPrefab",
 	};
 
 	// Arrays whose elements are of given (sub)types.
@@ -122,7 +154,14 @@ public static class SceneFile
 	public static readonly Dictionary<string, Type[]> Components = new Dictionary<string, Type[]> {
 		{ "CharacterPanelLogic.FullTxt", new[] { typeof(NGUIButton) } },
 		{ "PowerupsPanelLogic.OptionCards", new[] { typeof(NGUIButton) } },
+		{ "PowerupsPanelLogic.Grid_Obj", new[] { typeof(UIGrid) } },
 		{ "UnLockCharacterWin", new[] { typeof(TweenPosition) } },
+		{ "QinZiResultPanelLogic", new[] { typeof(UILabel) } },
+		{ "ExpressionLogic.LeftEye", new[] { typeof(MeshRenderer) } },
+		{ "ExpressionLogic.RightEye", new[] { typeof(MeshRenderer) } },
+		{ "ExpressionLogic.Mouth", new[] { typeof(MeshRenderer) } },
+		{ "PowerupsPanelLogic.OptionItems", new[] { typeof(UIScrollView) } },
+		{ "RankPanelLogic.BoostAnimObj", new[] { typeof(RankItemInfo), typeof(Animation) } },
 		{ "TutorialDialogManager.DialogPrefabLst", new[] { typeof(Animation) } },
 		{ "TutorialDialogManager.ForceClickObj", new[] { typeof(Animation) } },
 		{ "QinZiPanelLogic.FailLine", new[] { typeof(Animation) } },

@@ -20,6 +20,9 @@ public class AccelerateTouPao : JuqingXuanjia
 	[SerializeField]
 	private Gradient dirGrad = null;
 
+	//跑者踩上时加快的速度
+	public float AddSpeed = 2f;
+
 	private Transform mTrans;
 	private LineRenderer mLine;
 	private Vector3 mCenterV = Vector3.zero;

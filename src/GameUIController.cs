@@ -568,6 +568,9 @@ public class GameUIController : MonoBehaviour
         {
             FinishPanelLogic.m_pIns.ShareCodeInit(info.enableShare);
         }
+        // 结算界面的分享按钮与每日分享奖励提示按开关重新设置
+        FinishPanelLogic.m_pIns.ShareAwardTipsInit();
+        FinishPanelLogic.m_pIns.InitShareState(enableShare);
 
         enableVideo = info.enableAD != "0";
         enable_IAP_tip = info.enable_IAP_TIP == "1";

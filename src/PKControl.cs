@@ -14,9 +14,9 @@ public class PKControl : MonoBehaviour {
 	private float dashSpeedRate = 1.5f;
 	[SerializeField]
 	private float titanTimeLong = 5f;	//泰坦时长
-	// 每多少米拾到一个金币/水果/数字、击飞一个动物（再按对手等级加快）
+	// 每多少米拾到一个金币/水果/数字、击飞一个动物（再按对手等级加快）：约为PK路段上所摆数量的四成
 	[SerializeField]
-	private float coinStep = 2f, fruitStep = 40f, numberStep = 40f, monsterStep = 150f;
+	private float coinStep = 25f, fruitStep = 200f, numberStep = 400f, monsterStep = 300f;
 
 	private bool running;
 	private float dashTime, titanTime;

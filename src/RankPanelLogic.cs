@@ -474,6 +474,9 @@ public class RankPanelLogic : MonoBehaviour
 
         int totalCoin = 0;
         int totalGem = 0;
+        //同种碎片占同一个图标位，数量累加
+        IDictionary<ChipType, int> chipIndexMap = new Dictionary<ChipType, int>();
+        IDictionary<ChipType, int> totalChipMap = new Dictionary<ChipType, int>();
         for (int i = RankLogic.m_pIns.LastRank; i > RankLogic.m_pIns.BestRank; i--)
         {
             //遍历累计超过的多个名次的不同奖励和
@@ -532,22 +535,27 @@ public class RankPanelLogic : MonoBehaviour
             }
             if (mFr.ChipObj != null && mFr.ChipObj.CCount != 0)
             {
+                int chipIndex = chipIndexMap.GetValueByKey(mFr.ChipObj.CType, arrayIndex);
                 switch (mFr.ChipObj.CType)
                 {
                     case ChipType.MotherChip:
-                        AwardPic[arrayIndex].atlas = TutorialAtlas;
-                        AwardPic[arrayIndex].spriteName = "Fragment_Mum";
+                        AwardPic[chipIndex].atlas = TutorialAtlas;
+                        AwardPic[chipIndex].spriteName = "Fragment_Mum";
                         break;
                     case ChipType.XiaoMingChip:
-                        AwardPic[arrayIndex].atlas = TutorialAtlas;
-                        AwardPic[arrayIndex].spriteName = "Fragment_Xiaoming";
+                        AwardPic[chipIndex].atlas = TutorialAtlas;
+                        AwardPic[chipIndex].spriteName = "Fragment_Xiaoming";
                         break;
                 }
-                AwardPic[arrayIndex].width = 91;
-                AwardPic[arrayIndex].height = 91;
-                // Shows this rival's fragment count only. Fragments are not summed.
-                AwardTxt[arrayIndex].SetText("碎片X" + mFr.ChipObj.CCount);
-                arrayIndex++;
+                AwardPic[chipIndex].width = 91;
+                AwardPic[chipIndex].height = 91;
+                totalChipMap[mFr.ChipObj.CType] = totalChipMap.GetValueByKey(mFr.ChipObj.CType, 0) + mFr.ChipObj.CCount;
+                AwardTxt[chipIndex].SetText("碎片X" + totalChipMap[mFr.ChipObj.CType]);
+                if (chipIndex == arrayIndex)
+                {
+                    chipIndexMap[mFr.ChipObj.CType] = arrayIndex;
+                    arrayIndex++;
+                }
             }
         }
         setAwardIcon(arrayIndex);

@@ -184,6 +184,10 @@ public class RoleControl : MonoBehaviour
 		{
 			RoleRunLogic.m_pIns.GetStudyItem(tObj);
 		}
+		else if (tObj.tag == SceneBuilder.ACCELERATE_TAG)
+		{
+			SpeedManager.m_pIns.ChangeSpeed(tObj.GetComponent<AccelerateTouPao>().AddSpeed);
+		}
 		else if (tObj.tag == SceneBuilder.OBSTACLE_TAG)
 		{
 			if (RoleRunLogic.m_pIns.BeInvincible)
@@ -212,6 +216,7 @@ public class RoleControl : MonoBehaviour
 	void smash(GameObject _obj, EFFECT_TYPE _effect)
 	{
 		EffectFactory.m_pInstance.CreateEffect(_effect, _obj.transform.position, Quaternion.identity);
+		playerMgr.m_pIns.DropOnHit(_obj.transform.position, _effect == EFFECT_TYPE.EFFECT_HIT_MONSTER ? TRACK_TYPE.HIT_MOSTER : TRACK_TYPE.HIT_OBSTACLE);
 		_obj.SetActive(false);
 	}
 

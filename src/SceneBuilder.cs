@@ -14,7 +14,6 @@ public class RoadObj
 	public float StartZ;
 	public float EndZ;
 	public List<GameObject> CoinLst = new List<GameObject>();
-	public List<GameObject> MovingCarLst = new List<GameObject>();
 }
 
 /// <summary>
@@ -32,6 +31,7 @@ public class SceneBuilder : MonoBehaviour
 	public const string OBSTACLE_TAG = "Obstacle";
 	public const string MONSTER_TAG = "Monster";
 	public const string STUDYITEM_TAG = "StudyItem";
+	public const string ACCELERATE_TAG = "Accelerate";
 
 	//跑者前方保持铺好的长度、身后保留的长度
 	public float BuildAhead = 150f;
@@ -50,6 +50,7 @@ public class SceneBuilder : MonoBehaviour
 
 	private List<RoadObj> m_RoadLst = new List<RoadObj>();
 	private List<RoadInfo> m_TutorialRoadLst = new List<RoadInfo>();
+	private List<GameObject> m_MovingCarLst = new List<GameObject>();
 	private bool m_bBuilding = false;
 	private float m_NextZ = 0;
 	private int m_RoadCount = 0;
@@ -90,16 +91,16 @@ public class SceneBuilder : MonoBehaviour
 
 	void Update()
 	{
-		if (!m_bBuilding)
-		{
-			return;
-		}
 		float z = RoleControl.m_pIns.transform.position.z;
-		fillAhead(z);
 		if (!GameUIController.m_pIns.m_PauseGame && !RoleControl.m_pIns.m_bDead)
 		{
 			moveCars(z);
 		}
+		if (!m_bBuilding)
+		{
+			return;
+		}
+		fillAhead(z);
 		for (int i = m_RoadLst.Count - 1; i >= 0; i--)
 		{
 			if (m_RoadLst[i].EndZ < z - KeepBehind)
@@ -137,6 +138,7 @@ public class SceneBuilder : MonoBehaviour
 			DestroyRoad(m_RoadLst[i]);
 		}
 		m_RoadLst.Clear();
+		m_MovingCarLst.Clear();
 		m_bBuilding = false;
 		m_NextZ = 0;
 		m_RoadCount = 0;
@@ -275,7 +277,7 @@ public class SceneBuilder : MonoBehaviour
 			GameObject tObj = addObj(tRoot.transform, "Obstacle_" + tObstacle.ObstacleType, OBSTACLE_TAG, tObstacle.Pos, tCenter, tSize);
 			if (tObstacle.ObstacleType == ObstacleType.MOVING_CAR || tObstacle.ObstacleType == ObstacleType.NEWMOVING_CAR)
 			{
-				tRoad.MovingCarLst.Add(tObj);
+				m_MovingCarLst.Add(tObj);
 			}
 		}
 
@@ -296,6 +298,13 @@ public class SceneBuilder : MonoBehaviour
 			}
 		}
 
+		// 加速点：贴地的一块，跑者踩上就加速
+		for (int i = 0; i < _info.m_AccelerateTrickInfoList.Count; i++)
+		{
+			AccelerateTrickInfo tTrick = _info.m_AccelerateTrickInfoList[i];
+			addObj(tRoot.transform, "Accelerate_" + tTrick.Type, ACCELERATE_TAG, tTrick.Pos, Vector3.zero, new Vector3(1.6f, 0.2f, 2f)).AddComponent<AccelerateTouPao>().AccelerateType = tTrick.Type;
+		}
+
 		for (int i = 0; i < _info.m_StudyItemInfoLst.Count; i++)
 		{
 			CreateInfo4SI tSI = _info.m_StudyItemInfoLst[i];
@@ -306,24 +315,24 @@ public class SceneBuilder : MonoBehaviour
 		for (int i = 0; i < _info.RoadSideMonsterInfoLst.Count; i++)
 		{
 			RoadSideMonsterInfo tMonster = _info.RoadSideMonsterInfoLst[i];
-			addObj(tRoot.transform, "Monster_" + tMonster.RoadSideMonsterType, MONSTER_TAG, tMonster.Pos, new Vector3(0, 0.6f, 0), new Vector3(1f, 1.2f, 1f));
+			RoadSideMonsterManager.m_pIns.AddMonster(addObj(tRoot.transform, "Monster_" + tMonster.RoadSideMonsterType, MONSTER_TAG, tMonster.Pos, new Vector3(0, 0.6f, 0), new Vector3(1f, 1.2f, 1f)), tMonster.AIType);
 		}
 		return tRoad;
 	}
 
-	//跑者前方CarStartDistance内的车迎面开来
+	//跑者前方CarStartDistance内的车迎面开来；路删了或车被撞飞了就不再管
 	void moveCars(float _z)
 	{
-		for (int i = 0; i < m_RoadLst.Count; i++)
+		for (int i = m_MovingCarLst.Count - 1; i >= 0; i--)
 		{
-			List<GameObject> tCarLst = m_RoadLst[i].MovingCarLst;
-			for (int k = 0; k < tCarLst.Count; k++)
+			Transform tCar = m_MovingCarLst[i].transform;
+			if (!tCar.gameObject.activeInHierarchy)
 			{
-				Transform tCar = tCarLst[k].transform;
-				if (tCar.position.z - _z < CarStartDistance)
-				{
-					tCar.position += new Vector3(0, 0, -CarSpeed * Time.deltaTime);
-				}
+				m_MovingCarLst.RemoveAt(i);
+			}
+			else if (tCar.position.z - _z < CarStartDistance)
+			{
+				tCar.position += new Vector3(0, 0, -CarSpeed * Time.deltaTime);
 			}
 		}
 	}

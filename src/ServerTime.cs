@@ -53,6 +53,7 @@ public class ServerTime : MonoBehaviour
         else if (wwwPost.text.StartsWith("DATE:"))
         {
             dateString = wwwPost.text.Replace("DATE:", string.Empty);
+            Debug.Log("ServerTime: " + dateString);
             if (OnGetServerTimeSuccess != null)
             {
                 OnGetServerTimeSuccess(new string[] { dateString });

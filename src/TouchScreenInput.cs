@@ -45,6 +45,8 @@ public class TouchScreenInput : MonoBehaviour
 		else if (!Input.GetMouseButton(0))
 		{
 			m_bTouching = false;
+			//没滑动就松开：点屏幕攻击
+			WeaponManager.m_pIns.Attack();
 		}
 	}
 

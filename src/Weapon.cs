@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// 角色手中的武器：挂在手上，掷出后飞向当前Boss，命中造成攻击力的伤害
+/// 角色手中的武器：挂在手上，掷出后飞向前方最近的路边怪物或当前Boss，命中打飞怪物、对Boss造成攻击力的伤害
 /// </summary>
 public class Weapon : MonoBehaviour
 {
@@ -9,6 +9,8 @@ public class Weapon : MonoBehaviour
 	public float HitRange = 1.5f;
 	//掷出后最长飞行时间
 	public float FlyTime = 2f;
+	//找路边怪物的距离
+	public float MonsterRange = 30f;
 
 	[HideInInspector]
 	public WeaponType WType;
@@ -28,11 +30,16 @@ public class Weapon : MonoBehaviour
 		m_bThrown = false;
 	}
 
-	//_target为空时飞向当前可攻击的Boss，没有Boss就朝角色前方
+	//_target为空时飞向前方最近的路边怪物，没有怪物就飞向当前可攻击的Boss，都没有就朝角色前方
 	public void ThrowAway(Transform _target)
 	{
 		BossLogic tBoss = BossLogicManager.m_pIns.CurBossLogic;
-		if(_target == null && tBoss != null && tBoss.CanBeAttack())
+		GameObject tMonster = RoadSideMonsterManager.m_pIns.FindMonsterAhead(transform.position, MonsterRange);
+		if(_target == null && tMonster != null)
+		{
+			_target = tMonster.transform;
+		}
+		else if(_target == null && tBoss != null && tBoss.CanBeAttack())
 		{
 			_target = tBoss.transform;
 		}
@@ -56,6 +63,11 @@ public class Weapon : MonoBehaviour
 			return;
 
 		m_FlyCounter += Time.deltaTime;
+		//目标已被打飞或随路删掉
+		if(m_Target != null && !m_Target.gameObject.activeInHierarchy)
+		{
+			m_Target = null;
+		}
 		if(m_Target != null)
 		{
 			m_Dir = m_Target.position - transform.position;
@@ -65,6 +77,10 @@ public class Weapon : MonoBehaviour
 				if(tBoss != null)
 				{
 					tBoss.BeAttack((int)m_Attack);
+				}
+				else
+				{
+					RoadSideMonsterManager.m_pIns.KillMonster(m_Target.gameObject, EFFECT_TYPE.EFFECT_HIT_MONSTER);
 				}
 				Reset();
 				gameObject.SetActive(false);

@@ -89,8 +89,8 @@ public class dropCoinItem : MonoBehaviour
 				// 目标方向
 				Vector3 direction = InRecord(now.mVPos) - mPos;
 
-				// 步长
-				float fStep = 0.1f * Time.deltaTime * 60.0f;
+				// 步长：这一帧移动的距离，近于一步即算到达(否则会在目标点两侧来回)
+				float fStep = 30 * Time.deltaTime;
 
 				// 若当前路线的位置离目标位置足够近
 				if (direction.magnitude <= fStep)
@@ -103,6 +103,8 @@ public class dropCoinItem : MonoBehaviour
 					else
 					{
 						mCurRecordNode = null;
+						// 路线走完了，飞向主角
+						State = DropCoinState.Coin_Sorb;
 					}
 				}
 				else
@@ -116,8 +118,8 @@ public class dropCoinItem : MonoBehaviour
 				var player = playerMgr.m_pIns;
 				if (null != player)
 				{
-					// When the records are used up, it continues from the last node of the
-					// player's record with the same index.
+					// With no record to walk, it heads for the last node of the player's record
+					// with the same index.
 					playerMgr.TrackPassNode vkeeper = player.TrackRecords[mCurTrackCount];
 					mCurRecordNode = vkeeper.Last;
 				}
@@ -139,6 +141,7 @@ public class dropCoinItem : MonoBehaviour
 			
 			// Collected within 1 unit of the player, and returned to the "Coins" pool.
 			if (distance <= 1.0f) {
+				RoleRunLogic.m_pIns.GetCoin(gameObject);
 				PoolManager.Pools["Coins"].Despawn(transform);
 				return;
 			}

@@ -80,9 +80,9 @@ public class dropGemItem : MonoBehaviour
 				var now = mCurRecordNode.mData;
 				Vector3 direction = InRecord(now.mVPos) - mTrans.position;
 				
-				// At 60 fps the snap threshold is 0.1 units. A larger deltaTime widens it
-				// proportionally.
-				float fStep = 0.1f * Time.deltaTime * 60.0f;
+				// The snap threshold is this frame's step, so a gem never steps back and forth
+				// across the point.
+				float fStep = DropSpeed * Time.deltaTime;
 				
 				if (direction.magnitude <= fStep)
 				{
@@ -93,6 +93,8 @@ public class dropGemItem : MonoBehaviour
 					else
 					{
 						mCurRecordNode = null;
+						// 路线走完了，飞向主角
+						State = DropGemState.Gem_Sorb;
 					}
 				}
 				else
@@ -105,8 +107,8 @@ public class dropGemItem : MonoBehaviour
 				var player = playerMgr.m_pIns;
 				if (null != player)
 				{
-					// This continues on the player's record with the same index as the shared
-					// record last used.
+					// With no record to walk, it heads for the player's record with the same
+					// index.
 					playerMgr.TrackPassNode vkeeper = player.TrackRecords[mCurTrackCount];
 					mCurRecordNode = vkeeper.Last;
 				}
@@ -127,6 +129,7 @@ public class dropGemItem : MonoBehaviour
 			
 			// Counts as collected within 1 unit of the player.
 			if (distance <= 1.0f) {
+				RoleRunLogic.m_pIns.CurStatisticsInfo.Gem++;
 				PoolManager.Pools["Gems"].Despawn(transform);
 				return;
 			}

@@ -57,8 +57,9 @@ public class CoreDataTests
 		string prefs = TestScene.NewPlayer();
 		Assert.True(GameRunningData.m_pIns.GameConfigInfo.MusicState);
 		Assert.True(TutorialManager.m_pIns.m_Enable);
-		Toggle("Invoke_SetMusicState", false);
-		Toggle("Invoke_SetTutorialState", false);
+		TestScene.Tap("InitPanelLogic", "Invoke_OptionsPanel");
+		TestScene.Tap("SettingPanelLogic", "Invoke_SwitchMusic");
+		TestScene.Tap("SettingPanelLogic", "Invoke_SwitchTutorial");
 
 		TestScene.Restart(prefs);
 		Assert.False(GameRunningData.m_pIns.GameConfigInfo.MusicState);

@@ -41,10 +41,26 @@ public class PkTests
 		TestScene.Tap("PKTreeViewPanelLogic", "Invoke_StartPKGame");
 		if (tFirst)
 		{
-			TestScene.Tap("CharacterPanelLogic", "Invoke_LastPresentShowRole");
+			while (CharacterPanelLogic.m_pIns.LastRoleBtn.activeSelf)
+			{
+				TestScene.Tap("CharacterPanelLogic", "Invoke_LastPresentShowRole");
+			}
 			TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		}
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
+	}
+
+	// frames of the run until the condition holds; the first pickup of an item pauses for its dialog, closed as the player would
+	static void Run(int _frames, Func<bool> _until)
+	{
+		for (int i = 0; i < _frames && !_until(); i++)
+		{
+			if (PKTutorialDialogManager.m_pIns.DialogObj.activeSelf)
+			{
+				TestScene.Tap("PKTutorialDialogManager", "Invoke_CloseDialog");
+			}
+			Engine.Frame();
+		}
 	}
 
 	static PKHistoryRecord Record(int _turn)
@@ -102,16 +118,17 @@ public class PkTests
 	public void RaceRunsOnPkRoadsWithTheRivalAndAWinMovesToTheNextRound()
 	{
 		Player();
+		// room 1's theme kept from an earlier visit: the race to the line
+		LocalInfoLogic.m_pIns.SetInt("ModelID1", 1);
 		EnterRoom(1);
 		StartRace();
 		Assert.Equal(PANEL_NAME.MAIN_PANEL, UILogic.m_pIns.CurPanelName);
 		Assert.True(PKControl.m_pIns.gameObject.activeSelf);
 		// under a shield, so that the road's obstacles don't end the race
 		RoleRunLogic.m_pIns.BeInShield = true;
-		Engine.Frames(60);
-		Assert.True(PKControl.m_pIns.transform.position.z > 5);
+		Run(300, () => PKControl.m_pIns.transform.position.z > 10);
 		Assert.True(PKProgressbar.m_pIns.NPCprogress.value > 0 && PKProgressbar.m_pIns.NPCprogress.value < 0.1f);
-		Assert.True(PKLogic.m_pIns.CurNPCMap[PKLogic.m_pIns.NPCType].CurStatisticsInfo.Gold > 0);
+		Assert.Equal(PKControl.m_pIns.transform.position.z, PKLogic.m_pIns.CurNPCMap[PKLogic.m_pIns.NPCType].CurStatisticsInfo.Length, 1);
 		Transform tRoads = SceneBuilder.m_pIns.transform;
 		Assert.True(tRoads.childCount > 0);
 		for (int i = 0; i < tRoads.childCount; i++)
@@ -119,13 +136,9 @@ public class PkTests
 			Assert.StartsWith("Road_RoadID_PK_", tRoads.GetChild(i).name);
 		}
 
-		for (int k = 0; k < 20; k++) { Engine.Frames(100); Console.WriteLine("z " + RoleControl.m_pIns.transform.position.z + " coins " + FinishPanelLogic.m_pIns.TotalCoin + " rival " + PKLogic.m_pIns.CurNPCMap[PKLogic.m_pIns.NPCType].CurStatisticsInfo.Gold + " fruit " + StudyItemTool.GetCollectedFruitNum(GameRunningData.m_pIns.CollectionManager.RunningCollectionMap) + "/" + StudyItemTool.GetCollectedFruitNum(PKLogic.m_pIns.CurNPCMap[PKLogic.m_pIns.NPCType].CurCollectionInfo.CollectionMap) + " num " + StudyItemTool.GetCollectedNumerNum(GameRunningData.m_pIns.CollectionManager.RunningCollectionMap) + "/" + StudyItemTool.GetCollectedNumerNum(PKLogic.m_pIns.CurNPCMap[PKLogic.m_pIns.NPCType].CurCollectionInfo.CollectionMap) + " mon " + FinishPanelLogic.m_pIns.TotalMonster + "/" + PKLogic.m_pIns.CurNPCMap[PKLogic.m_pIns.NPCType].CurStatisticsInfo.MonsterKill); }
 		// a short course: the player reaches the line first
 		PKRunningLogic.m_pIns.EndPointDis = RoleControl.m_pIns.transform.position.z + 3;
-		for (int i = 0; i < 300 && !PKEntrancePanelLogic.m_pIns.GameOverObj.activeSelf; i++)
-		{
-			Engine.Frame();
-		}
+		Run(300, () => PKEntrancePanelLogic.m_pIns.GameOverObj.activeSelf);
 		Assert.True(PKEntrancePanelLogic.m_pIns.GameOverObj.activeSelf);
 		Assert.True(PKEntrancePanelLogic.m_pIns.PlayerWin.activeSelf);
 		Assert.True(Record(4).Success);

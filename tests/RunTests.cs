@@ -1,53 +1,312 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
-using Xunit.Abstractions;
 
+/// <summary>
+/// The run (issue 5): hero select's start, the track from the catalogue, swipes, coins, death,
+/// the results screen and restart, played through the scene the host builds.
+/// </summary>
 public class RunTests
 {
-	ITestOutputHelper o;
-	public RunTests(ITestOutputHelper _o) { o = _o; }
-
-	[Fact]
-	public void Dbg2()
-	{
-		TestScene.NewPlayer();
-		System.Threading.Thread.Sleep(3000);
-		RoadInfoManager m = RoadInfoManager.GetSingleton();
-		foreach (RoadID id in Enum.GetValues(typeof(RoadID)))
-		{
-			RoadInfo r = m.GetRoadInfo(id);
-			if (r == null || (int)id >= 10001 || r.m_type != RoadType.ROAD_LEFT) continue;
-			float minO = 999, minM = 999, minC = 999;
-			foreach (ObstacleInfo ob in r.ObstacleInfoLst) minO = Math.Min(minO, ob.Pos.z);
-			foreach (RoadSideMonsterInfo ob in r.RoadSideMonsterInfoLst) minM = Math.Min(minM, ob.Pos.z);
-			foreach (CoinListPosInfoBase c in r.m_CoinList) if (c is CoinListPosInfo) minC = Math.Min(minC, ((CoinListPosInfo)c).m_Pos.z);
-			o.WriteLine(id + " " + r.m_shapeType + " " + r.m_hardLevel + " len=" + r.m_Length + " obst=" + minO + " mon=" + minM + " coin=" + minC + " n=" + r.ObstacleInfoLst.Count + " acc=" + r.m_AccelerateTrickInfoList.Count + " dec=" + r.m_DecelerateTrickInfoList.Count + " bnc=" + r.m_BounceTrickInfoList.Count + " mud=" + r.m_MudTrickInfoList.Count + " blk=" + r.m_RoadBlockList.Count + " si=" + r.m_StudyItemInfoLst.Count);
-		}
-	}
-
-	[Fact]
-	public void Dbg()
+	// A player who has turned the tutorial off (the tutorial's own run is issue 9), with extra save keys.
+	static string Player(string _extra = "")
 	{
 		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-		File.WriteAllText(prefs, "{\"TutorialState\":0}");
+		File.WriteAllText(prefs, "{\"TutorialState\":0" + _extra + "}");
 		TestScene.Restart(prefs);
+		return prefs;
+	}
+
+	// Hero select → pre-run shop → start, then the frames until the opening camera lets the runner go.
+	static void StartFromHeroSelect()
+	{
 		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
-		for (int i = 0; i < 20; i++)
+		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
+	}
+
+	static void RunUntil(Func<bool> _done, int _maxFrames)
+	{
+		for (int i = 0; i < _maxFrames && !_done(); i++)
 		{
-			Engine.Frames(10);
-			if (i == 15) { o.WriteLine(GameScene.Show()); TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn"); }
-			o.WriteLine(RoleControl.m_pIns.transform.position + " pause=" + GameUIController.m_pIns.m_PauseGame + " speed=" + SpeedManager.m_pIns.MoveSpeed + " len=" + RoleRunLogic.m_pIns.CurStatisticsInfo.Length + " score=" + RoleRunLogic.m_pIns.CurStatisticsInfo.Score + " gold=" + RoleRunLogic.m_pIns.CurStatisticsInfo.Gold + " dead=" + RoleControl.m_pIns.m_bDead + " panel=" + UILogic.m_pIns.CurPanelName);
+			Engine.Frame();
 		}
-		Engine.Frames(300);
-		o.WriteLine(GameScene.Show());
-		o.WriteLine("best=" + GameRunningData.m_pIns.SingleStatisticsInfo.Score + " gold=" + GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GOLD].CurrencyValue + " prefs=" + File.ReadAllText(prefs));
+		Assert.True(_done(), "not reached in " + _maxFrames + " frames");
+	}
+
+	static Vector3 Runner { get { return RoleControl.m_pIns.transform.position; } }
+	static CurStatistics Run { get { return RoleRunLogic.m_pIns.CurStatisticsInfo; } }
+
+	static List<Transform> Roads()
+	{
+		Transform t = SceneBuilder.m_pIns.transform;
+		List<Transform> roads = new List<Transform>();
+		for (int i = 0; i < t.childCount; i++)
+		{
+			if (t.GetChild(i).gameObject.activeSelf)
+			{
+				roads.Add(t.GetChild(i));
+			}
+		}
+		return roads;
+	}
+
+	static RoadInfo Info(Transform _road)
+	{
+		return RoadInfoManager.GetSingleton().GetRoadInfo((RoadID)Enum.Parse(typeof(RoadID), _road.name.Substring("Road_".Length)));
+	}
+
+	static List<GameObject> Tagged(string _tag)
+	{
+		return GameObject.FindGameObjectsWithTag(_tag).Where(o => o.activeInHierarchy).ToList();
+	}
+
+	static void Die()
+	{
+		RunUntil(() => RoleControl.m_pIns.m_bDead, 3000);
+		RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
+	}
+
+	[Fact]
+	public void HeroSelectStartsARunOnACatalogueTrackAndFramesMoveTheRunner()
+	{
+		Player();
+		StartFromHeroSelect();
+		Assert.Equal(PANEL_NAME.MAIN_PANEL, UILogic.m_pIns.CurPanelName);
+		List<Transform> roads = Roads();
+		Assert.NotEmpty(roads);
+		RoadInfo first = Info(roads[0]);
+		Assert.Equal(RoadShapeType.ROAD_WALL, first.m_shapeType);
+		Assert.Equal(RoadHardLevel.ROAD_SIMPLE, first.m_hardLevel);
+		Assert.Equal(first.ObstacleInfoLst.Count, Enumerable.Range(0, roads[0].childCount).Count(i => roads[0].GetChild(i).tag == SceneBuilder.OBSTACLE_TAG));
+		Assert.True(roads.Last().position.z + Info(roads.Last()).m_Length >= SceneBuilder.m_pIns.BuildAhead);
+
+		Engine.Frames(30);
+		Assert.True(Runner.z > 8, "runner at " + Runner.z);
+		Assert.Equal(Runner.z, Run.Length, 1);
+		Assert.True(Run.Score >= (int)Run.Length && Run.Score > 0);
+		Assert.Equal(Run.Score.ToString(), MainPanelLogic.m_pIns.ScoreTxt.text);
+	}
+
+	[Fact]
+	public void SwipesChangeLaneJumpAndSlide()
+	{
+		Player();
+		StartFromHeroSelect();
+		Collider body = RoleControl.m_pIns.GetComponent<Collider>();
+		float standing = body.size.y;
+		Assert.True(GameScene.Swipe("left"));
+		Engine.Frames(10);
+		Assert.Equal(-Common.SIDE_POS, Runner.x, 2);
+		GameScene.Swipe("right");
+		Engine.Frames(8);
+		GameScene.Swipe("right");
+		Engine.Frames(8);
+		Assert.Equal(Common.SIDE_POS, Runner.x, 2);
+		// already in the right lane: stays
+		GameScene.Swipe("right");
+		Engine.Frames(8);
+		Assert.Equal(Common.SIDE_POS, Runner.x, 2);
+
+		GameScene.Swipe("up");
+		Engine.Frames(6);
+		Assert.True(Runner.y > 0.5f, "jump height " + Runner.y);
+		// a slide in the air drops the runner and ducks on landing
+		GameScene.Swipe("down");
+		Engine.Frames(8);
+		Assert.Equal(0, Runner.y, 3);
+		Assert.True(body.size.y < standing);
+		Engine.Frames(30);
+		Assert.Equal(standing, body.size.y, 3);
+		Assert.False(RoleControl.m_pIns.m_bDead);
+	}
+
+	[Fact]
+	public void RunningThroughACoinRowAddsCoins()
+	{
+		Player();
+		StartFromHeroSelect();
+		// the first coin of the catalogue's road ahead on the ground, reached by lane changes
+		GameObject coin = Tagged(SceneBuilder.COIN_TAG).Where(c => c.transform.parent.parent == SceneBuilder.m_pIns.transform
+			&& c.transform.position.y < 1 && c.transform.position.z > Runner.z + 8).OrderBy(c => c.transform.position.z).First();
+		float x = coin.transform.position.x;
+		for (int i = 0; i < 2 && Mathf.Abs(Runner.x - x) > 0.1f; i++)
+		{
+			GameScene.Swipe(x < Runner.x ? "left" : "right");
+			Engine.Frames(6);
+		}
+		int before = Run.Gold;
+		int left = Tagged(SceneBuilder.COIN_TAG).Count;
+		RunUntil(() => Runner.z > coin.transform.position.z + 1, 120);
+		Assert.False(coin.activeSelf);
+		Assert.True(Run.Gold > before);
+		Assert.Equal(left - Tagged(SceneBuilder.COIN_TAG).Count, Run.Gold - before);
+		Assert.Equal(Run.Gold.ToString(), FinishPanelLogic.m_pIns.CoinNumText.text);
+	}
+
+	[Fact]
+	public void HittingAnObstacleEndsTheRunAndTheResultsShowItAndSaveTheBest()
+	{
+		string prefs = Player();
+		int gold = GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GOLD].CurrencyValue;
+		StartFromHeroSelect();
+		Die();
+		Assert.Equal(DEATH_TYPE.BLOCK, DeathControl.m_pIns.CurDeathType);
+		float z = Runner.z;
+		Assert.Contains(Tagged(SceneBuilder.OBSTACLE_TAG), o => Mathf.Abs(o.transform.position.z - z) < 3 && Mathf.Abs(o.transform.position.x - Runner.x) < 2);
+		Engine.Frames(30);
+		Assert.Equal(z, Runner.z);
+
+		// the revive prompt is declined
+		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
+		RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+		Assert.Equal(PANEL_NAME.FINISH_PANEL, UILogic.m_pIns.CurPanelName);
+		int score = Run.Score;
+		Assert.True(score > 0);
+		Assert.Equal(score.ToString(), FinishPanelLogic.m_pIns.TotalScoreText.text);
+		Assert.Equal(Run.Gold.ToString(), FinishPanelLogic.m_pIns.CoinNumText.text);
+		Assert.Equal(((int)z).ToString(), FinishPanelLogic.m_pIns.DistanceText.text);
+		Assert.Equal("历史最高分" + score, FinishPanelLogic.m_pIns.text_highRecord.text);
+		Assert.Equal(gold + Run.Gold, (int)GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GOLD].CurrencyValue);
+
+		// kept over a new start of the game
+		TestScene.Restart(prefs);
+		Assert.Equal(score, GameRunningData.m_pIns.SingleStatisticsInfo.Score);
+		Assert.Equal(score, LocalInfoLogic.m_pIns.GetInt("TodayGameScore"));
+	}
+
+	[Fact]
+	public void ALowerScoreKeepsTheBest()
+	{
+		Player(",\"SingleScore\":99999");
+		StartFromHeroSelect();
+		Die();
+		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
+		RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+		Assert.False(FinishPanelLogic.m_pIns.newHisRecord);
+		Assert.Equal("历史最高分99999", FinishPanelLogic.m_pIns.text_highRecord.text);
+		Assert.Equal(99999, GameRunningData.m_pIns.SingleStatisticsInfo.Score);
+	}
+
+	[Fact]
+	public void RestartStartsAFreshRun()
+	{
+		Player();
+		StartFromHeroSelect();
+		Die();
+		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
+		RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
 		TestScene.Tap("FinishPanelLogic", "Invoke_RestartGame");
-		Engine.Frames(60);
-		o.WriteLine(GameScene.Show());
-		o.WriteLine(RoleControl.m_pIns.transform.position + " pause=" + GameUIController.m_pIns.m_PauseGame + " len=" + RoleRunLogic.m_pIns.CurStatisticsInfo.Length + " dead=" + RoleControl.m_pIns.m_bDead);
+		Assert.Equal(PANEL_NAME.MAIN_PANEL, UILogic.m_pIns.CurPanelName);
+		Assert.False(RoleControl.m_pIns.m_bDead);
+		Assert.False(DeathControl.m_pIns.DeathModel.activeSelf);
+		Assert.Equal(0, Run.Score);
+		Assert.Equal(0, Run.Gold);
+		Assert.Equal(0, Runner.z);
+		Assert.Equal(RoadHardLevel.ROAD_SIMPLE, Info(Roads()[0]).m_hardLevel);
+		Assert.Equal(0, Roads()[0].position.z);
+		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
+		Engine.Frames(30);
+		Assert.True(Run.Length > 8 && Run.Score > 0);
+	}
+
+	[Fact]
+	public void ARevivedRunnerRunsOnFromWhereItFellAfterTheCountdown()
+	{
+		Player();
+		StartFromHeroSelect();
+		Die();
+		float z = Runner.z;
+		// what the revive button does once the revive is paid for
+		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectYesGoOn");
+		Assert.False(RoleControl.m_pIns.m_bDead);
+		Assert.False(DeathControl.m_pIns.DeathModel.activeSelf);
+		Assert.True(GameUIController.m_pIns.m_PauseGame);
+		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
+		// through the obstacle it fell on, unhurt
+		Engine.Frames(30);
+		Assert.False(RoleControl.m_pIns.m_bDead);
+		Assert.True(Runner.z > z + 5);
+		Assert.Equal(1, Run.ReviveCount);
+	}
+
+	// A track of one road holding _obstacle in the runner's lane, 15 m ahead.
+	static void OneObstacleAhead(ObstacleType _obstacle)
+	{
+		Player();
+		StartFromHeroSelect();
+		SceneBuilder.m_pIns.ClearAllRoads();
+		RoadInfo road = new RoadInfo(RoadID.RoadID_Blue_01, RoadType.ROAD_LEFT, RoadHardLevel.ROAD_SIMPLE);
+		road.AddSection(SectionType.SECTION_NORMAL_COMPLETE, 3);
+		road.CalRoadLength();
+		road.ObstacleInfoLst.Add(new ObstacleInfo(_obstacle, new Vector3(0, 0, 15)));
+		SceneBuilder.m_pIns.CreateRoad(road, new Vector3(0, 0, Runner.z));
+	}
+
+	[Theory]
+	[InlineData(ObstacleType.BRIDGE, "down", true)]
+	[InlineData(ObstacleType.BRIDGE, "up", false)]
+	[InlineData(ObstacleType.FLOVER_BED, "up", true)]
+	[InlineData(ObstacleType.FLOVER_BED, "down", false)]
+	[InlineData(ObstacleType.NEWSTILL_CAR, "up", false)]
+	public void SlideUnderBarsJumpOverLowOnesCarsOnlyByLane(ObstacleType _obstacle, string _swipe, bool _passes)
+	{
+		OneObstacleAhead(_obstacle);
+		float start = Runner.z;
+		RunUntil(() => Runner.z > start + 10, 60);
+		GameScene.Swipe(_swipe);
+		RunUntil(() => Runner.z > start + 20 || RoleControl.m_pIns.m_bDead, 60);
+		Assert.Equal(!_passes, RoleControl.m_pIns.m_bDead);
+	}
+
+	[Fact]
+	public void AMovingCarComesTowardsTheRunner()
+	{
+		OneObstacleAhead(ObstacleType.NEWMOVING_CAR);
+		GameObject car = Tagged(SceneBuilder.OBSTACLE_TAG).Single();
+		float start = car.transform.position.z;
+		GameScene.Swipe("left");
+		Engine.Frames(20);
+		Assert.True(car.transform.position.z < start - 3, "car at " + car.transform.position.z);
+		Assert.False(RoleControl.m_pIns.m_bDead);
+	}
+
+	[Fact]
+	public void TheTrackClimbsInDifficultyEveryFewRoadsAndGoesUpAndDownTheHighRoad()
+	{
+		Player();
+		SceneBuilder.m_pIns.BuildAhead = 20000;
+		StartFromHeroSelect();
+		List<RoadInfo> roads = Roads().Select(Info).ToList();
+		Assert.True(roads.Count > 4 * SceneBuilder.RoadNumberToChange);
+		RoadHardLevel[] levels = { RoadHardLevel.ROAD_SIMPLE, RoadHardLevel.ROAD_NORMAL, RoadHardLevel.ROAD_HARD, RoadHardLevel.ROAD_VERYHARD };
+		Assert.Equal(RoadShapeType.ROAD_WALL, roads[0].m_shapeType);
+		for (int i = 0; i < roads.Count - 1; i++)
+		{
+			Assert.Equal(levels[Math.Min(i / SceneBuilder.RoadNumberToChange, 3)], roads[i].m_hardLevel);
+			RoadShapeType next = roads[i + 1].m_shapeType;
+			switch (roads[i].m_shapeType)
+			{
+			case RoadShapeType.ROAD_WALL_TO_HIGH:
+				Assert.Equal(RoadShapeType.ROAD_HIGH, next);
+				break;
+			case RoadShapeType.ROAD_HIGH:
+				Assert.Equal(RoadShapeType.ROAD_HIGH_TO_WALL, next);
+				break;
+			default:
+				Assert.True(next == RoadShapeType.ROAD_WALL || next == RoadShapeType.ROAD_WALL_TO_HIGH, roads[i].m_shapeType + " then " + next);
+				break;
+			}
+		}
+		// the roads follow on each other without gaps
+		List<Transform> t = Roads();
+		for (int i = 1; i < t.Count; i++)
+		{
+			Assert.Equal(t[i - 1].position.z + roads[i - 1].m_Length, t[i].position.z, 2);
+		}
 	}
 }

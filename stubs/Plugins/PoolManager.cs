@@ -1,5 +1,6 @@
 // Stand-in for the PoolManager object-pool plug-in, which can't be had here: named pools of
-// prefabs, and Despawn, which puts an object back (hides it).
+// prefabs, Spawn, which takes a copy of a prefab out (a hidden one again, or a new one), and
+// Despawn, which puts an object back (hides it).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -31,6 +32,25 @@ public class SpawnPool
 	public SpawnPool (string name)
 	{
 		poolName = name;
+	}
+
+	readonly List<Transform> items = new List<Transform> ();
+	readonly List<Transform> itemPrefabs = new List<Transform> ();
+
+	public Transform Spawn (Transform prefab, Vector3 pos, Quaternion rot)
+	{
+		for (int i = 0; i < items.Count; i++) {
+			if (itemPrefabs [i] == prefab && items [i] != null && !items [i].gameObject.activeSelf) {
+				items [i].position = pos;
+				items [i].rotation = rot;
+				items [i].gameObject.SetActive (true);
+				return items [i];
+			}
+		}
+		Transform inst = (Transform)Object.Instantiate (prefab, pos, rot);
+		items.Add (inst);
+		itemPrefabs.Add (prefab);
+		return inst;
 	}
 
 	public void Despawn (Transform inst)

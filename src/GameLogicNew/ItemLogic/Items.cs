@@ -147,22 +147,10 @@ namespace GameLogicNew.ItemLogic{
 		}
 		private void strike()
 		{
-			Vector3 tPos = RoleControl.m_pIns.transform.position;
-			GameObject tTarget = null;
-			GameObject[] tMonsterArr = GameObject.FindGameObjectsWithTag(SceneBuilder.MONSTER_TAG);
-			for(int i = 0; i < tMonsterArr.Length; i++)
-			{
-				float tDis = tMonsterArr[i].transform.position.z - tPos.z;
-				if(tDis > 0 && tDis <= Range && (tTarget == null || tDis < tTarget.transform.position.z - tPos.z))
-				{
-					tTarget = tMonsterArr[i];
-				}
-			}
+			GameObject tTarget = RoadSideMonsterManager.m_pIns.FindMonsterAhead(RoleControl.m_pIns.transform.position, Range);
 			if(tTarget != null)
 			{
-				EffectFactory.m_pInstance.CreateEffect(EFFECT_TYPE.EFFECT_LIGHTAFTER, tTarget.transform.position, Quaternion.identity);
-				tTarget.SetActive(false);
-				RoleRunLogic.m_pIns.CurStatisticsInfo.MonsterKill++;
+				RoadSideMonsterManager.m_pIns.KillMonster(tTarget, EFFECT_TYPE.EFFECT_LIGHTAFTER);
 				return;
 			}
 			BossLogic tBoss = BossLogicManager.m_pIns.CurBossLogic;

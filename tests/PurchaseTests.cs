@@ -1,0 +1,337 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+using GameLogicNew.ItemLogic;
+using GameLogicNew.RoleLogicNew;
+
+public class PurchaseTests
+{
+	// A player past the tutorial, with the given save keys besides.
+	static void OldPlayer(string _keys = "")
+	{
+		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
+		File.WriteAllText(prefs, "{\"TutorialState\":0" + _keys + "}");
+		TestScene.Restart(prefs);
+	}
+
+	static int Gold() { return GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GOLD].CurrencyValue; }
+	static int Gem() { return GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GEM].CurrencyValue; }
+	static int Items(int _type) { return ItemClassManager.m_pIns.GetItemSurplusNumber(_type); }
+	static PopPackageLogic Pop { get { return PopPackageLogic.m_pIns; } }
+
+	// What a purchase could grant, in one string, to compare before and after.
+	static string Holdings()
+	{
+		string s = Gold() + "/" + Gem();
+		foreach (int t in new[] { ItemType.IPDash, ItemType.IPShield, ItemType.IPHealHP, ItemType.IBDash, ItemType.IBMoreHP, ItemType.IBPlane })
+		{
+			s += "/" + Items(t);
+		}
+		foreach (KeyValuePair<int, HeroInfo> kv in GameRunningData.m_pIns.LoadedHeroInfoMap)
+		{
+			s += "/" + kv.Key + ":" + kv.Value.RoleRunningInfoObj.HeroState;
+		}
+		foreach (string k in new[] { "HaveBuySpecialOfferPackage", "HaveBuyMonthPackage", "IconFaceHasBuy" })
+		{
+			s += "/" + LocalInfoLogic.m_pIns.GetInt(k, 0);
+		}
+		return s;
+	}
+
+	static void Paid(Action _act)
+	{
+		PGIAPManager.TestAnswersPaid = true;
+		try
+		{
+			_act();
+		}
+		finally
+		{
+			PGIAPManager.TestAnswersPaid = false;
+		}
+	}
+
+	static void AssertFailureShownThenClose()
+	{
+		Assert.True(Pop.FailureBuyPackage.activeSelf, "failure popup not shown");
+		TestScene.Tap("PopPackageLogic", "Invoke_CloseFailureBuy");
+		Assert.False(Pop.FailureBuyPackage.activeSelf);
+	}
+
+	[Fact]
+	public void EveryBuyButtonAnswersUnpaidGrantsNothingAndShowsTheFailure()
+	{
+		OldPlayer();
+		string before = Holdings();
+		string[] buttons = {
+			// coin and gem packs, the 360 ones and the top-up prompt's
+			"PayManager Invoke_BuyCoin1", "PayManager Invoke_BuyCoin2", "PayManager Invoke_BuyCoin3", "PayManager Invoke_BuyCoin4",
+			"PayManager Invoke_BuyCandy1", "PayManager Invoke_BuyCandy2", "PayManager Invoke_BuyCandy3", "PayManager Invoke_BuyCandy4",
+			"PayManager Invoke_BuyCoin34360", "PayManager Invoke_BuyCandy34360", "PopPackageLogic Invoke_IAPBuy_360_Coin", "PopPackageLogic Invoke_IAPBuy_360_Gem",
+			// gift packs
+			"PayManager Invoke_BuySpecialOfferPackage", "PopPackageLogic Invoke_BuyOverValuePackageBtn", "PopPackageLogic Invoke_BuySuperPackageBtn",
+			"PayManager Invoke_BuySuperPackage4360", "PopPackageLogic Invoke_BuyMonthPackageBtn", "PayManager Invoke_BuyDisMonth",
+			// hero packs
+			"PayManager Invoke_BuyIronMan", "PayManager Invoke_BuyDisIronMan", "PayManager Invoke_BuyAllHeroPackage",
+			// one-click upgrade, from the upgrade panel and PayManager's own button
+			"UpgradePanelLogic Invoke_UpgradeAllByOneClick", "PayManager Invoke_UpgradeAllByOneClick",
+		};
+		foreach (string b in buttons)
+		{
+			string[] w = b.Split(' ');
+			TestScene.Tap(w[0], w[1]);
+			Assert.True(Pop.FailureBuyPackage.activeSelf, b + ": failure not shown");
+			TestScene.Tap("PopPackageLogic", "Invoke_CloseFailureBuy");
+			Assert.Equal(before, Holdings());
+		}
+		// the offers were not turned into their "bought" view
+		Assert.False(Pop.OverValuePackage.activeSelf);
+		Assert.False(Pop.MonthPackageToday.activeSelf);
+		Assert.True(Pop.SpecialOfferBtn.activeSelf);
+	}
+
+	[Fact]
+	public void UnpaidReviveAndSuperReviveLeaveThePromptUpAndTheRunEnds()
+	{
+		// quiz and special offer used up, 2000-coin revive used: the next revive is paid
+		OldPlayer(",\"ReviveAnswerChance\":0,\"HaveBuySpecialOfferPackage\":1,\"2000Coin2Revive\":1");
+		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
+		Engine.Frames(10);
+		GameUIController.m_pIns.EnterDeath(DEATH_TYPE.BLOCK);
+		Engine.Frames(30);
+		Assert.True(MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
+		int gold = Gold();
+		TestScene.Tap("PayManager", "Invoke_BuyRevive");
+		AssertFailureShownThenClose();
+		TestScene.Tap("PayManager", "Invoke_BuySuperRevive");
+		AssertFailureShownThenClose();
+		Assert.True(MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
+		Assert.False(MainPanelLogic.m_pIns.SuperReviveFlag);
+		Assert.Equal(gold, Gold());
+		// the player declines: the run ends on the finish panel
+		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
+		Engine.Frames(30);
+		Assert.False(MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
+		Assert.Equal(PANEL_NAME.FINISH_PANEL, UILogic.m_pIns.CurPanelName);
+	}
+
+	[Fact]
+	public void ReviveGoesQuizThenOfferThen2000CoinsThenPurchase()
+	{
+		OldPlayer();
+		MainPanelLogic.m_pIns.ShowResurrectTipReal();
+		// 1: the quiz, once
+		TestScene.Tap("PayManager", "Invoke_BuyRevive");
+		Assert.Equal(0, LocalInfoLogic.m_pIns.GetInt("ReviveAnswerChance", 1));
+		Assert.False(Pop.FailureBuyPackage.activeSelf);
+		// 2: the special offer in its revive look
+		TestScene.Tap("PayManager", "Invoke_BuyRevive");
+		Assert.True(Pop.SpecialOfferPackage.activeSelf);
+		Assert.True(Pop.ReviveShow[0].activeSelf);
+		Assert.False(Pop.NormalShow[Pop.NormalShow.Length - 1].activeSelf);
+		TestScene.Tap("PopPackageLogic", "Invoke_CloseSpecialOfferPackage");
+		LocalInfoLogic.m_pIns.SetInt("HaveBuySpecialOfferPackage", 1);
+		// 3: 2000 coins, once; short of them nothing happens
+		GameRunningData.m_pIns.UpdateGold(1999 - Gold());
+		TestScene.Tap("PayManager", "Invoke_BuyRevive");
+		Assert.Equal(1999, Gold());
+		Assert.True(MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
+		GameRunningData.m_pIns.UpdateGold(1);
+		TestScene.Tap("PayManager", "Invoke_BuyRevive");
+		Assert.Equal(0, Gold());
+		Assert.False(MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
+		// 4: the purchase; paid, it revives
+		MainPanelLogic.m_pIns.ShowResurrectTipReal();
+		TestScene.Tap("PayManager", "Invoke_BuyRevive");
+		AssertFailureShownThenClose();
+		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyRevive"); });
+		Assert.False(MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
+	}
+
+	[Fact]
+	public void PaidGiftPackGrantsItsTableAndUnpaidNothing()
+	{
+		OldPlayer();
+		int gold = Gold(), gem = Gem(), dash = Items(ItemType.IBDash), hp = Items(ItemType.IBMoreHP), plane = Items(ItemType.IBPlane);
+		TestScene.Tap("PopPackageLogic", "ShowOverValuePackage");
+		TestScene.Tap("PopPackageLogic", "Invoke_BuyOverValuePackageBtn");
+		AssertFailureShownThenClose();
+		Assert.Equal(gold, Gold());
+		Assert.Equal(dash, Items(ItemType.IBDash));
+		Paid(delegate { TestScene.Tap("PopPackageLogic", "Invoke_BuyOverValuePackageBtn"); });
+		// PurchaseConfigMap[Item3]: 8000 coins, 15 gems, one each of IBDash, IBMoreHP, IBPlane
+		Assert.Equal(gold + 8000, Gold());
+		Assert.Equal(gem + 15, Gem());
+		Assert.Equal(dash + 1, Items(ItemType.IBDash));
+		Assert.Equal(hp + 1, Items(ItemType.IBMoreHP));
+		Assert.Equal(plane + 1, Items(ItemType.IBPlane));
+		Assert.True(Pop.OverValuePackageGet[1].activeSelf);
+		Assert.False(Pop.OverValuePackageGet[0].activeSelf);
+		Assert.False(Pop.FailureBuyPackage.activeSelf);
+		TestScene.Tap("PopPackageLogic", "Invoke_CloseOverValuePackage");
+		Assert.False(Pop.OverValuePackage.activeSelf);
+	}
+
+	[Fact]
+	public void PaidCurrencyPacksGrantTheShopTableAndShowTheirPicture()
+	{
+		OldPlayer();
+		int gold = Gold(), gem = Gem();
+		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyCoin2"); });
+		Assert.Equal(gold + 18000, Gold());
+		Assert.Equal("金币X18000", Pop.SuccessIntroduce.text);
+		Assert.True(Pop.Pic_Gold[1].activeSelf);
+		TestScene.Tap("PopPackageLogic", "Invoke_CloseSuccessBuy");
+		Assert.False(Pop.SuccessBuyPackage.activeSelf);
+		// the 360 packs (Item16/17) use the third picture, as Item22/23 the fourth
+		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyCandy34360"); });
+		Assert.Equal(gem + 150, Gem());
+		Assert.True(Pop.Pic_Candy[2].activeSelf);
+		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyCoin34360"); });
+		Assert.Equal(gold + 18000 + 45000, Gold());
+		Assert.True(Pop.Pic_Gold[2].activeSelf);
+		Assert.False(Pop.Pic_Candy[2].activeSelf);
+	}
+
+	[Fact]
+	public void PaidSuper360AndHeroPacksGrantTheirPacksContents()
+	{
+		OldPlayer();
+		int gold = Gold(), gem = Gem(), shield = Items(ItemType.IPShield), plane = Items(ItemType.IBPlane);
+		// Item18 is the super pack (Item4) sold in 360 mode
+		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuySuperPackage4360"); });
+		Assert.Equal(gold + 45000, Gold());
+		Assert.Equal(gem + 80, Gem());
+		Assert.Equal(shield + 3, Items(ItemType.IPShield));
+		Assert.True(Pop.SuperPackageGet[1].activeSelf);
+		// Item19 is Iron Face Man's pack (Item12) at a discount: the hero and the pack's coins and items
+		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyDisIronMan"); });
+		Assert.Equal(gold + 45000 + 1000, Gold());
+		Assert.Equal(plane + 1, Items(ItemType.IBPlane));
+		Assert.NotEqual(HERO_STATE.NOTACTIVE, GameRunningData.m_pIns.LoadedHeroInfoMap[HeroType.IronFaceMan].RoleRunningInfoObj.HeroState);
+		// Item21: every hero
+		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyAllHeroPackage"); });
+		Assert.True(GameRunningData.m_pIns.IsAllHeroUnlcok());
+		Assert.True(Pop.AllheroPackageGet_Obj[1].activeSelf);
+	}
+
+	[Fact]
+	public void FreeGiftAndNewPlayerPackGiveWithoutAPurchase()
+	{
+		OldPlayer();
+		int dash = Items(ItemType.IPDash), shield = Items(ItemType.IPShield), gold = Gold();
+		TestScene.Tap("PopPackageLogic", "ShowFreePackage");
+		Assert.True(Pop.FreePackage.activeSelf);
+		TestScene.Tap("PayManager", "Invoke_BuyFreePackage");
+		Assert.Equal(dash + 1, Items(ItemType.IPDash));
+		Assert.Equal(shield + 1, Items(ItemType.IPShield));
+		Assert.False(Pop.FreePackage.activeSelf);
+		TestScene.Tap("PopPackageLogic", "ShowNewPlayerPackage");
+		Assert.True(Pop.NewPlayerPackage.activeSelf);
+		TestScene.Tap("PopPackageLogic", "Invoke_GetNewPlayerPackage");
+		Assert.Equal(gold + 4250, Gold());
+		Assert.True(Pop.NewPlayerPackageGet[1].activeSelf);
+		TestScene.Tap("PopPackageLogic", "Invoke_CloseNewPlayerPackage");
+		Assert.False(Pop.NewPlayerPackage.activeSelf);
+		Assert.False(Pop.FailureBuyPackage.activeSelf);
+	}
+
+	[Fact]
+	public void OfferPopupsOpenAndClose()
+	{
+		OldPlayer();
+		string[][] popups = {
+			new[] { "ShowSpecialOfferPackage", "Invoke_CloseSpecialOfferPackage", "SpecialOfferPackage" },
+			new[] { "ShowOverValuePackage", "Invoke_CloseOverValuePackage", "OverValuePackage" },
+			new[] { "ShowSuperPackage", "Invoke_CloseSuperPackage", "SuperPackage" },
+			new[] { "ShowFreePackage", "Invoke_CloseFreePackage", "FreePackage" },
+			new[] { "ShowIconFaceMainPackage", "Invoke_CloseIconFacePackage", "IconFaceMainPackage" },
+			new[] { "Invoke_OpenIconFacePackage", "Invoke_CloseDiscountIconFacePackage", "DisIconFacePackage_Obj" },
+			new[] { "ShowPandaPackage", "ClosePandaPackage", "PandaPackage" },
+			new[] { "Invoke_OpenLimitActivityIntro", "Invoke_CloseLimitActivityIntro", "LimitActivityIntro_Obj" },
+		};
+		foreach (string[] p in popups)
+		{
+			GameObject go = (GameObject)typeof(PopPackageLogic).GetField(p[2]).GetValue(Pop);
+			TestScene.Tap("PopPackageLogic", p[0]);
+			Assert.True(go.activeSelf, p[0]);
+			TestScene.Tap("PopPackageLogic", p[1]);
+			Assert.False(go.activeSelf, p[1]);
+		}
+		// the special offer opened from its button shows its normal look
+		Assert.True(Pop.NormalShow[Pop.NormalShow.Length - 1].activeSelf);
+		Assert.False(Pop.ReviveShow[0].activeSelf);
+		Assert.False(Pop.FailureBuyPackage.activeSelf);
+	}
+
+	[Fact]
+	public void DiscountIronManOfferEndsWhenItsMinuteRunsOut()
+	{
+		OldPlayer();
+		TimeLimitActivityColdDown.instance.m_bIsStart = true;
+		Engine.Frames(31 * 30);
+		Assert.True(TimeLimitView.instance.IconFacePackageBtn_Obj.activeSelf);
+		Assert.False(TimeLimitView.instance.m_bIsCountDownOver);
+		Engine.Frames(31 * 30);
+		Assert.False(TimeLimitView.instance.IconFacePackageBtn_Obj.activeSelf);
+		Assert.True(TimeLimitView.instance.m_bIsCountDownOver);
+	}
+
+	[Fact]
+	public void WithTheOfferScreensOffAnOfferStartsThePurchaseAtOnce()
+	{
+		OldPlayer();
+		string before = Holdings();
+		GameUIController.m_pIns.enableGameWin = false;
+		TestScene.Tap("PopPackageLogic", "ShowOverValuePackage");
+		Assert.False(Pop.OverValuePackage.activeSelf);
+		AssertFailureShownThenClose();
+		Assert.Equal(before, Holdings());
+	}
+
+	[Fact]
+	public void TopUpPromptOffersTheSmallestPackThatCoversTheCost()
+	{
+		OldPlayer();
+		int gold = Gold();
+		Pop.ShowNeedMoreCoinCandy(CURRENCY_TYPE.GOLD, 6000);
+		Assert.Equal("18000", Pop.NeedNumber.text);
+		Assert.Equal("￥6.00", Pop.text_Money.text);
+		// beyond the largest coin pack: the 360 coin pack
+		Pop.ShowNeedMoreCoinCandy(CURRENCY_TYPE.GOLD, 100000);
+		Assert.Equal("45000", Pop.NeedNumber.text);
+		Assert.Equal("￥12.00", Pop.text_Money.text);
+		Pop.ShowNeedMoreCoinCandy(CURRENCY_TYPE.GEM, 11);
+		Assert.Equal("50", Pop.NeedNumber.text);
+		TestScene.Tap("PopPackageLogic", "Invoke_GetMoreCoinCandyYES");
+		Assert.False(Pop.NeedMoreCoinCandy.activeSelf);
+		AssertFailureShownThenClose();
+		Assert.Equal(gold, Gold());
+	}
+
+	[Fact]
+	public void MonthPassPaysEachDailyCloseAndEndsAfterSevenClaims()
+	{
+		OldPlayer();
+		Paid(delegate { TestScene.Tap("PopPackageLogic", "Invoke_BuyMonthPackageBtn"); });
+		Assert.True(Pop.MonthPackageToday.activeSelf);
+		Assert.Equal(1, LocalInfoLogic.m_pIns.GetInt("HaveBuyMonthPackage", 0));
+		// owned: the button does not buy it again
+		TestScene.Tap("PopPackageLogic", "Invoke_BuyMonthPackageBtn");
+		Assert.False(Pop.FailureBuyPackage.activeSelf);
+		int gold = Gold(), gem = Gem();
+		for (int day = 1; day <= 7; day++)
+		{
+			Pop.ShowMonthPackageToday();
+			TestScene.Tap("PopPackageLogic", "Invoke_CloseMonthPackageToday");
+		}
+		Assert.Equal(gold + 7 * 30000, Gold());
+		Assert.Equal(gem + 7 * 100, Gem());
+		Assert.Equal(0, LocalInfoLogic.m_pIns.GetInt("HaveBuyMonthPackage", 0));
+		Assert.True(Pop.monthPackageBtn.activeSelf);
+	}
+}
