@@ -20,8 +20,12 @@ public static class SceneFile
 		{ "PropertyViewManager", "UpgradePanelLogic" },
 	};
 
-	// A field's object that sits inside another field's object of the same part ("Part.field" = field).
+	// A field's object that sits inside another field's object of the same part ("Part.field" = field),
+	// or inside another part ("Part.field" = Part).
 	public static readonly Dictionary<string, string> Inside = new Dictionary<string, string> {
+		{ "PKEntrancePanelLogic.ArchiveTxt", "PKArchivePopObj" },
+		{ "PKEntrancePanelLogic.GameOverObj", "MainPanelLogic" },
+		{ "PKEntrancePanelLogic.PKExitInGameObj", "MainPanelLogic" },
 		{ "PKTutorialDialogManager.ContentTxt", "DialogObj" },
 		{ "BossViewLogic.HPTxt", "HPObj" },
 	};

@@ -23,6 +23,11 @@ public class ItemsTests
 			GameRunningData.m_pIns.UpdateGold(gold);
 		}
 		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		// the panel sometimes shows a locked hero first: back to the player's own
+		for (int i = 0; i < 8 && CharacterPanelLogic.m_pIns.PreSeeRoleType != GameRunningData.m_pIns.CurHeroType; i++)
+		{
+			TestScene.Tap("CharacterPanelLogic", "Invoke_LastPresentShowRole");
+		}
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		Frames(10);
 		if (gold == 0)

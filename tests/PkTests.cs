@@ -79,11 +79,12 @@ public class PkTests
 		Assert.True(Room(2).LockObj.activeSelf);
 
 		GameRunningData.m_pIns.UpdateGold(5000);
+		int tGold = Gold();
 		Engine.Call(Room(2), "Invoke_EnterThisRoom");
 		Assert.Equal(PANEL_NAME.PKENTERANCEPANEL, UILogic.m_pIns.CurPanelName);
-		Assert.Equal(10000, Gold());
+		Assert.Equal(tGold, Gold());
 
-		GameRunningData.m_pIns.CurrencyInfoMap.UseCurrency(new CurrencyTypeValuePair(CURRENCY_TYPE.GOLD, 9600));
+		GameRunningData.m_pIns.CurrencyInfoMap.UseCurrency(new CurrencyTypeValuePair(CURRENCY_TYPE.GOLD, tGold - 400));
 		Engine.Call(Room(1), "Invoke_EnterThisRoom");
 		Assert.Equal(PANEL_NAME.PKENTERANCEPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(400, Gold());
