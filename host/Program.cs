@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// `dotnet run --project host`: starts the game and reads the player's hands from standard input,
-/// one command a line: tap &lt;Component&gt;[/child...] &lt;Method&gt;, swipe left|right|up|down,
+/// one command a line: tap &lt;Component&gt;[/child...] &lt;Method&gt;, swipe left|right|up|down, touch,
 /// type &lt;Component&gt; &lt;field&gt; &lt;text&gt;, server stop|start, frames N, show, quit.
 /// </summary>
 public static class Program
@@ -33,6 +33,10 @@ public static class Program
 				{
 					Console.WriteLine("usage: tap <Component> <Method>");
 				}
+				break;
+			case "touch":
+				// a tap on the screen itself (not on a button)
+				GameScene.Touch();
 				break;
 			case "swipe":
 				if (w.Length != 2 || !GameScene.Swipe(w[1]))
@@ -68,7 +72,7 @@ public static class Program
 			case "quit":
 				return 0;
 			default:
-				Console.WriteLine("commands: tap <Component> <Method>, swipe left|right|up|down, type <Component> <field> <text>, server stop|start, frames N, show, quit");
+				Console.WriteLine("commands: tap <Component> <Method>, swipe left|right|up|down, touch, type <Component> <field> <text>, server stop|start, frames N, show, quit");
 				break;
 			}
 		}

@@ -46,7 +46,7 @@ public class ItemConfig
 		add(ItemType.IBDash, "猛冲", "开局全速冲刺", 0, 5, 6, 7, 8, 10);
 		add(ItemType.IPDash, "冲锋针", "立即全速冲刺", 0, 5);
 		add(ItemType.IPHealHP, "加血", "立即恢复生命", 0, 1);
-		add(ItemType.IPShield, "巡航飞弹", "保护你不受一次伤害", 0, 15);
+		add(ItemType.IPShield, "巡航飞弹", "一段时间内不受伤害", 0, 15);
 
 		PriceMap[ItemType.IBPlane] = new int[] { 1500, 0 };
 		PriceMap[ItemType.IBMoreHP] = new int[] { 1000, 0 };

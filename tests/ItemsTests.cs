@@ -10,8 +10,6 @@ using GameLogicNew.ItemLogic;
 /// </summary>
 public class ItemsTests
 {
-	const int FPS = 30;
-
 	// A player past the tutorial (and the item tips), in a run that has started moving.
 	static void StartRun(int gold = 0, bool tipsSeen = true)
 	{
@@ -106,7 +104,7 @@ public class ItemsTests
 
 	static void Seconds(float _s)
 	{
-		Frames((int)(_s * FPS));
+		Frames((int)(_s / Engine.FrameStep));
 	}
 
 	static void TapScreen()
@@ -197,7 +195,7 @@ public class ItemsTests
 		Seconds(2);
 		Assert.Equal(PlaneSceneBuilder.PLANE_HEIGHT, RoleControl.m_pIns.transform.position.y, 1);
 		float z = RoleControl.m_pIns.transform.position.z;
-		for (int i = 0; i < 60 * FPS && FlyControl.m_pIns.BeInAir; i++)
+		for (int i = 0; i < 3000 && FlyControl.m_pIns.BeInAir; i++)
 		{
 			Frames(1);
 		}
