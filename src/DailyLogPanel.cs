@@ -4,7 +4,7 @@ using UnityEngine;
 using GameLogicNew.ItemLogic;
 
 /// <summary>
-/// 每日登录（DAILYLOG_PANEL）：每天第一次进入时显示，送一个小头爸爸碎片
+/// 每日登录（DAILYLOG_PANEL）：每天第一次进入时显示，送一个爸爸碎片
 /// </summary>
 public class DailyLogPanel : MonoBehaviour
 {
@@ -13,8 +13,8 @@ public class DailyLogPanel : MonoBehaviour
 	//碎片所属角色名
 	public IDictionary<StudyItemType, string> ChipTypeNameMap = new Dictionary<StudyItemType, string>()
 	{
-		{ StudyItemType.FatherChip, "小头爸爸" },
-		{ StudyItemType.MotherChip, "围裙妈妈" },
+		{ StudyItemType.FatherChip, "爸爸" },
+		{ StudyItemType.MotherChip, "妈妈" },
 		{ StudyItemType.SugarChip, "棉花糖" },
 		{ StudyItemType.XiaoMingChip, "小明" },
 		{ StudyItemType.MeiXianChip, "美仙" },

@@ -12,8 +12,8 @@ public class RolePropertyManager : MonoBehaviour
 	static readonly IDictionary<int, string> roleNameMap = new Dictionary<int, string>()
 	{
 		{ HeroType.BHSon, "大头儿子" },
-		{ HeroType.BHFather, "小头爸爸" },
-		{ HeroType.BHMother, "围裙妈妈" },
+		{ HeroType.BHFather, "爸爸" },
+		{ HeroType.BHMother, "妈妈" },
 		{ HeroType.Sugar, "棉花糖" },
 		{ HeroType.XiaoMing, "小明" },
 		{ HeroType.MeiXian, "美仙" },
