@@ -48,6 +48,8 @@ public static class SceneFile
 		{ "QinZiResultPanelLogic.QZSlot", new[] { "UI_SlotMachine" } },
 		// the quiz popup is the quiz part's own object
 		{ "PreWarAnswerPanelLogic.PreWarAnsPanel", new[] { "PreWarAnswerPanelLogic" } },
+		// the runner's model has no second event receiver
+		{ "RoleAnimEvent.m_RoleAnimEvent", new string[] { null } },
 	};
 
 	// Parts outside the panels whose labels `show` prints while their object is active.
@@ -175,20 +177,27 @@ public static class SceneFile
 		{ "PKTreeRoleInfo.RoleIconTex", new[] { typeof(Animation) } },
 		{ "PKRoomInfo.LockObj", new[] { typeof(Animation) } },
 		// one voice source for each hero
+		// the runner's model: the hero and the receiver of its animation events
+		{ "RoleControl.m_Anim", new[] { typeof(Hero), typeof(RoleAnimEvent) } },
 		{ "SoundPlayerController", new[] { typeof(AudioSource), typeof(AudioSource), typeof(AudioSource), typeof(AudioSource), typeof(AudioSource), typeof(AudioSource), typeof(AudioSource), typeof(AudioSource) } },
 	};
 
-	// Named child objects a field's object carries ("Name:Component").
+	// Named child objects a field's object carries ("Name:Component", or "Name:Component:Tag").
 	public static readonly Dictionary<string, string[]> NamedChildren = new Dictionary<string, string[]> {
 		{ "TutorialDialogManager.DialogPrefabLst", new[] { "Content:UILabel", "Mask:NGUIButton" } },
+		// the hands the hero's weapon is made in
+		{ "RoleControl.m_Anim", new[] { "WeaponRoot1:Transform:WeaponRoot1", "WeaponRoot2:Transform:WeaponRoot2" } },
 	};
 
-	// Animation clips on a field's object (besides its own default clip).
+	// Animation clips on a field's object (besides its own default clip); "clip@time:function" gives
+	// the clip an animation event.
 	public static readonly Dictionary<string, string[]> Clips = new Dictionary<string, string[]> {
 		{ "TutorialDialogManager.ForceClickObj", new[] { "FingerAnim" } },
 		{ "CharacterPanelRolePossAnim.m_Animation", new[] { "Idle", "Joke1", "Joke2", "Joke3", "Appear", "Fail" } },
 		{ "RankPanelLogic.RankAnim", new[] { "RankAnim1", "RankAnim2", "RankAnim3", "RankAnim4", "RankAnim5", "RankAnim6", "RankAnim7", "RankAnim8", "RankAnim9", "RankAnim10" } },
 		{ "InitPanelLogic.startAnim", new[] { "LogoInitAnim", "LogoInitAnim_ROLL" } },
+		// the runner's attack: the weapon leaves the hand, then the attack ends
+		{ "RoleControl.m_Anim", new[] { "attack@0.3:_event_weaponaway_start", "attack@0.9:_event_Attack_End" } },
 	};
 
 	// Inspector values.

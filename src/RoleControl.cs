@@ -32,6 +32,8 @@ public class RoleControl : MonoBehaviour
 	[HideInInspector] public float TimeCounterInAir = 0;
 
 	private Collider m_Collider;
+	//模型上的角色：手里拿出武器
+	private Hero m_Hero;
 	private int m_Lane = 0;
 	private float m_VSpeed = 0;
 	private float m_SlideCounter = 0;
@@ -47,6 +49,7 @@ public class RoleControl : MonoBehaviour
 		m_Collider.isTrigger = true;
 		setSlideCollider(false);
 		HP = MaxHP;
+		m_Hero = m_Anim.GetComponent<Hero>();
 	}
 
 	void OnEnable()
@@ -145,6 +148,16 @@ public class RoleControl : MonoBehaviour
 		HeroBase tHero = HeroManager.Instance.GetHeroInfo(GameRunningData.m_pIns.CurHeroType);
 		PlayAnim(tHero.GetJumpAnimName());
 		RoleRunLogic.m_pIns.PlayHeroSound(tHero.GetJumpSoundName());
+	}
+
+	/// <summary>
+	/// 点屏幕攻击：武器拿在手上，攻击动画的事件(RoleAnimEvent._event_weaponaway_start)把它掷出
+	/// </summary>
+	public void Attack()
+	{
+		HaveWeaponInHand = true;
+		m_Hero.Attack();
+		PlayAnim("attack");
 	}
 
 	/// <summary>
@@ -255,6 +268,11 @@ public class RoleControl : MonoBehaviour
 		HaveWeaponInHand = false;
 		m_SpeedRate = 1f;
 		ResetSlip();
+		//模型是当前角色，拿他的武器
+		HeroBase tHero = HeroManager.Instance.GetHeroInfo(GameRunningData.m_pIns.CurHeroType);
+		m_Hero.HeroType = tHero.HType;
+		m_Hero.WeaponTypeLst.Clear();
+		m_Hero.WeaponTypeLst.Add(tHero.WType);
 	}
 
 	/// <summary>

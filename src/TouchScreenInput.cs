@@ -46,7 +46,7 @@ public class TouchScreenInput : MonoBehaviour
 		{
 			m_bTouching = false;
 			//没滑动就松开：点屏幕攻击
-			WeaponManager.m_pIns.Attack();
+			RoleControl.m_pIns.Attack();
 		}
 	}
 

@@ -52,15 +52,6 @@ public class WeaponManager : MonoBehaviour
 		return tWeapon;
 	}
 
-	//点屏幕攻击：从主角身上掷出当前角色的武器，2秒后回收
-	public void Attack()
-	{
-		Weapon tWeapon = GetWeapon(HeroManager.Instance.GetHeroInfo(GameRunningData.m_pIns.CurHeroType).WType);
-		tWeapon.Init(RoleControl.m_pIns.transform, 1);
-		tWeapon.ThrowAway(null);
-		CollectWeapon(tWeapon, 2f);
-	}
-
 	public void CollectWeapon(Weapon _weapon, float _delay)
 	{
 		StartCoroutine(collect(_weapon, _delay));

@@ -237,7 +237,10 @@ public class ItemsTests
 		Frames(10);
 		Assert.True(monster.transform.position.z < z);
 		TapScreen();
+		// the weapon leaves the hand at the attack clip's event
+		Assert.True(RoleControl.m_pIns.HaveWeaponInHand);
 		Frames(20);
+		Assert.False(RoleControl.m_pIns.HaveWeaponInHand);
 		Assert.False(monster.activeSelf);
 		Assert.Equal(1, RoleRunLogic.m_pIns.CurStatisticsInfo.MonsterKill);
 		Seconds(2);

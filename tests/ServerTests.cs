@@ -293,8 +293,9 @@ public class ServerTests
 		int port = new Uri(s.BaseUrl).Port;
 		s.Stop();
 		Player(s.BaseUrl);
-		// the first tries are refused; the server is back before the last
-		Until(() => Time.time >= 0.75f);
+		// the first try is refused; the server is back before the last
+		System.Reflection.FieldInfo tries = typeof(ServerControl).GetField("requestTimes", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+		Until(() => (int)tries.GetValue(ServerControl.m_pIns) < 2, 600, 0);
 		Assert.False(GameUIController.m_pIns.enableShare);
 		s = new GameServer(d);
 		s.Start(port);

@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's legacy Animation, written for this project (not Unity's code): named
 // clips with a length; a clip "plays" for its length of scaled time (unless it loops), then stops.
-// Nothing is animated.
+// Nothing is animated; a clip's events are sent to the object's scripts as its time passes them.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -12,6 +12,14 @@ namespace UnityEngine
         public float length = 1f;
         public float frameRate = 30f;
         public WrapMode wrapMode;
+        internal List<AnimationEvent> events = new List<AnimationEvent>();
+        public void AddEvent(AnimationEvent evt) { events.Add(evt); }
+    }
+
+    public class AnimationEvent
+    {
+        public float time;
+        public string functionName;
     }
 
     public class AnimationState
@@ -19,6 +27,7 @@ namespace UnityEngine
         internal Animation owner;
         internal bool playing;
         internal double startedAt;
+        internal float eventsAt = -1f;
         float stoppedTime;
         public string name;
         public AnimationClip clip;
@@ -33,11 +42,12 @@ namespace UnityEngine
             set { if (playing) startedAt = Time.now - value / (speed == 0f ? 1f : speed); else stoppedTime = value; }
         }
         public float normalizedTime { get { return length > 0f ? time / length : 0f; } set { time = value * length; } }
+        internal WrapMode Mode { get { return wrapMode != WrapMode.Default ? wrapMode : owner.wrapMode != WrapMode.Default ? owner.wrapMode : clip != null ? clip.wrapMode : WrapMode.Default; } }
         internal bool Ended
         {
             get
             {
-                var mode = wrapMode != WrapMode.Default ? wrapMode : owner.wrapMode != WrapMode.Default ? owner.wrapMode : clip != null ? clip.wrapMode : WrapMode.Default;
+                var mode = Mode;
                 if (mode == WrapMode.Loop || mode == WrapMode.PingPong || mode == WrapMode.ClampForever) return false;
                 return speed == 0f ? false : System.Math.Abs(time) >= length;
             }
@@ -76,7 +86,24 @@ namespace UnityEngine
             foreach (var o in states) o.playing = false;
             s.playing = true;
             s.startedAt = Time.now;
+            s.eventsAt = -1f;
             return true;
+        }
+
+        // Each frame (Engine.Frame): sends the events the playing clip's time has passed since the
+        // last frame; a looping clip passes them again in each cycle.
+        internal void SendEvents()
+        {
+            foreach (var s in states.ToArray())
+            {
+                if (!s.playing || s.clip == null || s.length <= 0f) continue;
+                float from = s.eventsAt, to = s.time;
+                s.eventsAt = to;
+                float cycle = s.Mode == WrapMode.Loop || s.Mode == WrapMode.PingPong ? s.length : float.MaxValue;
+                foreach (var e in s.clip.events.ToArray())
+                    for (float at = e.time + System.Math.Max(0f, (float)System.Math.Floor(from / cycle)) * cycle; at <= to; at += cycle)
+                        if (at > from && s.playing) gameObject.SendMessage(e.functionName);
+            }
         }
         public void CrossFade(string animation, float fadeLength = 0.3f) { Play(animation); }
         public void Stop() { foreach (var s in states) s.playing = false; }

@@ -15,6 +15,7 @@ namespace UnityEngine
 
         internal static readonly List<GameObject> objects = new List<GameObject>();
         internal static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
+        internal static readonly List<Animation> animations = new List<Animation>();
         internal static readonly List<Timer> timers = new List<Timer>();
         internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
         internal static readonly List<KeyValuePair<Object, double>> pendingDestroys = new List<KeyValuePair<Object, double>>();
@@ -61,6 +62,8 @@ namespace UnityEngine
                 SendAll("Update");
                 RunTimers();
                 RunCoroutines();
+                foreach (var a in animations.ToArray())
+                    if (!a.destroyed && a.isActiveAndEnabled) a.SendEvents();
                 SendAll("LateUpdate");
                 Physics.CheckTriggers();
                 ProcessDestroys();
@@ -81,7 +84,7 @@ namespace UnityEngine
         public static void Reset()
         {
             foreach (var go in objects.ToArray()) if (go.transform.parentT == null) DestroyNow(go);
-            objects.Clear(); behaviours.Clear(); timers.Clear(); coroutines.Clear(); pendingDestroys.Clear();
+            objects.Clear(); behaviours.Clear(); animations.Clear(); timers.Clear(); coroutines.Clear(); pendingDestroys.Clear();
             pendingLevel = null; fixedAccumulator = 0; QuitRequested = false;
             Physics.ResetState();
             Input.Reset();
@@ -146,6 +149,7 @@ namespace UnityEngine
         internal static void Register(Component c)
         {
             if (c is MonoBehaviour mb) behaviours.Add(mb);
+            else if (c is Animation a) animations.Add(a);
         }
 
         internal static void Awaken(Component c)
@@ -212,6 +216,7 @@ namespace UnityEngine
         static void Unregister(Component c)
         {
             c.destroyed = true;
+            if (c is Animation a) RemoveRef(animations, a);
             if (c is MonoBehaviour mb)
             {
                 RemoveRef(behaviours, mb);
