@@ -146,12 +146,7 @@ public class CoreDataTests
 	[InlineData("{not json")]
 	public void MissingEmptyOrBrokenSaveFileStartsNewPlayer(string _content)
 	{
-		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-		if (_content != null)
-		{
-			File.WriteAllText(prefs, _content);
-		}
-		TestScene.Restart(prefs);
+		TestScene.SavedPlayer(_content);
 		Assert.Equal(5000, Money(CURRENCY_TYPE.GOLD));
 		Assert.Equal(10, Money(CURRENCY_TYPE.GEM));
 		Assert.Equal(HeroType.BHSon, GameRunningData.m_pIns.CurHeroType);

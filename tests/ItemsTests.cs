@@ -13,9 +13,7 @@ public class ItemsTests
 	// A player past the tutorial (and the item tips), in a run that has started moving.
 	static void StartRun(int gold = 0, bool tipsSeen = true)
 	{
-		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-		File.WriteAllText(prefs, tipsSeen ? "{\"TutorialState\":0,\"ShieldTutorial\":1,\"TitanTutorial\":1,\"LightningTutorial\":1}" : "{\"TutorialState\":0}");
-		TestScene.Restart(prefs);
+		TestScene.SavedPlayer(tipsSeen ? "{\"TutorialState\":0,\"ShieldTutorial\":1,\"TitanTutorial\":1,\"LightningTutorial\":1}" : "{\"TutorialState\":0}");
 		if (gold > 0)
 		{
 			GameRunningData.m_pIns.UpdateGold(gold);

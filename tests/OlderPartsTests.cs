@@ -18,9 +18,7 @@ public class OlderPartsTests
 	// A player past the tutorial and its tips, in a run that has started moving.
 	static void StartRun()
 	{
-		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-		File.WriteAllText(prefs, "{\"TutorialState\":0,\"ShieldTutorial\":1,\"TitanTutorial\":1,\"LightningTutorial\":1}");
-		TestScene.Restart(prefs);
+		TestScene.SavedPlayer("{\"TutorialState\":0,\"ShieldTutorial\":1,\"TitanTutorial\":1,\"LightningTutorial\":1}");
 		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");

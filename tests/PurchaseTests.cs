@@ -11,9 +11,7 @@ public class PurchaseTests
 	// A player past the tutorial, with the given save keys besides.
 	static void OldPlayer(string _keys = "")
 	{
-		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-		File.WriteAllText(prefs, "{\"TutorialState\":0" + _keys + "}");
-		TestScene.Restart(prefs);
+		TestScene.SavedPlayer("{\"TutorialState\":0" + _keys + "}");
 	}
 
 	static int Gold() { return GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GOLD].CurrencyValue; }

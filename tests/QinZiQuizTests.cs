@@ -13,9 +13,7 @@ public class QinZiQuizTests
 	// A player past the tutorial who has seen today's daily log.
 	static void Player()
 	{
-		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-		File.WriteAllText(prefs, "{\"TutorialState\":0,\"DailyLogDate\":\"" + DateTime.Now.ToString("yyyy-MM-dd") + "\"}");
-		TestScene.Restart(prefs);
+		TestScene.SavedPlayer("{\"TutorialState\":0,\"DailyLogDate\":\"" + DateTime.Now.ToString("yyyy-MM-dd") + "\"}");
 	}
 
 	static void RunUntil(Func<bool> _done, int _maxFrames)

@@ -14,10 +14,7 @@ public class RunTests
 	// A player who has turned the tutorial off (the tutorial's own run is issue 9), with extra save keys.
 	static string Player(string _extra = "")
 	{
-		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-		File.WriteAllText(prefs, "{\"TutorialState\":0" + _extra + "}");
-		TestScene.Restart(prefs);
-		return prefs;
+		return TestScene.SavedPlayer("{\"TutorialState\":0" + _extra + "}");
 	}
 
 	// Hero select → pre-run shop → start, then the frames until the opening camera lets the runner go.

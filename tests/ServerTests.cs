@@ -39,8 +39,7 @@ public class ServerTests
 	{
 		if (_prefs == null)
 		{
-			_prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-			File.WriteAllText(_prefs, "{\"TutorialState\":0}");
+			return TestScene.SavedPlayer("{\"TutorialState\":0}", _url);
 		}
 		TestScene.Restart(_prefs, _url);
 		return _prefs;

@@ -15,10 +15,7 @@ public class ShopTests
 	// A player who has turned the tutorial off (the tutorial is issue 9).
 	static string Player()
 	{
-		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-		File.WriteAllText(prefs, "{\"TutorialState\":0}");
-		TestScene.Restart(prefs);
-		return prefs;
+		return TestScene.SavedPlayer("{\"TutorialState\":0}");
 	}
 
 	static GameRunningData Data { get { return GameRunningData.m_pIns; } }

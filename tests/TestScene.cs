@@ -10,7 +10,17 @@ public static class TestScene
 	/// <summary>A new player: an empty save file, the game started, a few frames run.</summary>
 	public static string NewPlayer(string serverUrl = null)
 	{
+		return SavedPlayer(null, serverUrl);
+	}
+
+	/// <summary>A player whose save file holds the given text (none: no file), the game started.</summary>
+	public static string SavedPlayer(string saved, string serverUrl = null)
+	{
 		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
+		if (saved != null)
+		{
+			File.WriteAllText(prefs, saved);
+		}
 		Restart(prefs, serverUrl);
 		return prefs;
 	}

@@ -42,14 +42,6 @@ public class TutorialTests
 		return RoleRunLogic.m_pIns.CurStatisticsInfo.Length;
 	}
 
-	static string SavedPlayer(string _json)
-	{
-		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-		File.WriteAllText(prefs, _json);
-		TestScene.Restart(prefs);
-		return prefs;
-	}
-
 	static void AssertTutorialRoads()
 	{
 		int roads = 0;
@@ -188,7 +180,7 @@ public class TutorialTests
 	public void BeatingTheBossFinishesTheTutorialAndTheNextStartIsTheNormalTitle()
 	{
 		// as the upgrade steps leave the save: checkpoint 1, revived once
-		string prefs = SavedPlayer("{\"TutorialDialogNode\":1,\"ReviveCount4Tutorial\":1}");
+		string prefs = TestScene.SavedPlayer("{\"TutorialDialogNode\":1,\"ReviveCount4Tutorial\":1}");
 		Assert.True(TutorialManager.m_pIns.IsBossTutorial());
 		Assert.False(InitPanelLogic.m_pIns.StepBtn.activeSelf);
 		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
@@ -235,7 +227,7 @@ public class TutorialTests
 	[Fact]
 	public void LosingToTheBossAlsoFinishesTheTutorial()
 	{
-		string prefs = SavedPlayer("{\"TutorialDialogNode\":1,\"ReviveCount4Tutorial\":1}");
+		string prefs = TestScene.SavedPlayer("{\"TutorialDialogNode\":1,\"ReviveCount4Tutorial\":1}");
 		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");

@@ -8,10 +8,7 @@ public class UiShellTests
 	// A player who has played before: the tutorial already off.
 	static string OldPlayer()
 	{
-		string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-		File.WriteAllText(prefs, "{\"TutorialState\":0}");
-		TestScene.Restart(prefs);
-		return prefs;
+		return TestScene.SavedPlayer("{\"TutorialState\":0}");
 	}
 
 	static bool Shown(PANEL_NAME _name)
