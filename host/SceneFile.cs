@@ -28,6 +28,22 @@ public static class SceneFile
 		{ "PKEntrancePanelLogic.PKExitInGameObj", "MainPanelLogic" },
 		{ "PKTutorialDialogManager.ContentTxt", "DialogObj" },
 		{ "BossViewLogic.HPTxt", "HPObj" },
+		{ "MainPanelLogic.DistanceTipsTxt", "DistanceTipsObj" },
+		{ "PKEntrancePanelLogic.GameOverDesc", "GameOverObj" },
+		{ "PKProgressbar.TipDistanceTxt", "TipRoot" },
+		{ "PKProgressbar.TipRoot", "ProgressBarRoot" },
+		{ "FinishPanelLogic.ShareBtns", "HighScoreSharePanel" },
+		// the labels of PopPackageLogic's popups
+		{ "PopPackageLogic.SuccessIntroduce", "SuccessBuyPackage" },
+		{ "PopPackageLogic.NeedNumber", "NeedMoreCoinCandy" },
+		{ "PopPackageLogic.text_Tips", "NeedMoreCoinCandy" },
+		{ "PopPackageLogic.text_Money", "NeedMoreCoinCandy" },
+		{ "PopPackageLogic.Text_UnlockDesc", "PandaPackage" },
+		{ "PopPackageLogic.Text_Money", "PandaPackage" },
+		{ "PopPackageLogic.text_UnlockSucRoleName", "pop_UnlockSuccess" },
+		{ "PopPackageLogic.RoleName", "MaxLevelPackage" },
+		{ "PopPackageLogic.gemRateTxt", "LimitActivityIntro_Obj" },
+		{ "PopPackageLogic.coinRateTxt", "LimitActivityIntro_Obj" },
 	};
 
 	// Parts woken first, in this order (the others follow by name, the panels last).
@@ -52,6 +68,122 @@ public static class SceneFile
 		{ "RoleAnimEvent.m_RoleAnimEvent", new string[] { null } },
 	};
 
+	// The buttons of the scene, "Part.Method": the Invoke_ handlers, and the other methods named here.
+	// The value names the object that holds the button where the code shows and hides it or it sits in
+	// a popup ("Part.field", "Part.field.N" for an array's element; several, comma-separated, where
+	// more than one button calls it); a tap is refused while that object, or the part's, is hidden.
+	public static readonly Dictionary<string, string> Buttons = new Dictionary<string, string> {
+		// buttons that call other methods
+		{ "UILogic.BringLastPanelIn", null },
+		{ "PopPackageLogic.ShowSpecialOfferPackage", "PopPackageLogic.SpecialOfferBtn" },
+		{ "PopPackageLogic.ShowOverValuePackage", "PopPackageLogic.OverValueBtn" },
+		{ "PopPackageLogic.ShowSuperPackage", "PowerupsPanelLogic.SuperValuePackage" },
+		{ "PopPackageLogic.Invoke_OpenIconFacePackage", "TimeLimitView.IconFacePackageBtn_Obj" },
+		{ "PreWarAnswerPanelLogic.AnswerQuit", null },
+		{ "PopPackageLogic.FinishPanelClickPackage", "FinishPanelLogic.PackageAnim" },
+		{ "PopPackageLogic.Invole_CloseAllHeroPackage", "PopPackageLogic.AllHeroPackage_Obj" },
+		{ "PopPackageLogic.ClosePandaPackage", "PopPackageLogic.PandaPackage" },
+		{ "UnLockCharacterWin.OnExit", "UnLockCharacterWin.OK_Btn" },
+		{ "GameUIController._invoke_Share", "FinishPanelLogic.SharaBtnObj" },
+		{ "GameUIController._invoke_ShareWEIXIN", "FinishPanelLogic.ShareBtns.0" },
+		{ "GameUIController._invoke_ShareWEIXIN_CIRCLE", "FinishPanelLogic.ShareBtns.1" },
+		{ "GameUIController._invoke_ShareSINA", "FinishPanelLogic.ShareBtns.2" },
+		{ "GameUIController._invoke_ShareQZONE", "FinishPanelLogic.ShareBtns.3" },
+		{ "GameUIController._invoke_ShareTENCENT_WEIBO", "FinishPanelLogic.ShareBtns.4" },
+		// the title's buttons, hidden during the tutorial, and its exit prompt
+		{ "InitPanelLogic.Invoke_OptionsPanel", "InitPanelLogic.SetBtn" },
+		{ "InitPanelLogic.Invoke_ShowExitGameTip", "InitPanelLogic.BackBtn" },
+		{ "PopPackageLogic.Invoke_OpenRedeemPanel", "InitPanelLogic.RedeemBtn" },
+		{ "InitPanelLogic.Invoke_ExitGameTipYes", "InitPanelLogic.ExitTip" },
+		{ "InitPanelLogic.Invoke_ExitGameTipNo", "InitPanelLogic.ExitTip" },
+		{ "InitPanelLogic.Invoke_StepTutor", "InitPanelLogic.StepBtn" },
+		{ "QinZiPanelLogic.Invoke_StartQinZi", "InitPanelLogic.TutorHidQinZi.0" },
+		// the options' buttons that InitPanelLogic answers
+		{ "InitPanelLogic.Invoke_CreditPanel", "SettingPanelLogic" },
+		{ "InitPanelLogic.Invoke_HelpPanel", "SettingPanelLogic" },
+		// the unlock window: confirm when the money is there, else the offer to buy it
+		{ "UnLockCharacterWin.Invoke_LockRoleByCurrency", "UnLockCharacterWin.Comfirm_Btn" },
+		{ "UnLockCharacterWin.Invoke_IAPBuy", "UnLockCharacterWin.IAPDecObj" },
+		// hero select's popups
+		{ "CharacterPanelLogic.Invoke_ClosePOP", "CharacterPanelLogic.pop_HandUnlockRoleTip,CharacterPanelLogic.pop_UnlockSuccess" },
+		{ "CharacterPanelLogic.Invoke_HideComingSoon", "CharacterPanelLogic.ComingSoon" },
+		// the run: the revive prompt
+		{ "MainPanelLogic.Invoke_ResurrectYesGoOn", "MainPanelLogic.ResurrectTipObj" },
+		{ "MainPanelLogic.Invoke_ResurrectYesSuper", "MainPanelLogic.ResurrectTipObj" },
+		{ "MainPanelLogic.Invoke_ResurrectNoReturn", "MainPanelLogic.ResurrectTipObj" },
+		{ "PayManager.Invoke_BuyRevive", "MainPanelLogic.ResurrectTipObj" },
+		{ "PayManager.Invoke_BuySuperRevive", "MainPanelLogic.ResurrectTipObj" },
+		// the results screen's popups
+		{ "FinishPanelLogic.Invoke_CloseShareAwardPanel", "FinishPanelLogic.ShareSuccessAwardPop" },
+		{ "FinishPanelLogic.Invoke_CloseSharePanel", "FinishPanelLogic.HighScoreSharePanel" },
+		{ "RankPanelLogic.Invoke_RankAwardOK", "RankPanelLogic.RankAwardPopPackage" },
+		{ "QuestionPanelLogic.Invoke_MoreAnswerChanceYes", "QuestionPanelLogic.MoreChanceTip" },
+		{ "QuestionPanelLogic.Invoke_MoreAnswerChanceNo", "QuestionPanelLogic.MoreChanceTip" },
+		{ "QinZiPanelLogic.Invoke_QinZiExitYes", "QinZiPanelLogic.QinZiExit" },
+		// PK's prompts
+		{ "PKEntrancePanelLogic.Invoke_ArchivePopContinue", "PKEntrancePanelLogic.PKArchivePopObj" },
+		{ "PKEntrancePanelLogic.Invoke_ArchivePopGiveUp", "PKEntrancePanelLogic.PKArchivePopObj" },
+		{ "PKEntrancePanelLogic.Invoke_ExitPKPopOK", "PKEntrancePanelLogic.PKExitObj" },
+		{ "PKEntrancePanelLogic.Invoke_ExitPKPopNO", "PKEntrancePanelLogic.PKExitObj" },
+		{ "PKEntrancePanelLogic.Invoke_ExitInGamePopOK", "PKEntrancePanelLogic.PKExitInGameObj" },
+		{ "PKEntrancePanelLogic.Invoke_ExitInGamePopNO", "PKEntrancePanelLogic.PKExitInGameObj" },
+		{ "PKEntrancePanelLogic.Invoke_PKGameOverOK", "PKEntrancePanelLogic.GameOverObj" },
+		{ "PKTutorialDialogManager.Invoke_CloseDialog", "PKTutorialDialogManager.DialogObj" },
+		// the shop's pages (OptionItem: 1 coins, 2 gems, 3 packs) and its 360 buttons
+		{ "PayManager.Invoke_BuyCoin1", "PowerupsPanelLogic.OptionItems.1" },
+		{ "PayManager.Invoke_BuyCoin2", "PowerupsPanelLogic.OptionItems.1" },
+		{ "PayManager.Invoke_BuyCoin3", "PowerupsPanelLogic.OptionItems.1" },
+		{ "PayManager.Invoke_BuyCoin4", "PowerupsPanelLogic.OptionItems.1" },
+		{ "PayManager.Invoke_BuyCandy1", "PowerupsPanelLogic.OptionItems.2" },
+		{ "PayManager.Invoke_BuyCandy2", "PowerupsPanelLogic.OptionItems.2" },
+		{ "PayManager.Invoke_BuyCandy3", "PowerupsPanelLogic.OptionItems.2" },
+		{ "PayManager.Invoke_BuyCandy4", "PowerupsPanelLogic.OptionItems.2" },
+		{ "PayManager.Invoke_BuySuperPackage", "PowerupsPanelLogic.SuperValuePackage" },
+		{ "PayManager.Invoke_BuyCoin34360", "PowerupsPanelLogic.PurchaseBtnCoin4360" },
+		{ "PayManager.Invoke_BuyCandy34360", "PowerupsPanelLogic.PurchaseBtnGem4360" },
+		{ "PayManager.Invoke_BuySuperPackage4360", "PowerupsPanelLogic.PurchaseSuperBtn4360,PopPackageLogic.PurchaseSurperBtn4360" },
+		{ "PopPackageLogic.Invoke_IAPBuy_360_Coin", "PopPackageLogic.PurchaseBtn4360" },
+		{ "PopPackageLogic.Invoke_IAPBuy_360_Gem", "PopPackageLogic.PurchaseBtn4360" },
+		// the offer popups (PopPackageLogic) and their buy buttons
+		{ "PayManager.Invoke_BuyFreePackage", "PopPackageLogic.FreePackage" },
+		{ "PayManager.Invoke_BuySpecialOfferPackage", "PopPackageLogic.SpecialOfferPackage" },
+		{ "PayManager.Invoke_BuyOverValuePackage", "PopPackageLogic.OverValuePackage" },
+		{ "PayManager.Invoke_BuyMonthPackage", "PopPackageLogic.MonthPackage" },
+		{ "PayManager.Invoke_BuyIronMan", "PopPackageLogic.IconFaceMainPackage" },
+		{ "PayManager.Invoke_BuyDisIronMan", "PopPackageLogic.DisIconFacePackage_Obj" },
+		{ "PayManager.Invoke_BuyDisMonth", "PopPackageLogic.DisMonthPackage_Obj" },
+		{ "PayManager.Invoke_BuyAllHeroPackage", "PopPackageLogic.AllHeroPackage_Obj,PowerupsPanelLogic.AllHeroPackage" },
+		{ "PayManager.Invoke_BuyPandaPackage", "PopPackageLogic.PandaPackage" },
+		{ "PopPackageLogic.Invoke_BuyOverValuePackageBtn", "PopPackageLogic.OverValuePackage" },
+		{ "PopPackageLogic.Invoke_BuySuperPackageBtn", "PopPackageLogic.SuperPackage" },
+		{ "PopPackageLogic.Invoke_BuyMonthPackageBtn", "PopPackageLogic.monthPackageBtn" },
+		{ "PopPackageLogic.Invoke_CloseFreePackage", "PopPackageLogic.FreePackage" },
+		{ "PopPackageLogic.Invoke_CloseSpecialOfferPackage", "PopPackageLogic.SpecialOfferPackage" },
+		{ "PopPackageLogic.Invoke_CloseOverValuePackage", "PopPackageLogic.OverValuePackage" },
+		{ "PopPackageLogic.Invoke_CloseSuperPackage", "PopPackageLogic.SuperPackage" },
+		{ "PopPackageLogic.Invoke_CloseMonthPackage", "PopPackageLogic.MonthPackage" },
+		{ "PopPackageLogic.Invoke_CloseMonthPackageToday", "PopPackageLogic.MonthPackageToday" },
+		{ "PopPackageLogic.Invoke_CloseIconFacePackage", "PopPackageLogic.IconFaceMainPackage" },
+		{ "PopPackageLogic.Invoke_CloseMaxLevel", "PopPackageLogic.MaxLevelPackage" },
+		{ "PopPackageLogic.Invoke_CloseSuccessBuy", "PopPackageLogic.SuccessBuyPackage" },
+		{ "PopPackageLogic.Invoke_CloseFailureBuy", "PopPackageLogic.FailureBuyPackage" },
+		{ "PopPackageLogic.Invoke_GetNewPlayerPackage", "PopPackageLogic.NewPlayerPackageGet.0" },
+		{ "PopPackageLogic.Invoke_CloseNewPlayerPackage", "PopPackageLogic.NewPlayerPackage" },
+		{ "PopPackageLogic.Invoke_GetMoreCoinCandyYES", "PopPackageLogic.NeedMoreCoinCandy" },
+		{ "PopPackageLogic.Invoke_GetMoreCoinCandyNO", "PopPackageLogic.NeedMoreCoinCandy" },
+		{ "PopPackageLogic.Invoke_CloseHandRoleSucesssPanel", "PopPackageLogic.pop_UnlockSuccess" },
+		{ "PopPackageLogic.Invoke_CloseConnectPanel", "PopPackageLogic.ConnectionFailed" },
+		{ "PopPackageLogic.Invoke_CloseNewVersionPanel", "PopPackageLogic.HaveNewVersionTipPanel" },
+		{ "GameUIController.Invoke_GotoDownLoadUrl", "PopPackageLogic.HaveNewVersionTipPanel" },
+		{ "PopPackageLogic.Invoke_MoreGame", "PopPackageLogic.MoreGameBtnForEgame" },
+		{ "PopPackageLogic.Invoke_CloseRedeemPanel", "PopPackageLogic.RedeemGiftPanel" },
+		{ "PopPackageLogic.Invoke_SubmitRedeem", "PopPackageLogic.RedeemGiftPanel" },
+		{ "PopPackageLogic.Invoke_CloseRedeemFailedPanel", "PopPackageLogic.RedeemFailedPanel,PopPackageLogic.RedeemNetFailedPanel,PopPackageLogic.RedeemSuccessPanel" },
+		{ "PopPackageLogic.Invoke_CloseDiscountIconFacePackage", "PopPackageLogic.DisIconFacePackage_Obj" },
+		{ "PopPackageLogic.Invoke_CloseDisMonth", "PopPackageLogic.DisMonthPackage_Obj" },
+		{ "PopPackageLogic.Invoke_CloseLimitActivityIntro", "PopPackageLogic.LimitActivityIntro_Obj" },
+	};
+
 	// Parts outside the panels whose labels `show` prints while their object is active.
 	public static readonly string[] Popups = {
 		"UIDialogShow", "TutorialDialogManager", "PKTutorialDialogManager",
@@ -62,6 +194,8 @@ public static class SceneFile
 		"TimeLimitView",
 		// the boss's HP in the run
 		"BossViewLogic",
+		// the rival's progress in a PK race
+		"PKProgressbar",
 	};
 
 	// Child objects a part carries, one for each component named.
@@ -139,6 +273,12 @@ public static class SceneFile
 		"TutorialDialogManager.ForceClickObj", "TutorialAttack.TipsObj", "PKTutorialDialogManager.DialogObj",
 		// the skip button, shown by the tutorial while it is on
 		"InitPanelLogic.StepBtn",
+		// the other popups and the buttons the code shows
+		"MainPanelLogic.ResurrectTipObj", "UnLockCharacterWin.Comfirm_Btn", "UnLockCharacterWin.IAPDecObj",
+		"CharacterPanelLogic.pop_HandUnlockRoleTip", "CharacterPanelLogic.pop_UnlockSuccess", "CharacterPanelLogic.ComingSoon",
+		"QinZiPanelLogic.QinZiExit", "QuestionPanelLogic.MoreChanceTip", "RankPanelLogic.RankAwardPopPackage",
+		"FinishPanelLogic.ShareSuccessAwardPop", "FinishPanelLogic.HighScoreSharePanel", "FinishPanelLogic.PackageAnim",
+		"PKEntrancePanelLogic.PKExitObj", "PKEntrancePanelLogic.PKExitInGameObj",
 	};
 
 	// Fields whose object is a prefab, copied with Instantiate: kept under an inactive holder.

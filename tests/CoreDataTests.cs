@@ -40,12 +40,14 @@ public class CoreDataTests
 	[Fact]
 	public void GoldSpentOnUpgradeIsKeptAfterRestart()
 	{
-		string prefs = TestScene.NewPlayer();
+		string prefs = TestScene.SavedPlayer("{\"TutorialState\":0}");
+		TestScene.HeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_Upgrade");
 		TestScene.Tap("UpgradePanelLogic", "Invoke_UpgradeNormal");
 		Assert.Equal("4000", UpgradePanelLogic.m_pIns.TotalCoinsTxt.text);
 
 		TestScene.Restart(prefs);
+		TestScene.HeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_Upgrade");
 		Assert.Equal("4000", UpgradePanelLogic.m_pIns.TotalCoinsTxt.text);
 		Assert.Equal(2, GameRunningData.m_pIns.CurHeroInfo.RoleRunningInfoObj.GetPropertyLevel(RolePropertyType.HP));
@@ -54,9 +56,9 @@ public class CoreDataTests
 	[Fact]
 	public void SettingsChangedOnThePanelAreKeptAfterRestart()
 	{
-		string prefs = TestScene.NewPlayer();
+		string prefs = TestScene.SavedPlayer("{\"TutorialState\":0}");
 		Assert.True(GameRunningData.m_pIns.GameConfigInfo.MusicState);
-		Assert.True(TutorialManager.m_pIns.m_Enable);
+		Assert.False(TutorialManager.m_pIns.m_Enable);
 		TestScene.Tap("InitPanelLogic", "Invoke_OptionsPanel");
 		TestScene.Tap("SettingPanelLogic", "Invoke_SwitchMusic");
 		TestScene.Tap("SettingPanelLogic", "Invoke_SwitchTutorial");
@@ -64,10 +66,9 @@ public class CoreDataTests
 		TestScene.Restart(prefs);
 		Assert.False(GameRunningData.m_pIns.GameConfigInfo.MusicState);
 		Assert.True(GameRunningData.m_pIns.GameConfigInfo.SoundState);
-		Assert.False(TutorialManager.m_pIns.m_Enable);
-		// without the tutorial the start button opens the character panel
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
-		Assert.Equal(PANEL_NAME.CHARACTER_PANEL, UILogic.m_pIns.CurPanelName);
+		Assert.True(TutorialManager.m_pIns.m_Enable);
+		// with the tutorial on again the title hides its options
+		Assert.False(GameScene.Tap("InitPanelLogic", "Invoke_OptionsPanel"));
 	}
 
 	[Fact]
@@ -77,7 +78,7 @@ public class CoreDataTests
 		Toggle("Invoke_SetTutorialState", false);
 		TestScene.Restart(prefs);
 		GameRunningData.m_pIns.UpdateGem(150);
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		if (CharacterPanelLogic.m_pIns.PreSeeRoleType != HeroType.Panada)
 		{
 			TestScene.Tap("CharacterPanelLogic", "Invoke_NextPresentShowRole");

@@ -18,7 +18,7 @@ public class ItemsTests
 		{
 			GameRunningData.m_pIns.UpdateGold(gold);
 		}
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		// the panel sometimes shows a locked hero first: back to the player's own
 		for (int i = 0; i < 8 && CharacterPanelLogic.m_pIns.PreSeeRoleType != GameRunningData.m_pIns.CurHeroType; i++)
 		{

@@ -19,7 +19,7 @@ public class OlderPartsTests
 	static void StartRun()
 	{
 		TestScene.SavedPlayer("{\"TutorialState\":0,\"ShieldTutorial\":1,\"TitanTutorial\":1,\"LightningTutorial\":1}");
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
 		RunUntil(() => !GameUIController.m_pIns.m_PauseGame && SpeedManager.m_pIns.MoveSpeed > 0, 150);

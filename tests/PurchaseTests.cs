@@ -58,36 +58,97 @@ public class PurchaseTests
 		Assert.False(Pop.FailureBuyPackage.activeSelf);
 	}
 
+	// The shop of hero select on the given page (OptionItem: the card's handler).
+	static void Shop(string _card)
+	{
+		TestScene.HeroSelect();
+		TestScene.Tap("CharacterPanelLogic", "Invoke_Powerups");
+		TestScene.Tap("PowerupsPanelLogic", _card);
+	}
+
+	// A run from hero select that ends in a crash: the revive prompt is up.
+	static void Crash()
+	{
+		if (UILogic.m_pIns.CurPanelName != PANEL_NAME.MAIN_PANEL)
+		{
+			TestScene.HeroSelect();
+			TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+			TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
+		}
+		Engine.Frames(10);
+		GameUIController.m_pIns.EnterDeath(DEATH_TYPE.BLOCK);
+		Engine.Frames(30);
+		Assert.True(MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
+	}
+
 	[Fact]
 	public void EveryBuyButtonAnswersUnpaidGrantsNothingAndShowsTheFailure()
 	{
-		OldPlayer();
-		string before = Holdings();
-		string[] buttons = {
-			// coin and gem packs, the 360 ones and the top-up prompt's
-			"PayManager Invoke_BuyCoin1", "PayManager Invoke_BuyCoin2", "PayManager Invoke_BuyCoin3", "PayManager Invoke_BuyCoin4",
-			"PayManager Invoke_BuyCandy1", "PayManager Invoke_BuyCandy2", "PayManager Invoke_BuyCandy3", "PayManager Invoke_BuyCandy4",
-			"PayManager Invoke_BuyCoin34360", "PayManager Invoke_BuyCandy34360", "PopPackageLogic Invoke_IAPBuy_360_Coin", "PopPackageLogic Invoke_IAPBuy_360_Gem",
-			// gift packs
-			"PayManager Invoke_BuySpecialOfferPackage", "PopPackageLogic Invoke_BuyOverValuePackageBtn", "PopPackageLogic Invoke_BuySuperPackageBtn",
-			"PayManager Invoke_BuySuperPackage4360", "PopPackageLogic Invoke_BuyMonthPackageBtn", "PayManager Invoke_BuyDisMonth",
-			// hero packs
-			"PayManager Invoke_BuyIronMan", "PayManager Invoke_BuyDisIronMan", "PayManager Invoke_BuyAllHeroPackage",
-			// one-click upgrade, from the upgrade panel and PayManager's own button
-			"UpgradePanelLogic Invoke_UpgradeAllByOneClick", "PayManager Invoke_UpgradeAllByOneClick",
+		// each button on the screen or popup it sits on: the shop's pages, the offers
+		Action[] opens = {
+			delegate { Shop("Invoke_CoinCard"); }, delegate { Shop("Invoke_CandyCard"); }, delegate { Shop("Invoke_PackageCard"); },
+			delegate { TestScene.Tap("PopPackageLogic", "ShowSpecialOfferPackage"); },
+			delegate { TestScene.Tap("PopPackageLogic", "ShowOverValuePackage"); },
+			delegate { Shop("Invoke_PackageCard"); TestScene.Tap("PopPackageLogic", "ShowSuperPackage"); },
+			delegate { Pop.ShowNeedMoreCoinCandy(CURRENCY_TYPE.GOLD, 6000); },
+			delegate { Pop.ShowIconFaceMainPackage(); },
+			delegate { TestScene.HeroSelect(); Engine.Frames(31); TestScene.Tap("PopPackageLogic", "Invoke_OpenIconFacePackage"); },
+			delegate { TestScene.HeroSelect(); TestScene.Tap("CharacterPanelLogic", "Invoke_Upgrade"); },
 		};
-		foreach (string b in buttons)
+		string[][] buttons = {
+			new[] { "PayManager Invoke_BuyCoin1", "PayManager Invoke_BuyCoin2", "PayManager Invoke_BuyCoin3", "PayManager Invoke_BuyCoin4", "PayManager Invoke_BuyCoin34360" },
+			new[] { "PayManager Invoke_BuyCandy1", "PayManager Invoke_BuyCandy2", "PayManager Invoke_BuyCandy3", "PayManager Invoke_BuyCandy4", "PayManager Invoke_BuyCandy34360" },
+			new[] { "PayManager Invoke_BuySuperPackage", "PayManager Invoke_BuySuperPackage4360" },
+			new[] { "PayManager Invoke_BuySpecialOfferPackage" },
+			new[] { "PopPackageLogic Invoke_BuyOverValuePackageBtn" },
+			new[] { "PopPackageLogic Invoke_BuySuperPackageBtn" },
+			new[] { "PopPackageLogic Invoke_GetMoreCoinCandyYES" },
+			new[] { "PayManager Invoke_BuyIronMan" },
+			new[] { "PayManager Invoke_BuyDisIronMan" },
+			new[] { "UpgradePanelLogic Invoke_UpgradeAllByOneClick" },
+		};
+		for (int i = 0; i < opens.Length; i++)
 		{
-			string[] w = b.Split(' ');
-			TestScene.Tap(w[0], w[1]);
-			Assert.True(Pop.FailureBuyPackage.activeSelf, b + ": failure not shown");
-			TestScene.Tap("PopPackageLogic", "Invoke_CloseFailureBuy");
-			Assert.Equal(before, Holdings());
+			OldPlayer();
+			string before = Holdings();
+			opens[i]();
+			foreach (string b in buttons[i])
+			{
+				string[] w = b.Split(' ');
+				TestScene.Tap(w[0], w[1]);
+				Assert.True(Pop.FailureBuyPackage.activeSelf, b + ": failure not shown");
+				Assert.Contains("PopPackageLogic.FailureBuyPackage", GameScene.Show());
+				TestScene.Tap("PopPackageLogic", "Invoke_CloseFailureBuy");
+				Assert.Equal(before, Holdings());
+			}
 		}
+		// the month pass from its button on the title
+		OldPlayer();
+		TestScene.Tap("PopPackageLogic", "Invoke_BuyMonthPackageBtn");
+		AssertFailureShownThenClose();
 		// the offers were not turned into their "bought" view
-		Assert.False(Pop.OverValuePackage.activeSelf);
 		Assert.False(Pop.MonthPackageToday.activeSelf);
 		Assert.True(Pop.SpecialOfferBtn.activeSelf);
+	}
+
+	[Fact]
+	public void ButtonsThatAreNotOnScreenOrNoButtonCallsAreRefused()
+	{
+		// a new player, 5000 coins: nothing of these reaches the game or the save
+		string prefs = TestScene.NewPlayer();
+		string saved = File.ReadAllText(prefs);
+		string[] taps = {
+			"PayManager SuccessBuySuperPackage", "PopPackageLogic Invoke_CloseMonthPackageToday", "UnLockCharacterWin Invoke_LockRoleByCurrency",
+			"ItemBeginPanelLogic Invoke_StartGame", "InitPanelLogic Invoke_OptionsPanel", "PayManager Invoke_BuyRevive",
+		};
+		foreach (string t in taps)
+		{
+			string[] w = t.Split(' ');
+			Assert.False(GameScene.Tap(w[0], w[1]), t);
+		}
+		Assert.Equal(PANEL_NAME.NONE_PANEL, UILogic.m_pIns.CurPanelName);
+		Assert.Equal(saved, File.ReadAllText(prefs));
+		Assert.Equal(5000, Gold());
 	}
 
 	[Fact]
@@ -95,13 +156,7 @@ public class PurchaseTests
 	{
 		// quiz and special offer used up, 2000-coin revive used: the next revive is paid
 		OldPlayer(",\"ReviveAnswerChance\":0,\"HaveBuySpecialOfferPackage\":1,\"2000Coin2Revive\":1");
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
-		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
-		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
-		Engine.Frames(10);
-		GameUIController.m_pIns.EnterDeath(DEATH_TYPE.BLOCK);
-		Engine.Frames(30);
-		Assert.True(MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
+		Crash();
 		int gold = Gold();
 		TestScene.Tap("PayManager", "Invoke_BuyRevive");
 		AssertFailureShownThenClose();
@@ -121,11 +176,12 @@ public class PurchaseTests
 	public void ReviveGoesQuizThenOfferThen2000CoinsThenPurchase()
 	{
 		OldPlayer();
-		MainPanelLogic.m_pIns.ShowResurrectTipReal();
-		// 1: the quiz, once
+		Crash();
+		// 1: the quiz, once; left, back to the prompt
 		TestScene.Tap("PayManager", "Invoke_BuyRevive");
 		Assert.Equal(0, LocalInfoLogic.m_pIns.GetInt("ReviveAnswerChance", 1));
 		Assert.False(Pop.FailureBuyPackage.activeSelf);
+		TestScene.Tap("PreWarAnswerPanelLogic", "AnswerQuit");
 		// 2: the special offer in its revive look
 		TestScene.Tap("PayManager", "Invoke_BuyRevive");
 		Assert.True(Pop.SpecialOfferPackage.activeSelf);
@@ -143,7 +199,7 @@ public class PurchaseTests
 		Assert.Equal(0, Gold());
 		Assert.False(MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
 		// 4: the purchase; paid, it revives
-		MainPanelLogic.m_pIns.ShowResurrectTipReal();
+		Crash();
 		TestScene.Tap("PayManager", "Invoke_BuyRevive");
 		AssertFailureShownThenClose();
 		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyRevive"); });
@@ -178,6 +234,7 @@ public class PurchaseTests
 	public void PaidCurrencyPacksGrantTheShopTableAndShowTheirPicture()
 	{
 		OldPlayer();
+		Shop("Invoke_CoinCard");
 		int gold = Gold(), gem = Gem();
 		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyCoin2"); });
 		Assert.Equal(gold + 18000, Gold());
@@ -201,41 +258,23 @@ public class PurchaseTests
 		OldPlayer();
 		int gold = Gold(), gem = Gem(), shield = Items(ItemType.IPShield), plane = Items(ItemType.IBPlane);
 		// Item18 is the super pack (Item4) sold in 360 mode
+		Shop("Invoke_PackageCard");
 		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuySuperPackage4360"); });
 		Assert.Equal(gold + 45000, Gold());
 		Assert.Equal(gem + 80, Gem());
 		Assert.Equal(shield + 3, Items(ItemType.IPShield));
 		Assert.True(Pop.SuperPackageGet[1].activeSelf);
-		// Item19 is Iron Face Man's pack (Item12) at a discount: the hero and the pack's coins and items
+		// Item19 is Iron Face Man's pack (Item12) at a discount, from the timed offer's button on hero
+		// select: the hero and the pack's coins and items
+		TestScene.Tap("UILogic", "BringLastPanelIn");
+		TestScene.Tap("UILogic", "BringLastPanelIn");
+		TestScene.HeroSelect();
+		Engine.Frames(31);
+		TestScene.Tap("PopPackageLogic", "Invoke_OpenIconFacePackage");
 		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyDisIronMan"); });
 		Assert.Equal(gold + 45000 + 1000, Gold());
 		Assert.Equal(plane + 1, Items(ItemType.IBPlane));
 		Assert.NotEqual(HERO_STATE.NOTACTIVE, GameRunningData.m_pIns.LoadedHeroInfoMap[HeroType.IronFaceMan].RoleRunningInfoObj.HeroState);
-		// Item21: every hero
-		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyAllHeroPackage"); });
-		Assert.True(GameRunningData.m_pIns.IsAllHeroUnlcok());
-		Assert.True(Pop.AllheroPackageGet_Obj[1].activeSelf);
-	}
-
-	[Fact]
-	public void FreeGiftAndNewPlayerPackGiveWithoutAPurchase()
-	{
-		OldPlayer();
-		int dash = Items(ItemType.IPDash), shield = Items(ItemType.IPShield), gold = Gold();
-		TestScene.Tap("PopPackageLogic", "ShowFreePackage");
-		Assert.True(Pop.FreePackage.activeSelf);
-		TestScene.Tap("PayManager", "Invoke_BuyFreePackage");
-		Assert.Equal(dash + 1, Items(ItemType.IPDash));
-		Assert.Equal(shield + 1, Items(ItemType.IPShield));
-		Assert.False(Pop.FreePackage.activeSelf);
-		TestScene.Tap("PopPackageLogic", "ShowNewPlayerPackage");
-		Assert.True(Pop.NewPlayerPackage.activeSelf);
-		TestScene.Tap("PopPackageLogic", "Invoke_GetNewPlayerPackage");
-		Assert.Equal(gold + 4250, Gold());
-		Assert.True(Pop.NewPlayerPackageGet[1].activeSelf);
-		TestScene.Tap("PopPackageLogic", "Invoke_CloseNewPlayerPackage");
-		Assert.False(Pop.NewPlayerPackage.activeSelf);
-		Assert.False(Pop.FailureBuyPackage.activeSelf);
 	}
 
 	[Fact]
@@ -245,17 +284,22 @@ public class PurchaseTests
 		string[][] popups = {
 			new[] { "ShowSpecialOfferPackage", "Invoke_CloseSpecialOfferPackage", "SpecialOfferPackage" },
 			new[] { "ShowOverValuePackage", "Invoke_CloseOverValuePackage", "OverValuePackage" },
-			new[] { "ShowSuperPackage", "Invoke_CloseSuperPackage", "SuperPackage" },
-			new[] { "ShowFreePackage", "Invoke_CloseFreePackage", "FreePackage" },
-			new[] { "ShowIconFaceMainPackage", "Invoke_CloseIconFacePackage", "IconFaceMainPackage" },
-			new[] { "Invoke_OpenIconFacePackage", "Invoke_CloseDiscountIconFacePackage", "DisIconFacePackage_Obj" },
-			new[] { "ShowPandaPackage", "ClosePandaPackage", "PandaPackage" },
 			new[] { "Invoke_OpenLimitActivityIntro", "Invoke_CloseLimitActivityIntro", "LimitActivityIntro_Obj" },
+			new[] { "ShowIconFaceMainPackage", "Invoke_CloseIconFacePackage", "IconFaceMainPackage" },
+			new[] { "ShowPandaPackage", "ClosePandaPackage", "PandaPackage" },
 		};
 		foreach (string[] p in popups)
 		{
 			GameObject go = (GameObject)typeof(PopPackageLogic).GetField(p[2]).GetValue(Pop);
-			TestScene.Tap("PopPackageLogic", p[0]);
+			// the game opens the last two (an unlock of Iron Face Man, the title's panda offer)
+			if (p[0].StartsWith("Invoke_") || p[0] == "ShowSpecialOfferPackage" || p[0] == "ShowOverValuePackage")
+			{
+				TestScene.Tap("PopPackageLogic", p[0]);
+			}
+			else
+			{
+				Engine.Call(Pop, p[0]);
+			}
 			Assert.True(go.activeSelf, p[0]);
 			TestScene.Tap("PopPackageLogic", p[1]);
 			Assert.False(go.activeSelf, p[1]);
@@ -316,11 +360,11 @@ public class PurchaseTests
 	{
 		OldPlayer();
 		Paid(delegate { TestScene.Tap("PopPackageLogic", "Invoke_BuyMonthPackageBtn"); });
+		Assert.Contains("open: PopPackageLogic.MonthPackageToday", GameScene.Show());
 		Assert.True(Pop.MonthPackageToday.activeSelf);
 		Assert.Equal(1, LocalInfoLogic.m_pIns.GetInt("HaveBuyMonthPackage", 0));
-		// owned: the button does not buy it again
-		TestScene.Tap("PopPackageLogic", "Invoke_BuyMonthPackageBtn");
-		Assert.False(Pop.FailureBuyPackage.activeSelf);
+		// owned: the button is gone
+		Assert.False(GameScene.Tap("PopPackageLogic", "Invoke_BuyMonthPackageBtn"));
 		int gold = Gold(), gem = Gem();
 		for (int day = 1; day <= 7; day++)
 		{

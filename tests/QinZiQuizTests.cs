@@ -141,6 +141,8 @@ public class QinZiQuizTests
 			QZ.GetFinallyResult();
 			int[] before = Holdings();
 			Panel.LottoryResultTxt.text = "";
+			// the result screen, as a game's second results bring it in
+			UILogic.m_pIns.BringIn(PANEL_NAME.QINZIRESULT_PANEL);
 			TestScene.Tap("QinZiResultPanelLogic", "Invoke_StartQinZiLottory");
 			RunUntil(() => Panel.LottoryResultTxt.text != "", 300);
 
@@ -163,7 +165,7 @@ public class QinZiQuizTests
 	public void TheCharacterPanelQuizPaysARightAnswerAndUsesUpChances()
 	{
 		Player();
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_QuestionButton");
 		QuestionPanelLogic p = QuestionPanelLogic.m_pIns;
 		Assert.Equal(PANEL_NAME.QUESTION_PANEL, Cur);
@@ -205,7 +207,7 @@ public class QinZiQuizTests
 	public void TheReviveQuizRevivesOnARightAnswer(bool _right)
 	{
 		Player();
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		RunToDeath();
 		PreWarAnswerPanelLogic a = PreWarAnswerPanelLogic.m_pInstance;
 		TestScene.Tap("PayManager", "Invoke_BuyRevive");

@@ -20,7 +20,7 @@ public class RunTests
 	// Hero select → pre-run shop → start, then the frames until the opening camera lets the runner go.
 	static void StartFromHeroSelect()
 	{
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
 		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);

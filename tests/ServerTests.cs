@@ -62,7 +62,7 @@ public class ServerTests
 	// Hero select → start, run until the runner falls, turn down the revive: the results.
 	static void PlayARun()
 	{
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
 		Until(() => RoleControl.m_pIns.m_bDead, 3000, 0);
@@ -273,7 +273,7 @@ public class ServerTests
 			Redeem("LOCAL-TEST-1");
 			Assert.True(PopPackageLogic.m_pIns.RedeemNetFailedPanel.activeSelf);
 			TestScene.Tap("PopPackageLogic", "Invoke_CloseRedeemFailedPanel");
-			TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+			TestScene.HeroSelect();
 			Assert.Equal(PANEL_NAME.CHARACTER_PANEL, UILogic.m_pIns.CurPanelName);
 		}
 		finally

@@ -38,7 +38,7 @@ public class ShopTests
 	// Hero select from the title, paged back to the first hero (it may open on a Panda preview).
 	static void OpenHeroSelect()
 	{
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		Assert.Equal(PANEL_NAME.CHARACTER_PANEL, UILogic.m_pIns.CurPanelName);
 		while (Heroes.PreSeeRoleType != HeroType.BHSon)
 		{
@@ -216,17 +216,8 @@ public class ShopTests
 		Assert.Equal(1, ItemClassManager.m_pIns.GetItemSurplusNumber(ItemType.IBDash));
 	}
 
-	// The shop's pages scroll back to the top when shown (their scroll bars are the scene's).
 	static void OpenPowerups()
 	{
-		foreach (GameObject page in PowerupsPanelLogic.m_pIns.OptionItems)
-		{
-			UIScrollView sv = page.GetComponent<UIScrollView>();
-			if (sv.verticalScrollBar == null)
-			{
-				sv.verticalScrollBar = page.AddComponent<UIProgressBar>();
-			}
-		}
 		TestScene.Tap("CharacterPanelLogic", "Invoke_Powerups");
 		Assert.Equal(PANEL_NAME.POWERUPS_PANEL, UILogic.m_pIns.CurPanelName);
 		Assert.True(PowerupsPanelLogic.m_pIns.OptionItems[(int)OptionItem.Prop].activeSelf);

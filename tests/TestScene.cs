@@ -36,9 +36,34 @@ public static class TestScene
 
 	public static void Tap(string component, string method)
 	{
-		if (!GameScene.Tap(component, method))
+		TextWriter was = Console.Out;
+		StringWriter said = new StringWriter();
+		Console.SetOut(said);
+		bool tapped;
+		try
 		{
-			throw new Exception("no " + component + "." + method);
+			tapped = GameScene.Tap(component, method);
+		}
+		finally
+		{
+			Console.SetOut(was);
+		}
+		if (!tapped)
+		{
+			throw new Exception("no " + component + "." + method + ": " + said);
+		}
+	}
+
+	/// <summary>
+	/// Hero select from the title; where it previews the locked panda (a chance the game takes),
+	/// the player steps back to the current hero.
+	/// </summary>
+	public static void HeroSelect()
+	{
+		Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		if (UILogic.m_pIns.CurPanelName == PANEL_NAME.CHARACTER_PANEL && CharacterPanelLogic.m_pIns.PreSeeRoleType != GameRunningData.m_pIns.CurHeroType)
+		{
+			Tap("CharacterPanelLogic", "Invoke_LastPresentShowRole");
 		}
 	}
 }

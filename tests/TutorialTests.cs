@@ -66,7 +66,7 @@ public class TutorialTests
 		Assert.True(InitPanelLogic.m_pIns.StepBtn.activeSelf);
 		Assert.False(InitPanelLogic.m_pIns.RedeemBtn.activeSelf);
 		// the start button opens the first line instead of the hero select
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		Assert.Equal(PANEL_NAME.NONE_PANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Contains(Script(0), GameScene.Show());
 		TapDialog();
@@ -137,7 +137,7 @@ public class TutorialTests
 	public void SkipLeavesTheFirstRunForTheUpgradeStepsThenTheBossRun()
 	{
 		string prefs = TestScene.NewPlayer();
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		Assert.Equal(Script(0), Line());
 		TestScene.Tap("InitPanelLogic", "Invoke_StepTutor");
 		Assert.Null(Line());
@@ -183,7 +183,7 @@ public class TutorialTests
 		string prefs = TestScene.SavedPlayer("{\"TutorialDialogNode\":1,\"ReviveCount4Tutorial\":1}");
 		Assert.True(TutorialManager.m_pIns.IsBossTutorial());
 		Assert.False(InitPanelLogic.m_pIns.StepBtn.activeSelf);
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		Assert.Equal(PANEL_NAME.CHARACTER_PANEL, UILogic.m_pIns.CurPanelName);
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
@@ -219,7 +219,7 @@ public class TutorialTests
 		Assert.False(TutorialManager.m_pIns.m_Enable);
 		Assert.True(InitPanelLogic.m_pIns.RedeemBtn.activeSelf);
 		Assert.False(InitPanelLogic.m_pIns.StepBtn.activeSelf);
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		Assert.Equal(PANEL_NAME.CHARACTER_PANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Null(Line());
 	}
@@ -228,7 +228,7 @@ public class TutorialTests
 	public void LosingToTheBossAlsoFinishesTheTutorial()
 	{
 		string prefs = TestScene.SavedPlayer("{\"TutorialDialogNode\":1,\"ReviveCount4Tutorial\":1}");
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
 		RunUntilLine(18, 900);

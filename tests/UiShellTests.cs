@@ -43,7 +43,7 @@ public class UiShellTests
 	[Fact]
 	public void OptionsOpenAndBackToTitle()
 	{
-		TestScene.NewPlayer();
+		OldPlayer();
 		TestScene.Tap("InitPanelLogic", "Invoke_OptionsPanel");
 		Assert.Equal(PANEL_NAME.OPTIONS_PANEL, UILogic.m_pIns.CurPanelName);
 		AssertOnScreen(PANEL_NAME.OPTIONS_PANEL);
@@ -55,7 +55,7 @@ public class UiShellTests
 	[Fact]
 	public void PanelStackPushCutsBackToATargetAndEmptyStackGoesToTitle()
 	{
-		TestScene.NewPlayer();
+		OldPlayer();
 		// options -> credits: back goes to options, then to the title
 		TestScene.Tap("InitPanelLogic", "Invoke_OptionsPanel");
 		TestScene.Tap("InitPanelLogic", "Invoke_CreditPanel");
@@ -79,7 +79,7 @@ public class UiShellTests
 	[Fact]
 	public void SoundSwitchIsSavedAndHoldsOnNextStart()
 	{
-		string prefs = TestScene.NewPlayer();
+		string prefs = OldPlayer();
 		TestScene.Tap("InitPanelLogic", "Invoke_OptionsPanel");
 		Assert.True(SettingPanelLogic.m_pIns.SoundOnObj.activeSelf);
 		TestScene.Tap("SettingPanelLogic", "Invoke_SwitchSound");
@@ -129,13 +129,13 @@ public class UiShellTests
 	[Fact]
 	public void ExitPromptYesNoAndNoneDuringTutorial()
 	{
-		string prefs = TestScene.NewPlayer();
-		TestScene.Tap("InitPanelLogic", "Invoke_ShowExitGameTip");
+		TestScene.NewPlayer();
+		// the back button is hidden during the tutorial, and so are the options
+		Assert.False(GameScene.Tap("InitPanelLogic", "Invoke_ShowExitGameTip"));
+		Assert.False(GameScene.Tap("InitPanelLogic", "Invoke_OptionsPanel"));
 		Assert.False(InitPanelLogic.m_pIns.ExitTip.activeSelf);
-		// tutorial switched off in the options: the prompt comes on the next start
-		TestScene.Tap("InitPanelLogic", "Invoke_OptionsPanel");
-		TestScene.Tap("SettingPanelLogic", "Invoke_SwitchTutorial");
-		TestScene.Restart(prefs);
+		Assert.Equal(PANEL_NAME.NONE_PANEL, UILogic.m_pIns.CurPanelName);
+		OldPlayer();
 		TestScene.Tap("InitPanelLogic", "Invoke_ShowExitGameTip");
 		Assert.True(InitPanelLogic.m_pIns.ExitTip.activeSelf);
 		TestScene.Tap("InitPanelLogic", "Invoke_ExitGameTipNo");
@@ -150,7 +150,7 @@ public class UiShellTests
 	public void PauseStopsTheRunAndResumeRestartsItAfterTheCountdown()
 	{
 		OldPlayer();
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
 		Engine.Frames(100);
