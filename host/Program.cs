@@ -10,8 +10,11 @@ public static class Program
 {
 	public static int Main(string[] args)
 	{
-		// the game's server stand-in on 127.0.0.1, with the data it is given (stubs/Server/data.json)
-		ServerStandIn.GameServer server = new ServerStandIn.GameServer(ServerStandIn.ServerData.Load(System.IO.Path.Combine(AppContext.BaseDirectory, "data.json")));
+		// the game's server stand-in on 127.0.0.1, with the data it is given (stubs/Server/data.json);
+		// the redeem codes used are kept in the working folder, as the player's progress is
+		ServerStandIn.ServerData data = ServerStandIn.ServerData.Load(System.IO.Path.Combine(AppContext.BaseDirectory, "data.json"));
+		data.UsedCodesFile = "RedeemCodesUsed.txt";
+		ServerStandIn.GameServer server = new ServerStandIn.GameServer(data);
 		GameScene.Start(server.Start());
 		Engine.Frame();
 		string line;

@@ -1269,7 +1269,14 @@ public class PopPackageLogic : MonoBehaviour {
 	{
 		WWW www = new WWW(_url);
 		yield return www;
-		if (www.error == null && !www.text.StartsWith("Error")) SuccessFunc(www.text); else ErrorFunc(www.error == null ? www.text : www.error);
+		if (www.error == null && !www.text.StartsWith("Error"))
+		{
+			SuccessFunc(www.text);
+		}
+		else
+		{
+			ErrorFunc(www.error == null ? www.text : www.error);
+		}
 	}
 	public void Invoke_CloseRedeemFailedPanel()
 	{

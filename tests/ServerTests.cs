@@ -4,6 +4,7 @@ using System.Threading;
 using ServerStandIn;
 using UnityEngine;
 using Xunit;
+using GameLogicNew.ItemLogic;
 
 /// <summary>
 /// The server's replies (issue 12): channel switches, server time, timed events, the redeem code
@@ -58,6 +59,7 @@ public class ServerTests
 
 	static int Gold { get { return GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GOLD].CurrencyValue; } }
 	static int Gems { get { return GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GEM].CurrencyValue; } }
+	static int Items(int _type) { return ItemClassManager.m_pIns.GetItemSurplusNumber(_type); }
 
 	// Hero select → start, run until the runner falls, turn down the revive: the results.
 	static void PlayARun()
@@ -305,12 +307,13 @@ public class ServerTests
 	}
 
 	[Fact]
-	public void ARedeemCodeGivesItsRewardsOnceAndAnUnknownOneShowsTheError()
+	public void ARedeemCodeGivesItsRewardsOnceEvenAfterARestartAndAnUnknownOneShowsTheError()
 	{
 		ServerData d = Data();
 		d.RedeemCodes["GIFT-1"] = "1:500;2:10";
+		d.UsedCodesFile = Path.Combine(Path.GetTempPath(), "codes-" + Guid.NewGuid().ToString("N") + ".txt");
 		GameServer s = Serve(d);
-		Player(s.BaseUrl);
+		string prefs = Player(s.BaseUrl);
 		PopPackageLogic p = PopPackageLogic.m_pIns;
 		int gold = Gold, gems = Gems;
 		Redeem("GIFT-1");
@@ -319,6 +322,11 @@ public class ServerTests
 		Assert.Equal(gems + 10, Gems);
 		TestScene.Tap("PopPackageLogic", "Invoke_CloseRedeemFailedPanel");
 
+		// the server and the game start again
+		s.Stop();
+		s = Serve(d);
+		Player(s.BaseUrl, prefs);
+		p = PopPackageLogic.m_pIns;
 		foreach (string code in new[] { "GIFT-1", "NO-SUCH" })
 		{
 			Redeem(code);
@@ -328,6 +336,54 @@ public class ServerTests
 		}
 		Assert.Equal(gold + 500, Gold);
 		Assert.Equal(gems + 10, Gems);
+		s.Stop();
+	}
+
+	[Fact]
+	public void WithOfferTipsOnARunsResultsOfferTheFreeGift()
+	{
+		ServerData d = Data();
+		d.Channel["ENABLE_IAP_TIP"] = "1";
+		GameServer s = Serve(d);
+		Player(s.BaseUrl);
+		Until(() => GameUIController.m_pIns.enable_IAP_tip);
+		int dash = Items(ItemType.IPDash), shield = Items(ItemType.IPShield);
+		PlayARun();
+		// the first run's offer is the free gift
+		Assert.True(FinishPanelLogic.m_pIns.PackageAnim.gameObject.activeSelf);
+		TestScene.Tap("PopPackageLogic", "FinishPanelClickPackage");
+		Assert.True(PopPackageLogic.m_pIns.FreePackage.activeSelf);
+		TestScene.Tap("PayManager", "Invoke_BuyFreePackage");
+		Assert.Equal(dash + 1, Items(ItemType.IPDash));
+		Assert.Equal(shield + 1, Items(ItemType.IPShield));
+		Assert.False(PopPackageLogic.m_pIns.FreePackage.activeSelf);
+		s.Stop();
+	}
+
+	[Fact]
+	public void DuringTheSuperHeroEventTheShopSellsEveryHero()
+	{
+		ServerData d = Data();
+		d.SuperRole = "[{\"START_DATE\":\"2024-05-01 00:00:00\",\"FINISH_DATE\":\"2024-05-31 00:00:00\"}]";
+		GameServer s = Serve(d);
+		Player(s.BaseUrl);
+		Until(() => ActivityLogic.m_pIns.IsSuperRoleActive());
+		TestScene.HeroSelect();
+		TestScene.Tap("CharacterPanelLogic", "Invoke_Powerups");
+		TestScene.Tap("PowerupsPanelLogic", "Invoke_PackageCard");
+		Assert.False(PowerupsPanelLogic.m_pIns.SuperValuePackage.activeSelf);
+		// Item21: every hero
+		PGIAPManager.TestAnswersPaid = true;
+		try
+		{
+			TestScene.Tap("PayManager", "Invoke_BuyAllHeroPackage");
+		}
+		finally
+		{
+			PGIAPManager.TestAnswersPaid = false;
+		}
+		Assert.True(GameRunningData.m_pIns.IsAllHeroUnlcok());
+		Assert.True(PopPackageLogic.m_pIns.AllheroPackageGet_Obj[1].activeSelf);
 		s.Stop();
 	}
 }

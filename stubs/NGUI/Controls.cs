@@ -7,8 +7,8 @@ public class UIButton : MonoBehaviour
 {
     public static UIButton current;
     public List<EventDelegate> onClick = new List<EventDelegate>();
+    public string disabledSprite;
     [SerializeField] string mNormalSprite;
-    public string hoverSprite, pressedSprite, disabledSprite;
     bool disabled;
 
     UISprite TargetSprite { get { return GetComponent<UISprite>(); } }

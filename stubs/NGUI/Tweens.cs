@@ -20,7 +20,6 @@ public abstract class UITweener : MonoBehaviour
     float Delta { get { return ignoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime; } }
     float Speed { get { return duration > 0f ? 1f / duration : 1000f; } }
 
-    public float tweenFactor { get { return mFactor; } set { mFactor = Mathf.Clamp01(value); } }
     public bool isForward { get { return mAmountPerDelta >= 0f; } }
 
     protected virtual void Update()

@@ -7,7 +7,6 @@ public class UIWidget : MonoBehaviour
     public Color color = Color.white;
     public int width = 100, height = 100;
     public int depth;
-    public float alpha { get { return color.a; } set { color.a = value; } }
     // Without art there is no source size to snap to: the size stays as it is.
     public virtual void MakePixelPerfect() { }
 }

@@ -22,12 +22,14 @@ namespace ServerStandIn
         readonly object gate = new object();
         TcpListener listener;
         Thread thread;
-        int requestCount;
 
-        public GameServer(ServerData data) { this.data = data ?? new ServerData(); }
+        public GameServer(ServerData data)
+        {
+            this.data = data ?? new ServerData();
+            if (this.data.UsedCodesFile != null && File.Exists(this.data.UsedCodesFile))
+                usedCodes.UnionWith(File.ReadAllLines(this.data.UsedCodesFile));
+        }
 
-        /// <summary>Requests answered so far (any path).</summary>
-        public int RequestCount => Volatile.Read(ref requestCount);
         public string BaseUrl { get; private set; }
 
         /// <summary>Binds 127.0.0.1:port (0 = a free port) and returns e.g. "http://127.0.0.1:5123".</summary>
@@ -78,12 +80,8 @@ namespace ServerStandIn
                     string[] first = head.Substring(0, head.IndexOf('\r') < 0 ? head.Length : head.IndexOf('\r')).Split(' ');
                     int status; string body;
                     if (first.Length < 2) { status = 400; body = "Bad Request"; }
-                    else
-                    {
-                        Interlocked.Increment(ref requestCount);
-                        if (first[0] != "GET") { status = 405; body = "Method Not Allowed"; }
-                        else (status, body) = Answer(first[1]);
-                    }
+                    else if (first[0] != "GET") { status = 405; body = "Method Not Allowed"; }
+                    else (status, body) = Answer(first[1]);
                     byte[] bytes = Encoding.UTF8.GetBytes(body);
                     string reason = status == 200 ? "OK" : status == 404 ? "Not Found" : status == 405 ? "Method Not Allowed" : "Bad Request";
                     byte[] header = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + " " + reason + "\r\n" +
@@ -182,6 +180,7 @@ namespace ServerStandIn
             {
                 if (data.RedeemCodes == null || !data.RedeemCodes.TryGetValue(code, out var reward)) return "Error: unknown code";
                 if (!usedCodes.Add(code)) return "Error: code already used";
+                if (data.UsedCodesFile != null) File.AppendAllLines(data.UsedCodesFile, new[] { code });
                 return reward;
             }
         }

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Text;
 using System.Text.Json;
 
 namespace ServerStandIn
@@ -43,19 +42,8 @@ namespace ServerStandIn
         /// <summary>Redeem code → reward "type:count;type:count" (ChipType ids). A code is good once.</summary>
         public Dictionary<string, string> RedeemCodes { get; set; } = new Dictionary<string, string>();
 
-        /// <summary>A Weekly section with one entry per weekday (0..6), all day (0..1440 min), e.g. "COIN:2".</summary>
-        public static string WeeklyAllWeek(string content, int activityId = 1)
-        {
-            var sb = new StringBuilder("[");
-            for (int day = 0; day < 7; day++)
-            {
-                if (day > 0) sb.Append(',');
-                sb.Append("{\"WEEKDAY_ID\":").Append(day).Append(",\"ACTIVITY_ID\":").Append(activityId)
-                  .Append(",\"START_TIME\":0,\"FINISH_TIME\":1440,\"ACTIVITY_CONTENT\":")
-                  .Append(JsonSerializer.Serialize(content)).Append('}');
-            }
-            return sb.Append(']').ToString();
-        }
+        /// <summary>The file that keeps the used redeem codes, one a line, across starts (null: none).</summary>
+        public string UsedCodesFile { get; set; }
 
         /// <summary>
         /// Reads {"Channel":{..}, "Now":"yyyy-MM-dd HH:mm:ss", "SuperRole":..., "Weekly":..., "FlashAward":...,

@@ -10,7 +10,6 @@ namespace UnityEngine
     public class AnimationClip : Object
     {
         public float length = 1f;
-        public float frameRate = 30f;
         public WrapMode wrapMode;
         internal List<AnimationEvent> events = new List<AnimationEvent>();
         public void AddEvent(AnimationEvent evt) { events.Add(evt); }
@@ -41,7 +40,6 @@ namespace UnityEngine
             get { return playing ? (float)(Time.now - startedAt) * speed : stoppedTime; }
             set { if (playing) startedAt = Time.now - value / (speed == 0f ? 1f : speed); else stoppedTime = value; }
         }
-        public float normalizedTime { get { return length > 0f ? time / length : 0f; } set { time = value * length; } }
         internal WrapMode Mode { get { return wrapMode != WrapMode.Default ? wrapMode : owner.wrapMode != WrapMode.Default ? owner.wrapMode : clip != null ? clip.wrapMode : WrapMode.Default; } }
         internal bool Ended
         {
@@ -58,7 +56,6 @@ namespace UnityEngine
     {
         List<AnimationState> states = new List<AnimationState>();
         public AnimationClip clip;
-        public bool playAutomatically = true;
         public WrapMode wrapMode;
 
         public AnimationState this[string name] { get { return states.Find(s => s.name == name); } }
@@ -71,7 +68,6 @@ namespace UnityEngine
             s.clip = clip;
             s.wrapMode = clip.wrapMode;
         }
-        public void RemoveClip(string name) { states.RemoveAll(s => s.name == name); }
 
         public bool Play()
         {

@@ -13,12 +13,8 @@ namespace UnityEngine
     {
         public static string loadedLevelName { get; internal set; } = "";
         public static bool isPlaying { get { return true; } }
-        public static bool isEditor { get { return false; } }
         public static RuntimePlatform platform { get { return RuntimePlatform.Android; } }
         public static NetworkReachability internetReachability { get { return Engine.InternetReachability; } }
-        public static string persistentDataPath { get { return Path.Combine(Directory.GetCurrentDirectory(), "persistent"); } }
-        public static string dataPath { get { return Directory.GetCurrentDirectory(); } }
-        public static int targetFrameRate { get; set; } = -1;
 
         public static void Quit() { Engine.Quit(); }
         public static void OpenURL(string url) { Engine.OpenURLHandler?.Invoke(url); }
@@ -29,7 +25,6 @@ namespace UnityEngine
 
     public static class SleepTimeout
     {
-        public const int NeverSleep = -1;
         public const int SystemSetting = -2;
     }
 
@@ -49,11 +44,9 @@ namespace UnityEngine
         static Vector3 pointer;
 
         public static bool multiTouchEnabled { get; set; } = true;
-        public static int touchCount { get { return 0; } }
         public static Vector3 mousePosition { get { return pointer; } }
         public static bool GetMouseButton(int button) { return button == 0 && held; }
         public static bool GetMouseButtonDown(int button) { return button == 0 && held && !wasHeld; }
-        public static bool GetMouseButtonUp(int button) { return button == 0 && !held && wasHeld; }
         public static void QueuePointer(bool down, Vector3 position) { queued.Enqueue(new KeyValuePair<bool, Vector3>(down, position)); }
         // A swipe in screen pixels: press at from, drag over two frames, release at to.
         public static void QueueSwipe(Vector3 from, Vector3 to)
@@ -72,9 +65,6 @@ namespace UnityEngine
             pointer = p.Value;
         }
         internal static void Reset() { queued.Clear(); held = wasHeld = false; pointer = Vector3.zero; }
-        public static bool GetKey(KeyCode key) { return false; }
-        public static bool GetKeyDown(KeyCode key) { return false; }
-        public static bool GetKeyUp(KeyCode key) { return false; }
     }
 
     public enum KeyCode { None = 0, Escape = 27, Space = 32, UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276 }
@@ -89,7 +79,6 @@ namespace UnityEngine
         public static void LogWarning(object message, Object context) { LogWarning(message); }
         public static void LogError(object message, Object context) { LogError(message); }
         public static void DrawLine(Vector3 start, Vector3 end, Color color = default(Color), float duration = 0f) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color = default(Color), float duration = 0f) { }
         static string Text(object m) { return m == null ? "Null" : m.ToString(); }
     }
 }

@@ -10,13 +10,12 @@ namespace UnityEngine
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
-        public float volume = 1f, pitch = 1f;
-        public bool mute, loop, playOnAwake = true;
+        public float volume = 1f;
+        public bool loop;
         public bool isPlaying { get; private set; }
         public void Play() { isPlaying = clip != null; }
         public void Stop() { isPlaying = false; }
         public void Pause() { isPlaying = false; }
-        public void PlayOneShot(AudioClip clip, float volumeScale = 1f) { }
     }
 
     public class AudioListener : Behaviour

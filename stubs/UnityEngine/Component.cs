@@ -74,8 +74,6 @@ namespace UnityEngine
         public void StopCoroutine(IEnumerator routine) { Engine.coroutines.ForEach(c => { if (ReferenceEquals(c.owner, this) && c.routine == routine) c.done = true; }); }
         public void StopCoroutine(string methodName) { Engine.coroutines.ForEach(c => { if (ReferenceEquals(c.owner, this) && c.method == methodName) c.done = true; }); }
         public void StopCoroutine(Coroutine routine) { if (routine != null) routine.done = true; }
-        public void StopAllCoroutines() { Engine.coroutines.ForEach(c => { if (ReferenceEquals(c.owner, this)) c.done = true; }); }
 
-        public static void print(object message) { Debug.Log(message); }
     }
 }

@@ -33,7 +33,6 @@ namespace UnityEngine
         public static Action<Exception> ExceptionHandler = e => Debug.LogException(e);
         public static NetworkReachability InternetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
 
-        public static GameObject[] AllGameObjects() { return objects.Where(o => !o.destroyed).ToArray(); }
 
         public static void Frames(int n) { for (int i = 0; i < n; i++) Frame(); }
 

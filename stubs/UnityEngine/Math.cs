@@ -207,7 +207,6 @@ namespace UnityEngine
         public const float PI = (float)Math.PI;
         public const float Deg2Rad = PI / 180f;
         public const float Rad2Deg = 180f / PI;
-        public const float Infinity = float.PositiveInfinity;
         public const float NegativeInfinity = float.NegativeInfinity;
         public static readonly float Epsilon = float.Epsilon;
 
@@ -232,11 +231,7 @@ namespace UnityEngine
         public static float Clamp01(float v) { return Clamp(v, 0f, 1f); }
         public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
         public static float Floor(float f) { return (float)Math.Floor(f); }
-        public static int FloorToInt(float f) { return (int)Math.Floor(f); }
-        public static float Ceil(float f) { return (float)Math.Ceiling(f); }
-        public static int CeilToInt(float f) { return (int)Math.Ceiling(f); }
         public static float Round(float f) { return (float)Math.Round(f, MidpointRounding.ToEven); }
-        public static int RoundToInt(float f) { return (int)Math.Round(f, MidpointRounding.ToEven); }
         public static float Sign(float f) { return f >= 0f ? 1f : -1f; }
         public static bool Approximately(float a, float b)
         {
@@ -256,13 +251,9 @@ namespace UnityEngine
         public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
         public Color(float r, float g, float b) : this(r, g, b, 1f) { }
         public static Color white { get { return new Color(1, 1, 1, 1); } }
-        public static Color black { get { return new Color(0, 0, 0, 1); } }
         public static Color red { get { return new Color(1, 0, 0, 1); } }
         public static Color green { get { return new Color(0, 1, 0, 1); } }
-        public static Color blue { get { return new Color(0, 0, 1, 1); } }
-        public static Color yellow { get { return new Color(1, 0.92156863f, 0.015686275f, 1); } }
         public static Color gray { get { return new Color(0.5f, 0.5f, 0.5f, 1); } }
-        public static Color grey { get { return gray; } }
         public static Color clear { get { return new Color(0, 0, 0, 0); } }
         public static Color Lerp(Color x, Color y, float t)
         {
@@ -290,7 +281,6 @@ namespace UnityEngine
     {
         static int seedValue = Environment.TickCount;
         static System.Random rng = new System.Random(seedValue);
-        public static int seed { get { return seedValue; } set { seedValue = value; rng = new System.Random(value); } }
         public static int Range(int min, int max) { return max <= min ? min : rng.Next(min, max); }
         public static float Range(float min, float max) { return min + (max - min) * value; }
         public static float value { get { return (float)(rng.Next(0, 0x1000001) / (double)0x1000000); } }

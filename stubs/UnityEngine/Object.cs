@@ -155,7 +155,6 @@ namespace UnityEngine
             if (obj == null) return;
             Engine.pendingDestroys.Add(new KeyValuePair<Object, double>(obj, Time.now + Math.Max(0f, t)));
         }
-        public static void DestroyImmediate(Object obj) { Engine.DestroyNow(obj); }
         public static void DontDestroyOnLoad(Object obj)
         {
             var go = obj as GameObject ?? (obj as Component)?.gameObject;

@@ -45,10 +45,7 @@ namespace UnityEngine
     public class Rigidbody : Component
     {
         public bool isKinematic;
-        public bool useGravity = true;
         public Vector3 velocity;
-        public Vector3 angularVelocity;
-        public float mass = 1f;
     }
 
     public struct Ray

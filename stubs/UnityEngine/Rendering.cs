@@ -36,7 +36,6 @@ namespace UnityEngine
         public float GetFloat(string prop) { return props.TryGetValue(prop, out var v) && v is float f ? f : 0f; }
         public void SetTexture(string prop, Texture t) { props[prop] = t; }
         public Texture GetTexture(string prop) { return props.TryGetValue(prop, out var v) ? v as Texture : null; }
-        public bool HasProperty(string prop) { return props.ContainsKey(prop); }
     }
 
     public class Renderer : Component
@@ -56,8 +55,6 @@ namespace UnityEngine
             }
             set { shared = value; instanced = true; }
         }
-        public Material[] sharedMaterials { get { return new[] { sharedMaterial }; } set { sharedMaterial = value.Length > 0 ? value[0] : null; } }
-        public Material[] materials { get { return new[] { material }; } set { material = value.Length > 0 ? value[0] : null; } }
         internal override void OnCloned() { instanced = false; }
     }
     public class MeshRenderer : Renderer { }
@@ -70,8 +67,6 @@ namespace UnityEngine
         public Color startColor = Color.white, endColor = Color.white;
         public void SetVertexCount(int count) { System.Array.Resize(ref positions, count); }
         public void SetPosition(int index, Vector3 position) { positions[index] = position; }
-        public Vector3 GetPosition(int index) { return positions[index]; }
-        public int positionCount { get { return positions.Length; } set { SetVertexCount(value); } }
         public void SetWidth(float start, float end) { startWidth = start; endWidth = end; }
         public void SetColors(Color start, Color end) { startColor = start; endColor = end; }
         internal override void OnCloned() { base.OnCloned(); positions = (Vector3[])positions.Clone(); }
@@ -131,15 +126,12 @@ namespace UnityEngine
     public class MeshFilter : Component
     {
         Mesh shared;
-        public Mesh sharedMesh { get { return shared; } set { shared = value; } }
         public Mesh mesh { get { return shared ?? (shared = new Mesh()); } set { shared = value; } }
     }
 
     public class Camera : Behaviour
     {
-        public float fieldOfView = 60f, depth, nearClipPlane = 0.3f, farClipPlane = 1000f;
-        public bool orthographic;
-        public float orthographicSize = 5f;
+        public float depth;
         public static Camera main
         {
             get

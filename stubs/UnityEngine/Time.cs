@@ -14,7 +14,6 @@ namespace UnityEngine
         public static float fixedDeltaTime { get; set; } = 0.02f;
         public static float timeScale { get { return scale; } set { scale = value < 0f ? 0f : value; } }
         public static float realtimeSinceStartup { get { return (float)unscaledNow; } }
-        public static float unscaledTime { get { return (float)unscaledNow; } }
         public static int frameCount { get; internal set; }
 
         internal static void Reset() { now = unscaledNow = 0; scale = 1f; frameCount = 0; }

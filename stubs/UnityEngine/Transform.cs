@@ -56,7 +56,6 @@ namespace UnityEngine
         public Transform root { get { var t = this; while (t.parentT != null) t = t.parentT; return t; } }
         public int childCount { get { return children.Count; } }
         public Transform GetChild(int index) { return children[index]; }
-        public void DetachChildren() { foreach (var c in children.ToArray()) c.parent = null; }
 
         public Transform Find(string name)
         {
@@ -70,7 +69,6 @@ namespace UnityEngine
             return t;
         }
         public Transform FindChild(string name) { return Find(name); }
-        public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t.parentT) if (ReferenceEquals(t, p)) return true; return false; }
 
         public Vector3 TransformPoint(Vector3 p)
         {
@@ -84,7 +82,6 @@ namespace UnityEngine
             return new Vector3(Div(p.x, localScale.x), Div(p.y, localScale.y), Div(p.z, localScale.z));
         }
         public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-        public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
 
         public void Translate(Vector3 t, Space relativeTo = Space.Self)
         {

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine
 {
-    public class WWW : IDisposable
+    public class WWW
     {
         static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
         readonly Task task;
@@ -39,6 +39,5 @@ namespace UnityEngine
         public byte[] bytes { get { return isDone ? data : new byte[0]; } }
         public string text { get { return isDone ? Encoding.UTF8.GetString(data) : ""; } }
         public float progress { get { return isDone ? 1f : 0f; } }
-        public void Dispose() { }
     }
 }
