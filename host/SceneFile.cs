@@ -18,6 +18,8 @@ public static class SceneFile
 	public static readonly Dictionary<string, string> Under = new Dictionary<string, string> {
 		{ "UpgradeView", "UpgradePanelLogic" },
 		{ "PropertyViewManager", "UpgradePanelLogic" },
+		// the rival's progress in a PK race, on the run's screen
+		{ "PKProgressbar", "MainPanelLogic" },
 	};
 
 	// A field's object that sits inside another field's object of the same part ("Part.field" = field),
@@ -194,8 +196,6 @@ public static class SceneFile
 		"TimeLimitView",
 		// the boss's HP in the run
 		"BossViewLogic",
-		// the rival's progress in a PK race
-		"PKProgressbar",
 	};
 
 	// Child objects a part carries, one for each component named.

@@ -143,9 +143,12 @@ public class PkTests
 		Assert.True(PKEntrancePanelLogic.m_pIns.GameOverObj.activeSelf);
 		Assert.True(PKEntrancePanelLogic.m_pIns.PlayerWin.activeSelf);
 		Assert.True(Record(4).Success);
+		string tResult = "GameOverDesc: " + PKEntrancePanelLogic.m_pIns.GameOverDesc.text;
+		Assert.Contains(tResult, GameScene.Show());
 
 		TestScene.Tap("PKEntrancePanelLogic", "Invoke_PKGameOverOK");
 		Engine.Frames(30);
+		Assert.DoesNotContain(tResult, GameScene.Show());
 		Assert.Equal(PANEL_NAME.PKTREEVIEWPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(3, PKRunningLogic.m_pIns.TurnID);
 		Assert.Equal("开始比赛", PKTreeViewPanelLogic.m_pIns.BigBtnTxt.text);
