@@ -289,6 +289,7 @@ public class PKLoseOrGiveUpPanelLogic : MonoBehaviour
 
         PKTreeViewPanelLogic.m_pIns.Init(false);
         CharacterPanelLogic.m_pIns.PreSeeRoleType = PKLogic.m_pIns.GetThemeInfo(PKRunningLogic.m_pIns.ThemeID).RecommendRole;
+        CharacterPanelLogic.m_pIns.Init();
         UILogic.m_pIns.BringIn(PANEL_NAME.CHARACTER_PANEL);
         UILogic.m_pIns.PushPanel(PANEL_NAME.PKTREEVIEWPANEL);
 

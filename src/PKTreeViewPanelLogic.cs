@@ -175,6 +175,7 @@ public class PKTreeViewPanelLogic : MonoBehaviour
         if (_turn == 4)
         {
             CharacterPanelLogic.m_pIns.PreSeeRoleType = PKLogic.m_pIns.GetThemeInfo(PKRunningLogic.m_pIns.ThemeID).RecommendRole;
+            CharacterPanelLogic.m_pIns.Init();
             UILogic.m_pIns.BringIn(PANEL_NAME.CHARACTER_PANEL);
             UILogic.m_pIns.PushPanel(PANEL_NAME.PKTREEVIEWPANEL);
         }
@@ -194,6 +195,7 @@ public class PKTreeViewPanelLogic : MonoBehaviour
     public void Invoke_ChangeRole()
     {
         CharacterPanelLogic.m_pIns.PreSeeRoleType = PKLogic.m_pIns.GetThemeInfo(PKRunningLogic.m_pIns.ThemeID).RecommendRole;
+        CharacterPanelLogic.m_pIns.Init();
         UILogic.m_pIns.BringIn(PANEL_NAME.CHARACTER_PANEL);
         UILogic.m_pIns.PushPanel(PANEL_NAME.PKTREEVIEWPANEL);
 

@@ -4,6 +4,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 using GameLogicNew.ItemLogic;
+using GameLogicNew.RoleLogicNew;
 
 public class PkTests
 {
@@ -156,6 +157,33 @@ public class PkTests
 		StartRace();
 		Assert.Equal(PANEL_NAME.MAIN_PANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(PKLogic.m_pIns.GetRoadDistance(1, 3), PKRunningLogic.m_pIns.EndPointDis);
+	}
+
+	[Fact]
+	public void TheRaceRunsAsTheHeroTheHeroScreenShows()
+	{
+		// room 1's theme kept from an earlier visit: coins, for which Mum is recommended
+		string prefs = TestScene.SavedPlayer("{\"TutorialState\":0,\"ModelID1\":2}");
+		EnterRoom(1);
+		TestScene.Tap("PKTreeViewPanelLogic", "Invoke_StartPKGame");
+		Assert.True(CharacterManager.m_pIns[HeroType.BHMother - 1].activeSelf);
+		// a new player: the unlock window is for the hero shown
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		Assert.EndsWith("妈妈", UnLockCharacterWin.m_pInstance.text_UnlockName.text);
+
+		// Mum unlocked: the race runs as her, and the history names her
+		LocalInfoLogic.m_pIns.SetInt("HeroState" + HeroType.BHMother, (int)HERO_STATE.ACTIVE);
+		TestScene.Restart(prefs);
+		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
+		TestScene.Tap("PKEntrancePanelLogic", "Invoke_ArchivePopContinue");
+		TestScene.Tap("PKTreeViewPanelLogic", "Invoke_StartPKGame");
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
+		Assert.Equal(HeroType.BHMother, GameRunningData.m_pIns.CurHeroType);
+		RoleRunLogic.m_pIns.BeInShield = true;
+		PKRunningLogic.m_pIns.EndPointDis = RoleControl.m_pIns.transform.position.z + 3;
+		Run(300, () => PKEntrancePanelLogic.m_pIns.GameOverObj.activeSelf);
+		Assert.Equal(HeroType.BHMother, Record(4).RoleType);
 	}
 
 	[Fact]
