@@ -18,6 +18,7 @@ public static class SceneFile
 	public static readonly Dictionary<string, string> Under = new Dictionary<string, string> {
 		{ "UpgradeView", "UpgradePanelLogic" },
 		{ "PropertyViewManager", "UpgradePanelLogic" },
+		{ "NPCViewLogic", "MainPanelLogic" },
 	};
 
 	// A field's object that sits inside another field's object of the same part ("Part.field" = field),
@@ -25,9 +26,11 @@ public static class SceneFile
 	public static readonly Dictionary<string, string> Inside = new Dictionary<string, string> {
 		{ "PKEntrancePanelLogic.ArchiveTxt", "PKArchivePopObj" },
 		{ "PKEntrancePanelLogic.GameOverObj", "MainPanelLogic" },
+		{ "PKEntrancePanelLogic.GameOverDesc", "GameOverObj" },
 		{ "PKEntrancePanelLogic.PKExitInGameObj", "MainPanelLogic" },
 		{ "PKTutorialDialogManager.ContentTxt", "DialogObj" },
 		{ "BossViewLogic.HPTxt", "HPObj" },
+		{ "NPCViewLogic.HPTxt", "HPObj" },
 	};
 
 	// Parts woken first, in this order (the others follow by name, the panels last).
@@ -196,6 +199,7 @@ public static class SceneFile
 		{ "CharacterPanelRolePossAnim.m_Animation", new[] { "Idle", "Joke1", "Joke2", "Joke3", "Appear", "Fail" } },
 		{ "RankPanelLogic.RankAnim", new[] { "RankAnim1", "RankAnim2", "RankAnim3", "RankAnim4", "RankAnim5", "RankAnim6", "RankAnim7", "RankAnim8", "RankAnim9", "RankAnim10" } },
 		{ "InitPanelLogic.startAnim", new[] { "LogoInitAnim", "LogoInitAnim_ROLL" } },
+		{ "PKProgressbar.PKNPCHurtAnim", new[] { "PKHurtAnim" } },
 		// the runner's attack: the weapon leaves the hand, then the attack ends
 		{ "RoleControl.m_Anim", new[] { "attack@0.3:_event_weaponaway_start", "attack@0.9:_event_Attack_End" } },
 	};

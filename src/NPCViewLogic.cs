@@ -5,6 +5,7 @@ using UnityEngine;
 /// </summary>
 public class NPCViewLogic : MonoBehaviour {
 	public GameObject HPObj;
+	public UILabel HPTxt;
 
 	public static NPCViewLogic m_pIns = null;
 
@@ -14,6 +15,10 @@ public class NPCViewLogic : MonoBehaviour {
 
 	public void ShowHPObj() {
 		HPObj.SetActive(true);
+	}
+
+	public void SetHP(int _curHP, int _maxHP) {
+		HPTxt.SetText(_curHP + "/" + _maxHP);
 	}
 
 	public void HideHP() {

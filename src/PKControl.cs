@@ -3,7 +3,7 @@ using GameLogicNew.ItemLogic;
 
 /// <summary>
 /// PK对手：在右道沿+z以自己的速度（基础速度乘对手的速度比）前进，统计自己的跑动，
-/// 吃到的道具在这里生效；每帧把双方位置报给进度条。只在比赛中出现在场景里
+/// 吃到的道具在这里生效，被玩家的武器打中掉血；每帧把双方位置报给进度条。只在比赛中出现在场景里
 /// </summary>
 public class PKControl : MonoBehaviour {
 	public static PKControl m_pIns = null;
@@ -17,6 +17,9 @@ public class PKControl : MonoBehaviour {
 	// 每多少米拾到一个金币/水果/数字、击飞一个动物（再按对手等级加快）：约为PK路段上所摆数量的四成
 	[SerializeField]
 	private float coinStep = 25f, fruitStep = 200f, numberStep = 400f, monsterStep = 300f;
+	[SerializeField]
+	private int maxHP = 5;	//对手血量，被打中一次掉一点
+	private int curHP;
 
 	private bool running;
 	private float dashTime, titanTime;
@@ -47,6 +50,8 @@ public class PKControl : MonoBehaviour {
 		transform.position = new Vector3(Common.SIDE_POS, 0, tRolePos.z);
 		PKStop();
 		coinDis = fruitDis = numberDis = monsterDis = 0;
+		curHP = maxHP;
+		NPCViewLogic.m_pIns.SetHP(curHP, maxHP);
 		running = true;
 		gameObject.SetActive(true);
 		PKProgressbar.m_pIns.PKInit(new PKNPCInfo(curNPC.NPCType, transform.position, PKStatus.Running),
@@ -59,6 +64,32 @@ public class PKControl : MonoBehaviour {
 		dashTime = 0;
 		titanTime = 0;
 		gameObject.SetActive(false);
+		NPCViewLogic.m_pIns.HideHP();
+	}
+
+	/// <summary>
+	/// 血条显示时（离玩家近）才能被玩家的武器打中
+	/// </summary>
+	public bool CanBeAttack() {
+		return running && NPCViewLogic.m_pIns.HPObj.activeSelf;
+	}
+
+	/// <summary>
+	/// 被武器打中掉血，血量降为0时比赛结束，玩家获胜
+	/// </summary>
+	public void BeAttack(int _damage) {
+		if (!running) {
+			return;
+		}
+		curHP = Mathf.Max(0, curHP - _damage);
+		NPCViewLogic.m_pIns.SetHP(curHP, maxHP);
+		if (curHP > 0) {
+			PKProgressbar.m_pIns.UpdateNPCState(PKStatus.BeAttack);
+			return;
+		}
+		running = false;
+		PKProgressbar.m_pIns.UpdateNPCState(PKStatus.RealDead);
+		GameUIController.m_pIns.EnterDeath(DEATH_TYPE.MONSTER, PKEND_TYPE.NPCDeath);
 	}
 
 	public void AddItem(int _itemType) {

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// 角色手中的武器：挂在手上，掷出后飞向前方最近的路边怪物或当前Boss，命中打飞怪物、对Boss造成攻击力的伤害
+/// 角色手中的武器：挂在手上，掷出后飞向前方最近的路边怪物、当前Boss或近处的PK对手，命中打飞怪物、对Boss和对手造成攻击力的伤害
 /// </summary>
 public class Weapon : MonoBehaviour
 {
@@ -30,7 +30,7 @@ public class Weapon : MonoBehaviour
 		m_bThrown = false;
 	}
 
-	//_target为空时飞向前方最近的路边怪物，没有怪物就飞向当前可攻击的Boss，都没有就朝角色前方
+	//_target为空时飞向前方最近的路边怪物，没有怪物就飞向当前可攻击的Boss，再没有就飞向血条显示着的PK对手，都没有就朝角色前方
 	public void ThrowAway(Transform _target)
 	{
 		BossLogic tBoss = BossLogicManager.m_pIns.CurBossLogic;
@@ -42,6 +42,10 @@ public class Weapon : MonoBehaviour
 		else if(_target == null && tBoss != null && tBoss.CanBeAttack())
 		{
 			_target = tBoss.transform;
+		}
+		else if(_target == null && PKControl.m_pIns.CanBeAttack())
+		{
+			_target = PKControl.m_pIns.transform;
 		}
 		m_Target = _target;
 		m_Dir = RoleControl.m_pIns.transform.forward;
@@ -74,9 +78,14 @@ public class Weapon : MonoBehaviour
 			if(m_Dir.magnitude <= HitRange)
 			{
 				BossLogic tBoss = m_Target.GetComponent<BossLogic>();
+				PKControl tRival = m_Target.GetComponent<PKControl>();
 				if(tBoss != null)
 				{
 					tBoss.BeAttack((int)m_Attack);
+				}
+				else if(tRival != null)
+				{
+					tRival.BeAttack((int)m_Attack);
 				}
 				else
 				{

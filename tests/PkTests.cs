@@ -187,6 +187,27 @@ public class PkTests
 	}
 
 	[Fact]
+	public void ThrowsAtTheNearRivalLowerItsHpAndAtZeroThePlayerWins()
+	{
+		Player();
+		EnterRoom(1);
+		StartRace();
+		RoleRunLogic.m_pIns.BeInShield = true;
+		Run(100, () => NPCViewLogic.m_pIns.HPObj.activeSelf);
+		Assert.Contains("HPTxt: 5/5", GameScene.Show());
+		// a throw every 70 frames: the weapon made for a throw is collected 2 s later
+		for (int i = 0; i < 30 && !PKEntrancePanelLogic.m_pIns.GameOverObj.activeSelf; i++)
+		{
+			GameScene.Touch();
+			Run(70, () => false);
+		}
+		Assert.Equal("0/5", NPCViewLogic.m_pIns.HPTxt.text);
+		Assert.Equal("对手的血量已经降为0，\n无法继续比赛", PKEntrancePanelLogic.m_pIns.GameOverDesc.text);
+		Assert.True(PKEntrancePanelLogic.m_pIns.PlayerWin.activeSelf);
+		Assert.True(Record(4).Success);
+	}
+
+	[Fact]
 	public void DeathInARaceShowsTheLosePanelWithItsAwards()
 	{
 		Player();
