@@ -24,6 +24,22 @@ public class DailyLogPanel : MonoBehaviour
 	void Awake()
 	{
 		m_pIns = this;
+		newDayReset();
+	}
+
+	//每天第一次启动：只限当天的记录恢复（PK房间1免费一次、分享奖励、今日最高分、月包的当天奖励）
+	void newDayReset()
+	{
+		string today = DateTime.Now.ToString("yyyy-MM-dd");
+		if (LocalInfoLogic.m_pIns.GetString("LastStartDate", string.Empty) == today)
+		{
+			return;
+		}
+		LocalInfoLogic.m_pIns.SetString("LastStartDate", today);
+		LocalInfoLogic.m_pIns.SetInt("TodayFirstEntryPKRoom1", 1);
+		LocalInfoLogic.m_pIns.SetInt("TodayShareAwardGet", 0);
+		LocalInfoLogic.m_pIns.SetInt("TodayGameScore", 0);
+		LocalInfoLogic.m_pIns.SetInt("haveGetTodayMonthPackage", 0);
 	}
 
 	//今天第一次问时为真，记下日期并发当天的登录奖励

@@ -73,6 +73,8 @@ public class PkTests
 	public void EntranceListsRoomsLockedRoomRefusesOpenRoomTakesItsFee()
 	{
 		Player();
+		// today's free entry of room 1 already used
+		LocalInfoLogic.m_pIns.SetInt("TodayFirstEntryPKRoom1", 0);
 		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
 		Assert.Equal(PANEL_NAME.PKENTERANCEPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(new[] { "500入场", "2000入场", "5000入场", "10入场" }, PKEntrancePanelLogic.m_pIns.RoomInfo.Select(r => r.EntryFeeTxt.text));
@@ -94,6 +96,30 @@ public class PkTests
 		Engine.Call(Room(1), "Invoke_EnterThisRoom");
 		Assert.Equal(PANEL_NAME.PKTREEVIEWPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(0, Gold());
+	}
+
+	[Fact]
+	public void ANewDayEntersRoomOneFreeOnceAndStartsTodaysBestAgain()
+	{
+		string tYesterday = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd");
+		string prefs = TestScene.SavedPlayer("{\"TutorialState\":0,\"LastStartDate\":\"" + tYesterday + "\",\"TodayFirstEntryPKRoom1\":0,\"TodayGameScore\":9999}");
+		Assert.Equal(0, LocalInfoLogic.m_pIns.GetInt("TodayGameScore"));
+		int tGold = Gold();
+		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
+		Assert.False(Room(1).EntryFeeTxt.gameObject.activeSelf);
+		Engine.Call(Room(1), "Invoke_EnterThisRoom");
+		Assert.Equal(PANEL_NAME.PKTREEVIEWPANEL, UILogic.m_pIns.CurPanelName);
+		Assert.Equal(tGold, Gold());
+
+		// started again the same day: the tournament given up, room 1 costs its fee
+		TestScene.Restart(prefs);
+		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
+		TestScene.Tap("PKEntrancePanelLogic", "Invoke_ArchivePopGiveUp");
+		TestScene.Tap("PKLoseOrGiveUpPanelLogic", "Invoke_RestartPK");
+		tGold = Gold();
+		Engine.Call(Room(1), "Invoke_EnterThisRoom");
+		Assert.Equal(PANEL_NAME.PKTREEVIEWPANEL, UILogic.m_pIns.CurPanelName);
+		Assert.Equal(tGold - 500, Gold());
 	}
 
 	[Fact]
