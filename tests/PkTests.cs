@@ -4,6 +4,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 using GameLogicNew.ItemLogic;
+using GameLogicNew.RoleLogicNew;
 
 public class PkTests
 {
@@ -72,6 +73,8 @@ public class PkTests
 	public void EntranceListsRoomsLockedRoomRefusesOpenRoomTakesItsFee()
 	{
 		Player();
+		// today's free entry of room 1 already used
+		LocalInfoLogic.m_pIns.SetInt("TodayFirstEntryPKRoom1", 0);
 		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
 		Assert.Equal(PANEL_NAME.PKENTERANCEPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(new[] { "500入场", "2000入场", "5000入场", "10入场" }, PKEntrancePanelLogic.m_pIns.RoomInfo.Select(r => r.EntryFeeTxt.text));
@@ -93,6 +96,30 @@ public class PkTests
 		Engine.Call(Room(1), "Invoke_EnterThisRoom");
 		Assert.Equal(PANEL_NAME.PKTREEVIEWPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(0, Gold());
+	}
+
+	[Fact]
+	public void ANewDayEntersRoomOneFreeOnceAndStartsTodaysBestAgain()
+	{
+		string tYesterday = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd");
+		string prefs = TestScene.SavedPlayer("{\"TutorialState\":0,\"LastStartDate\":\"" + tYesterday + "\",\"TodayFirstEntryPKRoom1\":0,\"TodayGameScore\":9999}");
+		Assert.Equal(0, LocalInfoLogic.m_pIns.GetInt("TodayGameScore"));
+		int tGold = Gold();
+		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
+		Assert.False(Room(1).EntryFeeTxt.gameObject.activeSelf);
+		Engine.Call(Room(1), "Invoke_EnterThisRoom");
+		Assert.Equal(PANEL_NAME.PKTREEVIEWPANEL, UILogic.m_pIns.CurPanelName);
+		Assert.Equal(tGold, Gold());
+
+		// started again the same day: the tournament given up, room 1 costs its fee
+		TestScene.Restart(prefs);
+		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
+		TestScene.Tap("PKEntrancePanelLogic", "Invoke_ArchivePopGiveUp");
+		TestScene.Tap("PKLoseOrGiveUpPanelLogic", "Invoke_RestartPK");
+		tGold = Gold();
+		Engine.Call(Room(1), "Invoke_EnterThisRoom");
+		Assert.Equal(PANEL_NAME.PKTREEVIEWPANEL, UILogic.m_pIns.CurPanelName);
+		Assert.Equal(tGold - 500, Gold());
 	}
 
 	[Fact]
@@ -159,6 +186,54 @@ public class PkTests
 		StartRace();
 		Assert.Equal(PANEL_NAME.MAIN_PANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(PKLogic.m_pIns.GetRoadDistance(1, 3), PKRunningLogic.m_pIns.EndPointDis);
+	}
+
+	[Fact]
+	public void TheRaceRunsAsTheHeroTheHeroScreenShows()
+	{
+		// room 1's theme kept from an earlier visit: coins, for which Mum is recommended
+		string prefs = TestScene.SavedPlayer("{\"TutorialState\":0,\"ModelID1\":2}");
+		EnterRoom(1);
+		TestScene.Tap("PKTreeViewPanelLogic", "Invoke_StartPKGame");
+		Assert.True(CharacterManager.m_pIns[HeroType.BHMother - 1].activeSelf);
+		// a new player: the unlock window is for the hero shown
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		Assert.EndsWith("妈妈", UnLockCharacterWin.m_pInstance.text_UnlockName.text);
+
+		// Mum unlocked: the race runs as her, and the history names her
+		LocalInfoLogic.m_pIns.SetInt("HeroState" + HeroType.BHMother, (int)HERO_STATE.ACTIVE);
+		TestScene.Restart(prefs);
+		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
+		TestScene.Tap("PKEntrancePanelLogic", "Invoke_ArchivePopContinue");
+		TestScene.Tap("PKTreeViewPanelLogic", "Invoke_StartPKGame");
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
+		Assert.Equal(HeroType.BHMother, GameRunningData.m_pIns.CurHeroType);
+		RoleRunLogic.m_pIns.BeInShield = true;
+		PKRunningLogic.m_pIns.EndPointDis = RoleControl.m_pIns.transform.position.z + 3;
+		Run(300, () => PKEntrancePanelLogic.m_pIns.GameOverObj.activeSelf);
+		Assert.Equal(HeroType.BHMother, Record(4).RoleType);
+	}
+
+	[Fact]
+	public void ThrowsAtTheNearRivalLowerItsHpAndAtZeroThePlayerWins()
+	{
+		Player();
+		EnterRoom(1);
+		StartRace();
+		RoleRunLogic.m_pIns.BeInShield = true;
+		Run(100, () => NPCViewLogic.m_pIns.HPObj.activeSelf);
+		Assert.Contains("HPTxt: 5/5", GameScene.Show());
+		// a throw every 70 frames: the weapon made for a throw is collected 2 s later
+		for (int i = 0; i < 30 && !PKEntrancePanelLogic.m_pIns.GameOverObj.activeSelf; i++)
+		{
+			GameScene.Touch();
+			Run(70, () => false);
+		}
+		Assert.Equal("0/5", NPCViewLogic.m_pIns.HPTxt.text);
+		Assert.Equal("对手的血量已经降为0，\n无法继续比赛", PKEntrancePanelLogic.m_pIns.GameOverDesc.text);
+		Assert.True(PKEntrancePanelLogic.m_pIns.PlayerWin.activeSelf);
+		Assert.True(Record(4).Success);
 	}
 
 	[Fact]
