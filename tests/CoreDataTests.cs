@@ -17,13 +17,6 @@ public class CoreDataTests
 		return GameRunningData.m_pIns.LoadedHeroInfoMap[_hero].RoleRunningInfoObj.HeroState;
 	}
 
-	// a toggle on the settings panel hands its new value to the handler
-	static void Toggle(string _method, bool _on)
-	{
-		Engine.Call(SettingPanelLogic.m_pIns, _method, _on);
-		Engine.Frame();
-	}
-
 	static CurStatistics Run(int _gold, int _gem, int _score, float _length, int _kills, int _revives)
 	{
 		CurStatistics tRun = new CurStatistics();
@@ -74,9 +67,7 @@ public class CoreDataTests
 	[Fact]
 	public void HeroUnlockedWithGemsIsKeptAfterRestart()
 	{
-		string prefs = TestScene.NewPlayer();
-		Toggle("Invoke_SetTutorialState", false);
-		TestScene.Restart(prefs);
+		string prefs = TestScene.SavedPlayer("{\"TutorialState\":0}");
 		GameRunningData.m_pIns.UpdateGem(150);
 		TestScene.HeroSelect();
 		if (CharacterPanelLogic.m_pIns.PreSeeRoleType != HeroType.Panada)

@@ -27,11 +27,16 @@ public class PkTests
 		return PKEntrancePanelLogic.m_pIns.RoomInfo[_id - 1];
 	}
 
-	// the room's button
+	// the room's button on the entrance screen
+	static void TapRoom(int _id)
+	{
+		TestScene.Tap("PKEntrancePanelLogic/RoomInfo" + (_id - 1), "Invoke_EnterThisRoom");
+	}
+
 	static void EnterRoom(int _id)
 	{
 		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
-		Engine.Call(Room(_id), "Invoke_EnterThisRoom");
+		TapRoom(_id);
 		Engine.Frames(30);
 	}
 
@@ -83,17 +88,17 @@ public class PkTests
 
 		GameRunningData.m_pIns.UpdateGold(5000);
 		int tGold = Gold();
-		Engine.Call(Room(2), "Invoke_EnterThisRoom");
+		TapRoom(2);
 		Assert.Equal(PANEL_NAME.PKENTERANCEPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(tGold, Gold());
 
 		GameRunningData.m_pIns.CurrencyInfoMap.UseCurrency(new CurrencyTypeValuePair(CURRENCY_TYPE.GOLD, tGold - 400));
-		Engine.Call(Room(1), "Invoke_EnterThisRoom");
+		TapRoom(1);
 		Assert.Equal(PANEL_NAME.PKENTERANCEPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(400, Gold());
 
 		GameRunningData.m_pIns.UpdateGold(100);
-		Engine.Call(Room(1), "Invoke_EnterThisRoom");
+		TapRoom(1);
 		Assert.Equal(PANEL_NAME.PKTREEVIEWPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(0, Gold());
 	}
@@ -107,7 +112,7 @@ public class PkTests
 		int tGold = Gold();
 		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
 		Assert.False(Room(1).EntryFeeTxt.gameObject.activeSelf);
-		Engine.Call(Room(1), "Invoke_EnterThisRoom");
+		TapRoom(1);
 		Assert.Equal(PANEL_NAME.PKTREEVIEWPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(tGold, Gold());
 
@@ -117,7 +122,7 @@ public class PkTests
 		TestScene.Tap("PKEntrancePanelLogic", "Invoke_ArchivePopGiveUp");
 		TestScene.Tap("PKLoseOrGiveUpPanelLogic", "Invoke_RestartPK");
 		tGold = Gold();
-		Engine.Call(Room(1), "Invoke_EnterThisRoom");
+		TapRoom(1);
 		Assert.Equal(PANEL_NAME.PKTREEVIEWPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(tGold - 500, Gold());
 	}
@@ -418,7 +423,7 @@ public class PkTests
 		Assert.Equal(tGem + 5, (int)GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GEM].CurrencyValue);
 		Assert.False(Room(2).IsLock);
 		Assert.Empty(PKLogic.m_pIns.PKHistoryInfo.HistoryMap);
-		Engine.Call(Room(2), "Invoke_EnterThisRoom");
+		TapRoom(2);
 		Assert.Equal(PANEL_NAME.PKTREEVIEWPANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(tGold, Gold());
 	}

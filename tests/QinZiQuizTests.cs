@@ -34,6 +34,13 @@ public class QinZiQuizTests
 		RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
 	}
 
+	// the quiz's option that is (or is not) the right answer, pressed
+	static void Choose(bool _right)
+	{
+		PreWarQuesOptionsLogic[] o = PreWarAnswerPanelLogic.m_pInstance.PreWarQuesOptions;
+		TestScene.Tap("PreWarAnswerPanelLogic/PreWarQuesOptions" + Array.FindIndex(o, x => x.thisOptionIsRight == _right), "Invoke_ChoiceOption");
+	}
+
 	static QinZiLogic QZ { get { return QinZiLogic.m_pIns; } }
 	static QinZiPanelLogic Panel { get { return QinZiPanelLogic.m_pIns; } }
 	static PANEL_NAME Cur { get { return UILogic.m_pIns.CurPanelName; } }
@@ -215,7 +222,7 @@ public class QinZiQuizTests
 		Assert.Equal(0, LocalInfoLogic.m_pIns.GetInt("ReviveAnswerChance", 1));
 		Assert.NotEqual("", a.QuestionLabel.text);
 		Assert.All(a.PreWarQuesOptions, o => Assert.NotEqual("", o.OptionTxt.text));
-		Engine.Call(a.PreWarQuesOptions.First(o => o.thisOptionIsRight == _right), "Invoke_ChoiceOption");
+		Choose(_right);
 		Engine.Frames(70);
 		Assert.False(a.PreWarAnsPanel.activeSelf);
 		Assert.Equal(!_right, RoleControl.m_pIns.m_bDead);
@@ -252,7 +259,7 @@ public class QinZiQuizTests
 			Assert.Equal(new[] { answer }, a.PreWarQuesOptions.Where(o => o.thisOptionIsRight).Select(o => o.OptionTxt.text));
 			Assert.Equal(4, a.PreWarQuesOptions.Select(o => o.OptionTxt.text).Distinct().Count());
 			bool right = n != 1;
-			Engine.Call(a.PreWarQuesOptions.First(o => o.thisOptionIsRight == right), "Invoke_ChoiceOption");
+			Choose(right);
 			Engine.Frames(70);
 			Assert.Equal(right, MagicBoxManager.m_pIns.CurMBType != 0);
 		}
