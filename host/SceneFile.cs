@@ -18,6 +18,7 @@ public static class SceneFile
 	public static readonly Dictionary<string, string> Under = new Dictionary<string, string> {
 		{ "UpgradeView", "UpgradePanelLogic" },
 		{ "PropertyViewManager", "UpgradePanelLogic" },
+		{ "MagicBoxView", "ItemBeginPanelLogic" },
 	};
 
 	// A field's object that sits inside another field's object of the same part ("Part.field" = field),

@@ -27,12 +27,14 @@ public class MagicBoxManager : MonoBehaviour
 	public void RandomMB()
 	{
 		CurMBType = (MagicBoxType)Random.Range((int)MagicBoxType.MBScore, (int)MagicBoxType.MBHurt + 1);
+		MagicBoxView.m_pIns.RefreshBox(CurMBType);
 	}
 
 	//开局前界面：清掉上局的魔盒，显示剩余答题次数
 	public void ShowSetting()
 	{
 		CurMBType = 0;
+		MagicBoxView.m_pIns.RefreshBox(CurMBType);
 		MagicBoxView.m_pIns.RefeshRemainChance(LocalInfoLogic.m_pIns.GetInt("PreWarAnswerChance", 3));
 	}
 }

@@ -216,6 +216,32 @@ public class ShopTests
 		Assert.Equal(1, ItemClassManager.m_pIns.GetItemSurplusNumber(ItemType.IBDash));
 	}
 
+	// The magic box on the pre-run panel: one draw, named on the panel; the quiz that draws again
+	// opens only once the draw is used and while a chance is left.
+	[Fact]
+	public void ADrawOnThePreRunPanelNamesTheBoxAndTheQuizNeedsTheDrawUsedAndAChanceLeft()
+	{
+		TestScene.SavedPlayer("{\"TutorialState\":0,\"PreWarAnswerChance\":1}");
+		OpenHeroSelect();
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		PreWarAnswerPanelLogic quiz = PreWarAnswerPanelLogic.m_pInstance;
+		TestScene.Tap("MagicBoxView", "Invoke_AnswerForBox");
+		Assert.Equal("1", MagicBoxView.m_pIns.RemainChanceTxt.text);
+		TestScene.Tap("MagicBoxView", "Invoke_DrawBox");
+		MagicBoxType box = MagicBoxManager.m_pIns.CurMBType;
+		Assert.NotEqual((MagicBoxType)0, box);
+		Assert.Contains("MagicBoxView/BoxNameTxt: " + MagicBoxView.BoxNameArr[(int)box - 1], GameScene.Show());
+		TestScene.Tap("MagicBoxView", "Invoke_AnswerForBox");
+		Assert.True(quiz.PreWarAnsPanel.activeSelf);
+		Assert.Equal("0", MagicBoxView.m_pIns.RemainChanceTxt.text);
+		TestScene.Tap("PreWarAnswerPanelLogic/PreWarQuesOptions0", "Invoke_ChoiceOption");
+		Engine.Frames(70);
+		Assert.False(quiz.PreWarAnsPanel.activeSelf);
+		TestScene.Tap("MagicBoxView", "Invoke_AnswerForBox");
+		Assert.False(quiz.PreWarAnsPanel.activeSelf);
+		Assert.Equal(0, LocalInfoLogic.m_pIns.GetInt("PreWarAnswerChance", 3));
+	}
+
 	// The shop's pages scroll back to the top when shown (their scroll bars are the scene's).
 	static void OpenPowerups()
 	{
