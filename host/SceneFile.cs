@@ -29,6 +29,9 @@ public static class SceneFile
 		{ "PKEntrancePanelLogic.PKExitInGameObj", "MainPanelLogic" },
 		{ "PKTutorialDialogManager.ContentTxt", "DialogObj" },
 		{ "BossViewLogic.HPTxt", "HPObj" },
+		// the results' bonus numbers, shown with their bonus
+		{ "FinishPanelLogic.ScoreBuffNumber", "ScoreBuffObj" },
+		{ "FinishPanelLogic.CoinBuffNumber", "CoinBuffObj" },
 	};
 
 	// Parts woken first, in this order (the others follow by name, the panels last).

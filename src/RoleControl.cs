@@ -38,6 +38,8 @@ public class RoleControl : MonoBehaviour
 	private float m_VSpeed = 0;
 	private float m_SlideCounter = 0;
 	private float m_HurtCounter = 0;
+	//减伤魔盒下不足一点的伤(百分之一点血)，留到下一下
+	private int m_HurtPercent = 0;
 	private float m_TitanCounter = 0;
 	private float m_SpeedRate = 1f;
 
@@ -233,10 +235,12 @@ public class RoleControl : MonoBehaviour
 		_obj.SetActive(false);
 	}
 
-	//被路边怪物撞到：掉一点血，血没了就死
+	//被路边怪物撞到：掉一点血(减伤魔盒少掉)，血没了就死
 	void beAttack()
 	{
-		HP--;
+		m_HurtPercent += MagicBoxManager.m_pIns.HurtPercent();
+		HP -= m_HurtPercent / 100;
+		m_HurtPercent %= 100;
 		m_HurtCounter = HurtInvincibleTime;
 		EffectFactory.m_pInstance.CreateEffect(EFFECT_TYPE.EFFECT_BLOOD, transform.position, transform.rotation);
 		RoleRunLogic.m_pIns.PlayHeroSound(HeroManager.Instance.GetHeroInfo(GameRunningData.m_pIns.CurHeroType).GetBeAttackSoundName());
@@ -262,6 +266,7 @@ public class RoleControl : MonoBehaviour
 		m_bDead = false;
 		m_bDash = false;
 		m_HurtCounter = 0;
+		m_HurtPercent = 0;
 		m_TitanCounter = 0;
 		BeTitaning = false;
 		BeDeTitaning = false;

@@ -220,10 +220,14 @@ public class RoleRunLogic : MonoBehaviour
 	public void UpdateCurStatisticsInfo()
 	{
 		FinishPanelLogic tFinish = FinishPanelLogic.m_pIns;
-		// 这一版里没有分数和金币的额外加成来源
-		tFinish.SetEachScoreBuffValue(0, 0, 0, 0);
-		tFinish.SetEachCoinBuffValue(0, 0, 0, 0);
-		tFinish.SetTotalScore(CurStatisticsInfo.Score);
+		// 加成只有本局的魔盒(第四格)；金币加成直接记进本局金币，魔盒只用于这一局
+		float tScoreBuff = MagicBoxManager.m_pIns.GetBonus(MagicBoxType.MBScore);
+		float tCoinBuff = MagicBoxManager.m_pIns.GetBonus(MagicBoxType.MBCoin);
+		MagicBoxManager.m_pIns.CurMBType = 0;
+		tFinish.SetEachScoreBuffValue(0, 0, 0, tScoreBuff);
+		tFinish.SetEachCoinBuffValue(0, 0, 0, tCoinBuff);
+		CurStatisticsInfo.Gold += (int)(CurStatisticsInfo.Gold * tCoinBuff);
+		tFinish.SetTotalScore(CurStatisticsInfo.Score + (int)(CurStatisticsInfo.Score * tScoreBuff));
 		tFinish.ShowNewRecord();
 	}
 

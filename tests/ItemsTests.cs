@@ -249,6 +249,28 @@ public class ItemsTests
 		Assert.Equal(RoleControl.m_pIns.MaxHP - 1, RoleControl.m_pIns.HP);
 	}
 
+	// A hurt box (drawn on the pre-run panel, where StartRun with coins stops; the game started again
+	// until the draw gives it) takes 10% a level of ICPBoxFever off a monster's hit, the part of a
+	// point carried to the next hit: at level 1 three hits take 2.7 points.
+	[Fact]
+	public void AHurtBoxLessensWhatAMonsterHitTakes()
+	{
+		int tries = 0;
+		do
+		{
+			StartRun(1);
+			TestScene.Tap("MagicBoxView", "Invoke_DrawBox");
+		} while (MagicBoxManager.m_pIns.CurMBType != MagicBoxType.MBHurt && ++tries < 30);
+		Go();
+		for (int i = 0; i < 3; i++)
+		{
+			Put("Monster_HEN", SceneBuilder.MONSTER_TAG, RoleControl.m_pIns.transform.position.x, 3, new Vector3(1f, 1.2f, 1f));
+			Seconds(1.5f);
+		}
+		Assert.Equal(RoleControl.m_pIns.MaxHP - 2, RoleControl.m_pIns.HP);
+		Assert.False(RoleControl.m_pIns.m_bDead);
+	}
+
 	[Fact]
 	public void TheBossAppearsAndWeaponsHitIt()
 	{

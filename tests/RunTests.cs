@@ -189,6 +189,51 @@ public class RunTests
 		Assert.Equal(99999, GameRunningData.m_pIns.SingleStatisticsInfo.Score);
 	}
 
+	// The game started again for each draw on the pre-run panel until it gives _box; then the run,
+	// ended on an obstacle with the revive declined. Gives the score, the coins and the player's coins
+	// before the results.
+	static int[] DieWithBox(MagicBoxType _box, string _extra)
+	{
+		int tries = 0;
+		do
+		{
+			Player(_extra);
+			TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+			TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+			TestScene.Tap("MagicBoxView", "Invoke_DrawBox");
+		} while (MagicBoxManager.m_pIns.CurMBType != _box && ++tries < 30);
+		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
+		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
+		Die();
+		int[] bare = { Run.Score, Run.Gold, GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GOLD].CurrencyValue };
+		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
+		RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+		return bare;
+	}
+
+	// A score box gives 25% a level of ICPBoxFever (here level 2): the results count it up and the
+	// total with it is the run's score and the best.
+	[Fact]
+	public void AScoreBoxShowsItsBonusOnTheResultsAndTheTotalWithItIsKeptAsTheBest()
+	{
+		int bare = DieWithBox(MagicBoxType.MBScore, ",\"ICPBoxFeverLevel\":2")[0];
+		Assert.True(FinishPanelLogic.m_pIns.ScoreBuffObj.activeSelf);
+		Assert.Equal("50%", FinishPanelLogic.m_pIns.ScoreBuffNumber.text);
+		Assert.Equal(bare + bare / 2, Run.Score);
+		Assert.Equal(Run.Score.ToString(), FinishPanelLogic.m_pIns.TotalScoreText.text);
+		Assert.Equal(Run.Score, GameRunningData.m_pIns.SingleStatisticsInfo.Score);
+	}
+
+	// A coin box (here level 4: 100%) adds to the run's coins, and the player is credited with them.
+	[Fact]
+	public void ACoinBoxRaisesTheCoinsCredited()
+	{
+		int[] bare = DieWithBox(MagicBoxType.MBCoin, ",\"ICPBoxFeverLevel\":4");
+		Assert.Equal("100%", FinishPanelLogic.m_pIns.CoinBuffNumber.text);
+		Assert.Equal(bare[1] * 2, Run.Gold);
+		Assert.Equal(bare[2] + Run.Gold, (int)GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GOLD].CurrencyValue);
+	}
+
 	[Fact]
 	public void RestartStartsAFreshRun()
 	{
