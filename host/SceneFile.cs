@@ -21,6 +21,7 @@ public static class SceneFile
 		// the rival's progress and HP bar in a PK race, on the run's screen
 		{ "PKProgressbar", "MainPanelLogic" },
 		{ "NPCViewLogic", "MainPanelLogic" },
+		{ "MagicBoxView", "ItemBeginPanelLogic" },
 	};
 
 	// A field's object that sits inside another field's object of the same part ("Part.field" = field),
@@ -48,6 +49,9 @@ public static class SceneFile
 		{ "PopPackageLogic.RoleName", "MaxLevelPackage" },
 		{ "PopPackageLogic.gemRateTxt", "LimitActivityIntro_Obj" },
 		{ "PopPackageLogic.coinRateTxt", "LimitActivityIntro_Obj" },
+		// the results' bonus numbers, shown with their bonus
+		{ "FinishPanelLogic.ScoreBuffNumber", "ScoreBuffObj" },
+		{ "FinishPanelLogic.CoinBuffNumber", "CoinBuffObj" },
 	};
 
 	// Parts woken first, in this order (the others follow by name, the panels last).
