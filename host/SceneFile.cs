@@ -34,6 +34,9 @@ public static class SceneFile
 		{ "PKTutorialDialogManager.ContentTxt", "DialogObj" },
 		{ "BossViewLogic.HPTxt", "HPObj" },
 		{ "NPCViewLogic.HPTxt", "HPObj" },
+		// the quiz's question and its four options in its popup
+		{ "PreWarAnswerPanelLogic.QuestionLabel", "PreWarAnsPanel" },
+		{ "PreWarAnswerPanelLogic.PreWarQuesOptions", "PreWarAnsPanel" },
 		{ "MainPanelLogic.DistanceTipsTxt", "DistanceTipsObj" },
 		{ "PKProgressbar.TipDistanceTxt", "TipRoot" },
 		{ "PKProgressbar.TipRoot", "ProgressBarRoot" },
@@ -70,8 +73,6 @@ public static class SceneFile
 		{ "QinZiPanelLogic.AwardAbide", new[] { "QinZiResultPanelLogic" } },
 		{ "QinZiPanelLogic.QZSlot", new[] { "UI_SlotMachine" } },
 		{ "QinZiResultPanelLogic.QZSlot", new[] { "UI_SlotMachine" } },
-		// the quiz popup is the quiz part's own object
-		{ "PreWarAnswerPanelLogic.PreWarAnsPanel", new[] { "PreWarAnswerPanelLogic" } },
 		// the runner's model has no second event receiver
 		{ "RoleAnimEvent.m_RoleAnimEvent", new string[] { null } },
 	};
@@ -87,7 +88,7 @@ public static class SceneFile
 		{ "PopPackageLogic.ShowOverValuePackage", "PopPackageLogic.OverValueBtn" },
 		{ "PopPackageLogic.ShowSuperPackage", "PowerupsPanelLogic.SuperValuePackage" },
 		{ "PopPackageLogic.Invoke_OpenIconFacePackage", "TimeLimitView.IconFacePackageBtn_Obj" },
-		{ "PreWarAnswerPanelLogic.AnswerQuit", null },
+		{ "PreWarAnswerPanelLogic.AnswerQuit", "PreWarAnswerPanelLogic.PreWarAnsPanel" },
 		{ "PopPackageLogic.FinishPanelClickPackage", "FinishPanelLogic.PackageAnim" },
 		{ "PopPackageLogic.Invole_CloseAllHeroPackage", "PopPackageLogic.AllHeroPackage_Obj" },
 		{ "PopPackageLogic.ClosePandaPackage", "PopPackageLogic.PandaPackage" },
@@ -197,7 +198,6 @@ public static class SceneFile
 		"UIDialogShow", "TutorialDialogManager", "PKTutorialDialogManager",
 		"CountDownLogic",
 		"UnLockCharacterWin",
-		"PreWarAnswerPanelLogic",
 		// the timed event's countdown on the title screen
 		"TimeLimitView",
 		// the boss's HP in the run
@@ -284,7 +284,7 @@ public static class SceneFile
 		"CharacterPanelLogic.pop_HandUnlockRoleTip", "CharacterPanelLogic.pop_UnlockSuccess", "CharacterPanelLogic.ComingSoon",
 		"QinZiPanelLogic.QinZiExit", "QuestionPanelLogic.MoreChanceTip", "RankPanelLogic.RankAwardPopPackage",
 		"FinishPanelLogic.ShareSuccessAwardPop", "FinishPanelLogic.HighScoreSharePanel", "FinishPanelLogic.PackageAnim",
-		"PKEntrancePanelLogic.PKExitObj", "PKEntrancePanelLogic.PKExitInGameObj",
+		"PKEntrancePanelLogic.PKExitObj", "PKEntrancePanelLogic.PKExitInGameObj", "PreWarAnswerPanelLogic.PreWarAnsPanel",
 	};
 
 	// Fields whose object is a prefab, copied with Instantiate: kept under an inactive holder.

@@ -38,7 +38,7 @@ public class QinZiQuizTests
 	static void Choose(bool _right)
 	{
 		PreWarQuesOptionsLogic[] o = PreWarAnswerPanelLogic.m_pInstance.PreWarQuesOptions;
-		TestScene.Tap("PreWarAnswerPanelLogic/PreWarQuesOptions" + Array.FindIndex(o, x => x.thisOptionIsRight == _right), "Invoke_ChoiceOption");
+		TestScene.Tap("PreWarAnswerPanelLogic/PreWarAnsPanel/PreWarQuesOptions" + Array.FindIndex(o, x => x.thisOptionIsRight == _right), "Invoke_ChoiceOption");
 	}
 
 	static QinZiLogic QZ { get { return QinZiLogic.m_pIns; } }

@@ -198,7 +198,7 @@ public class RunTests
 		do
 		{
 			Player(_extra);
-			TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+			TestScene.HeroSelect();
 			TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 			TestScene.Tap("MagicBoxView", "Invoke_DrawBox");
 		} while (MagicBoxManager.m_pIns.CurMBType != _box && ++tries < 30);

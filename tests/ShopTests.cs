@@ -234,7 +234,7 @@ public class ShopTests
 		TestScene.Tap("MagicBoxView", "Invoke_AnswerForBox");
 		Assert.True(quiz.PreWarAnsPanel.activeSelf);
 		Assert.Equal("0", MagicBoxView.m_pIns.RemainChanceTxt.text);
-		TestScene.Tap("PreWarAnswerPanelLogic/PreWarQuesOptions0", "Invoke_ChoiceOption");
+		TestScene.Tap("PreWarAnswerPanelLogic/PreWarAnsPanel/PreWarQuesOptions0", "Invoke_ChoiceOption");
 		Engine.Frames(70);
 		Assert.False(quiz.PreWarAnsPanel.activeSelf);
 		TestScene.Tap("MagicBoxView", "Invoke_AnswerForBox");
