@@ -14,6 +14,9 @@ public class Weapon : MonoBehaviour
 
 	[HideInInspector]
 	public WeaponType WType;
+	//从池里取出的次数：回收只对取出它的那一次有效
+	[HideInInspector]
+	public int UseCount;
 
 	private float m_Attack = 1;
 	private bool m_bThrown = false;

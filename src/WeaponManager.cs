@@ -41,6 +41,7 @@ public class WeaponManager : MonoBehaviour
 			if(m_WeaponPool[i].WType == _type && !m_WeaponPool[i].gameObject.activeSelf)
 			{
 				m_WeaponPool[i].gameObject.SetActive(true);
+				m_WeaponPool[i].UseCount++;
 				return m_WeaponPool[i];
 			}
 		}
@@ -54,13 +55,14 @@ public class WeaponManager : MonoBehaviour
 
 	public void CollectWeapon(Weapon _weapon, float _delay)
 	{
-		StartCoroutine(collect(_weapon, _delay));
+		StartCoroutine(collect(_weapon, _delay, _weapon.UseCount));
 	}
 
-	private IEnumerator collect(Weapon _weapon, float _delay)
+	//武器其间又被取出掷出时不收：那是另一次投掷
+	private IEnumerator collect(Weapon _weapon, float _delay, int _useCount)
 	{
 		yield return new WaitForSeconds(_delay);
-		if(_weapon != null)
+		if(_weapon != null && _weapon.UseCount == _useCount)
 		{
 			_weapon.Reset();
 			_weapon.gameObject.SetActive(false);

@@ -274,6 +274,28 @@ public class ItemsTests
 	}
 
 	[Fact]
+	public void ThrowsASecondApartEachHitTheBoss()
+	{
+		// the bald boss dodges some throws: a run with another boss
+		do
+		{
+			StartRun();
+		}
+		while (BossLogicManager.m_pIns.CurBossLogic is BaldLogic);
+		BossLogic boss = BossLogicManager.m_pIns.CurBossLogic;
+		boss.AppearDistance = RoleRunLogic.m_pIns.CurStatisticsInfo.Length + 5;
+		Seconds(1);
+		// taps 30 frames apart: a pooled weapon handed out again is not taken back by the collect
+		// of its earlier throw
+		for (int i = 0; i < 6; i++)
+		{
+			TapScreen();
+			Frames(25);
+		}
+		Assert.Contains("HPTxt: " + (boss.MaxHP - 6) + "/" + boss.MaxHP, GameScene.Show());
+	}
+
+	[Fact]
 	public void SameKindItemsReplaceOrExtendTheRunningOne()
 	{
 		StartRun();
