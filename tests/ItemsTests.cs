@@ -223,6 +223,18 @@ public class ItemsTests
 	}
 
 	[Fact]
+	public void AHealAfterTheBeginHpItemKeepsTheExtraHp()
+	{
+		StartRun(10000);
+		TestScene.Tap("ItemBeginPanelLogic", "Invoke_BuyIBMoreHP");
+		Go();
+		GameRunningData.m_pIns.UpdateGem(10);
+		TestScene.Tap("MainPanelLogic", "Invoke_BuyIPHealHP");
+		TestScene.Tap("MainPanelLogic", "Invoke_UseIPHealHP");
+		Assert.Equal(RoleControl.m_pIns.MaxHP + 1, RoleControl.m_pIns.HP);
+	}
+
+	[Fact]
 	public void MonstersComeAlongAndATapKnocksThemAway()
 	{
 		StartRun();

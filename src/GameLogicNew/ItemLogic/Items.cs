@@ -219,7 +219,8 @@ namespace GameLogicNew.ItemLogic{
 		public static void HealHP(int _hp)
 		{
 			RoleControl tRole = RoleControl.m_pIns;
-			tRole.HP = Mathf.Min(tRole.MaxHP, tRole.HP + _hp);
+			// 开局多一血超过上限时，回血不减血
+			tRole.HP = Mathf.Max(tRole.HP, Mathf.Min(tRole.MaxHP, tRole.HP + _hp));
 			EffectFactory.m_pInstance.CreateEffect(EFFECT_TYPE.EFFECT_HEALHP, tRole.transform.position, Quaternion.identity);
 		}
 
