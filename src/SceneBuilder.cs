@@ -39,6 +39,8 @@ public class SceneBuilder : MonoBehaviour
 	//一排金币的个数和间距
 	public int CoinRowCount = 5;
 	public float CoinSpace = 2f;
+	//高处的路(ROAD_HIGH)上，路段表以y = -2.5为一排金币的跑者高度
+	public float HighCoinBase = -2.5f;
 	//开过来的车：跑者离它这么近时开始迎面开，每秒开多远
 	public float CarStartDistance = 40f;
 	public float CarSpeed = 8f;
@@ -262,6 +264,10 @@ public class SceneBuilder : MonoBehaviour
 			{
 				// 一排金币：从m_Pos起沿+z排开
 				Vector3 tPos = ((CoinListPosInfo)tList).m_Pos;
+				if (_info.m_shapeType == RoadShapeType.ROAD_HIGH)
+				{
+					tPos.y -= HighCoinBase;
+				}
 				for (int k = 0; k < CoinRowCount; k++)
 				{
 					tRoad.CoinLst.Add(addObj(tRoot.transform, "Coin", COIN_TAG, tPos + new Vector3(0, 0, k * CoinSpace), Vector3.zero, new Vector3(0.8f, 0.8f, 0.8f)));

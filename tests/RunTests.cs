@@ -146,6 +146,21 @@ public class RunTests
 	}
 
 	[Fact]
+	public void RunningThroughACoinRowOnAHighRoadAddsCoins()
+	{
+		Player();
+		StartFromHeroSelect();
+		SceneBuilder.m_pIns.ClearAllRoads();
+		// High_79: a row in the right lane 7 m in, at the catalogue's high-road coin baseline
+		float start = Runner.z + 5;
+		SceneBuilder.m_pIns.CreateRoad(RoadInfoManager.GetSingleton().GetRoadInfo(RoadID.RoadID_High_79), new Vector3(0, 0, start));
+		GameScene.Swipe("right");
+		int before = Run.Gold;
+		RunUntil(() => Runner.z > start + 7 + SceneBuilder.m_pIns.CoinRowCount * SceneBuilder.m_pIns.CoinSpace, 90);
+		Assert.Equal(before + SceneBuilder.m_pIns.CoinRowCount, Run.Gold);
+	}
+
+	[Fact]
 	public void HittingAnObstacleEndsTheRunAndTheResultsShowItAndSaveTheBest()
 	{
 		string prefs = Player();
