@@ -10,6 +10,8 @@ public class RoleControl : MonoBehaviour
 
 	public float LaneChangeSpeed = 14f;
 	public float JumpSpeed = 10f;
+	//蹦床把跑者弹起的速度
+	public float BounceSpeed = 18f;
 	public float Gravity = 25f;
 	public float SlideTime = 0.8f;
 	//受伤后的短暂无敌时间
@@ -151,6 +153,15 @@ public class RoleControl : MonoBehaviour
 	}
 
 	/// <summary>
+	/// 踩上蹦床：取消滑铲，弹得比跳起高
+	/// </summary>
+	public void Bounce()
+	{
+		ResetSlip();
+		m_VSpeed = BounceSpeed;
+	}
+
+	/// <summary>
 	/// 点屏幕攻击：武器拿在手上，攻击动画的事件(RoleAnimEvent._event_weaponaway_start)把它掷出
 	/// </summary>
 	public void Attack()
@@ -200,6 +211,10 @@ public class RoleControl : MonoBehaviour
 		else if (tObj.tag == SceneBuilder.ACCELERATE_TAG)
 		{
 			SpeedManager.m_pIns.ChangeSpeed(tObj.GetComponent<AccelerateTouPao>().AddSpeed);
+		}
+		else if (tObj.tag == SceneBuilder.BOUNCE_TAG)
+		{
+			Bounce();
 		}
 		else if (tObj.tag == SceneBuilder.OBSTACLE_TAG)
 		{

@@ -32,6 +32,7 @@ public class SceneBuilder : MonoBehaviour
 	public const string MONSTER_TAG = "Monster";
 	public const string STUDYITEM_TAG = "StudyItem";
 	public const string ACCELERATE_TAG = "Accelerate";
+	public const string BOUNCE_TAG = "Bounce";
 
 	//跑者前方保持铺好的长度、身后保留的长度
 	public float BuildAhead = 150f;
@@ -44,6 +45,8 @@ public class SceneBuilder : MonoBehaviour
 	//开过来的车：跑者离它这么近时开始迎面开，每秒开多远
 	public float CarStartDistance = 40f;
 	public float CarSpeed = 8f;
+	//减速点和泥坑：类型每高一级多减慢的速度
+	public float SlowSpeed = 1f;
 
 	public PlaneSceneBuilder PlaneSceneBuilder;
 
@@ -309,6 +312,25 @@ public class SceneBuilder : MonoBehaviour
 		{
 			AccelerateTrickInfo tTrick = _info.m_AccelerateTrickInfoList[i];
 			addObj(tRoot.transform, "Accelerate_" + tTrick.Type, ACCELERATE_TAG, tTrick.Pos, Vector3.zero, new Vector3(1.6f, 0.2f, 2f)).AddComponent<AccelerateTouPao>().AccelerateType = tTrick.Type;
+		}
+
+		// 减速点和泥坑：同加速点，按类型减速
+		for (int i = 0; i < _info.m_DecelerateTrickInfoList.Count; i++)
+		{
+			DecelerateTrickInfo tTrick = _info.m_DecelerateTrickInfoList[i];
+			addObj(tRoot.transform, "Decelerate_" + tTrick.Type, ACCELERATE_TAG, tTrick.Pos, Vector3.zero, new Vector3(1.6f, 0.2f, 2f)).AddComponent<AccelerateTouPao>().AddSpeed = -SlowSpeed * (int)tTrick.Type;
+		}
+		for (int i = 0; i < _info.m_MudTrickInfoList.Count; i++)
+		{
+			MudTrickInfo tTrick = _info.m_MudTrickInfoList[i];
+			addObj(tRoot.transform, "Mud_" + tTrick.Type, ACCELERATE_TAG, tTrick.Pos, Vector3.zero, new Vector3(1.6f, 0.2f, 2f)).AddComponent<AccelerateTouPao>().AddSpeed = -SlowSpeed * (int)tTrick.Type;
+		}
+
+		// 蹦床：贴地的一块，跑者踩上就弹起
+		for (int i = 0; i < _info.m_BounceTrickInfoList.Count; i++)
+		{
+			BounceTrickInfo tTrick = _info.m_BounceTrickInfoList[i];
+			addObj(tRoot.transform, "Bounce_" + tTrick.Type, BOUNCE_TAG, tTrick.Pos, Vector3.zero, new Vector3(1.6f, 0.2f, 2f));
 		}
 
 		for (int i = 0; i < _info.m_StudyItemInfoLst.Count; i++)

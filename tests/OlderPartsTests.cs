@@ -41,14 +41,21 @@ public class OlderPartsTests
 		SceneBuilder.m_pIns.CreateRoad(_road, new Vector3(0, 0, Runner.z + _dz));
 	}
 
+	// A plain road of three sections, for a test to put things on.
+	static RoadInfo PlainRoad()
+	{
+		RoadInfo road = new RoadInfo(RoadID.RoadID_Blue_01, RoadType.ROAD_LEFT, RoadHardLevel.ROAD_SIMPLE);
+		road.AddSection(SectionType.SECTION_NORMAL_COMPLETE, 3);
+		road.CalRoadLength();
+		return road;
+	}
+
 	// Shielded (the in-run shop's shield, bought with gems) on a road with one obstacle 15 m ahead
 	// in the runner's lane; returns the obstacle.
 	static GameObject ShieldedTowardsAnObstacle()
 	{
 		StartRun();
-		RoadInfo road = new RoadInfo(RoadID.RoadID_Blue_01, RoadType.ROAD_LEFT, RoadHardLevel.ROAD_SIMPLE);
-		road.AddSection(SectionType.SECTION_NORMAL_COMPLETE, 3);
-		road.CalRoadLength();
+		RoadInfo road = PlainRoad();
 		road.ObstacleInfoLst.Add(new ObstacleInfo(ObstacleType.TUTENG, new Vector3(0, 0, 15)));
 		TrackIs(road, 0);
 		GameRunningData.m_pIns.UpdateGem(10);
@@ -166,6 +173,40 @@ public class OlderPartsTests
 		// both of the road's pads (5 m and 66 m, middle lane) passed in the left lane
 		RunUntil(() => Runner.z > 80, 200);
 		Assert.Equal(speed + SpeedManager.m_pIns.Acceleration * (Time.time - t), SpeedManager.m_pIns.speed, 2);
+	}
+
+	[Fact]
+	public void ABouncePadThrowsTheRunnerUpToWhatLiesAboveIt()
+	{
+		StartRun();
+		// a pad in the lane and, 8 m on, something 7 m up (a jump reaches 3.6 m)
+		RoadInfo road = PlainRoad();
+		road.m_BounceTrickInfoList.Add(new BounceTrickInfo(BounceType.Bounce1, new Vector3(0, 0, 18)));
+		road.m_StudyItemInfoLst.Add(new CreateInfo4SI(new Vector3(0, 7, 26), GameLogicNew.ItemLogic.StudyItemType.APPLE_RED));
+		float start = Runner.z;
+		TrackIs(road, 0);
+		GameObject apple = GameObject.FindGameObjectsWithTag(SceneBuilder.STUDYITEM_TAG).Single(o => o.activeInHierarchy);
+		RunUntil(() => Runner.z > start + 28, 90);
+		Assert.False(apple.activeSelf);
+		Assert.False(RoleControl.m_pIns.m_bDead);
+	}
+
+	[Fact]
+	public void SlowDownPadsAndMudSlowTheRunnerByTheirType()
+	{
+		StartRun();
+		// two speed pads (2 each), then a Decelerate3 pad and MudTrp1 mud, in the runner's lane
+		RoadInfo road = PlainRoad();
+		road.m_AccelerateTrickInfoList.Add(new AccelerateTrickInfo(AccelerateType.Accelerate1, new Vector3(0, 0.05f, 5)));
+		road.m_AccelerateTrickInfoList.Add(new AccelerateTrickInfo(AccelerateType.Accelerate1, new Vector3(0, 0.05f, 10)));
+		road.m_DecelerateTrickInfoList.Add(new DecelerateTrickInfo(DecelerateType.Decelerate3, new Vector3(0, 0.05f, 20)));
+		road.m_MudTrickInfoList.Add(new MudTrickInfo(MudTrpType.MudTrp1, new Vector3(0, 0, 25)));
+		float start = Runner.z;
+		TrackIs(road, 0);
+		float speed = SpeedManager.m_pIns.speed;
+		float t = Time.time;
+		RunUntil(() => Runner.z > start + 27, 60);
+		Assert.Equal(speed + 4 - 4 * SceneBuilder.m_pIns.SlowSpeed + SpeedManager.m_pIns.Acceleration * (Time.time - t), SpeedManager.m_pIns.speed, 2);
 	}
 
 	[Fact]
