@@ -1,4 +1,5 @@
 using UnityEngine;
+using GameLogicNew.RoleLogicNew;
 
 /// <summary>
 /// 跑者：沿+z以SpeedManager的速度前进，三条道(x = -SIDE_POS, 0, SIDE_POS)之间换道，跳起、滑铲，
@@ -16,7 +17,8 @@ public class RoleControl : MonoBehaviour
 	public float SlideTime = 0.8f;
 	//受伤后的短暂无敌时间
 	public float HurtInvincibleTime = 1f;
-	public int MaxHP = 3;
+	//生命等级一级时的生命上限，英雄的生命等级每高一级多一血
+	public int BaseHP = 3;
 	//泰坦状态下镜头抖动的幅度上限
 	public float ShakeFactor = 3f;
 	public Animation m_Anim;
@@ -42,6 +44,11 @@ public class RoleControl : MonoBehaviour
 	private float m_HurtCounter = 0;
 	private float m_TitanCounter = 0;
 	private float m_SpeedRate = 1f;
+
+	public int MaxHP
+	{
+		get { return BaseHP + GameRunningData.m_pIns.CurHeroInfo.RoleRunningInfoObj.GetPropertyLevel(RolePropertyType.HP) - 1; }
+	}
 
 	void Awake()
 	{

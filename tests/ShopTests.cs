@@ -305,6 +305,20 @@ public class ShopTests
 	}
 
 	[Fact]
+	public void AnHpUpgradeGivesTheNextRunMoreHp()
+	{
+		Player();
+		OpenHeroSelect();
+		TestScene.Tap("CharacterPanelLogic", "Invoke_Upgrade");
+		TestScene.Tap("UpgradePanelLogic", "Invoke_UpgradeNormal");
+		TestScene.Tap("UILogic", "BringLastPanelIn");
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
+		// level 1: 3, level 2: 4
+		Assert.Equal(4, RoleControl.m_pIns.HP);
+	}
+
+	[Fact]
 	public void TheLastHpUpgradeShowsTheMaxLevelAndTheWing()
 	{
 		Player();
