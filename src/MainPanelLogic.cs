@@ -64,6 +64,7 @@ public class MainPanelLogic : MonoBehaviour
 	/// </summary>
 	public void GameStart()
 	{
+		ScoreTxt.SetText(0);
 		DistanceTipsObj.SetActive(false);
 		closeResurrectTip();
 		isForceRevive = false;

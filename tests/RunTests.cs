@@ -217,6 +217,7 @@ public class RunTests
 		Assert.False(RoleControl.m_pIns.m_bDead);
 		Assert.False(DeathControl.m_pIns.DeathModel.activeSelf);
 		Assert.Equal(0, Run.Score);
+		Assert.Equal("0", MainPanelLogic.m_pIns.ScoreTxt.text);
 		Assert.Equal(0, Run.Gold);
 		Assert.Equal(0, Runner.z);
 		Assert.Equal(RoadHardLevel.ROAD_SIMPLE, Info(Roads()[0]).m_hardLevel);
