@@ -131,6 +131,8 @@ public class MainPanelLogic : MonoBehaviour
 		}
 		GameUIController.m_pIns.PauseGame(true);
 		AudioManager.m_pIns.SetPause(true);
+		// 教学的第一局栈里只有标题界面：没有暂停界面就先压入
+		UILogic.m_pIns.PushPanel(PANEL_NAME.PAUSE_PANEL);
 		UILogic.m_pIns.BringLastPanelIn();
 		SoundController.m_pIns.PlaySoundByName("Button");
 	}

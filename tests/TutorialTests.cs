@@ -37,6 +37,17 @@ public class TutorialTests
 		Assert.Equal(Script(_index), Line());
 	}
 
+	// A new player through the opening lines; the last one starts the opening camera move.
+	static void IntoTheFirstRun()
+	{
+		TestScene.NewPlayer();
+		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		for (int i = 0; i <= 6; i++)
+		{
+			TapDialog();
+		}
+	}
+
 	static float Length()
 	{
 		return RoleRunLogic.m_pIns.CurStatisticsInfo.Length;
@@ -131,6 +142,20 @@ public class TutorialTests
 		Assert.Equal(PANEL_NAME.UPGRADE_PANEL, UILogic.m_pIns.CurPanelName);
 		// the finger moved off screen
 		Assert.Equal(2000f, Dialogs.ForceClickObj.transform.localPosition.x);
+	}
+
+	[Fact]
+	public void PauseInTheFirstRunShowsThePausePanelAndResumeGoesOn()
+	{
+		IntoTheFirstRun();
+		Engine.Frames(45);
+		TestScene.Tap("MainPanelLogic", "Invoke_Pause");
+		Assert.Equal(PANEL_NAME.PAUSE_PANEL, UILogic.m_pIns.CurPanelName);
+		TestScene.Tap("PausePanelLogic", "Invoke_BackToGame");
+		float length = Length();
+		Engine.Frames(150);
+		Assert.Equal(PANEL_NAME.MAIN_PANEL, UILogic.m_pIns.CurPanelName);
+		Assert.True(Length() > length + 10);
 	}
 
 	[Fact]
