@@ -19,10 +19,16 @@ public class MainCameraAnimController : MonoBehaviour
 		// 重复调用只算一次
 		CancelInvoke("startGame");
 		Invoke("startGame", StartAnimTime);
+		InitPanelLogic.m_pIns.HideSkipBtn();
 	}
 
 	void startGame()
 	{
 		GameUIController.m_pIns.RealStartGame();
+		// 跳过按钮只在教学中显示(关了教学的玩家DialogIndex也是0)
+		if (TutorialManager.m_pIns.m_Enable)
+		{
+			InitPanelLogic.m_pIns.RefreshSkipBtn();
+		}
 	}
 }

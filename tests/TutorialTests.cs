@@ -159,6 +159,20 @@ public class TutorialTests
 	}
 
 	[Fact]
+	public void NoSkipDuringTheOpeningCameraMoveAndASkipAfterItLeavesNoRunGoing()
+	{
+		IntoTheFirstRun();
+		Assert.False(InitPanelLogic.m_pIns.StepBtn.activeSelf);
+		Engine.Frames(45);
+		Assert.False(GameUIController.m_pIns.m_PauseGame);
+		Assert.True(InitPanelLogic.m_pIns.StepBtn.activeSelf);
+		TestScene.Tap("InitPanelLogic", "Invoke_StepTutor");
+		Engine.Frames(60);
+		Assert.True(GameUIController.m_pIns.m_PauseGame);
+		Assert.Equal(PANEL_NAME.UPGRADE_PANEL, UILogic.m_pIns.CurPanelName);
+	}
+
+	[Fact]
 	public void SkipLeavesTheFirstRunForTheUpgradeStepsThenTheBossRun()
 	{
 		string prefs = TestScene.NewPlayer();
