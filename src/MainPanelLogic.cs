@@ -60,7 +60,7 @@ public class MainPanelLogic : MonoBehaviour
 	}
 
 	/// <summary>
-	/// 开局（含复活后重置）：收起提示，关掉结束遮罩。
+	/// 开局（含复活后重置）：分数归零，收起提示，关掉结束遮罩。
 	/// </summary>
 	public void GameStart()
 	{

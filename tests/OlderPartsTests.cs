@@ -7,8 +7,8 @@ using Xunit;
 
 /// <summary>
 /// The older runner parts (issue 13): the coin and gem a hit throws (playerMgr, dropCoinItem,
-/// dropGemItem, the "Coins"/"Gems" pools) and the speed pad (AccelerateTouPao), played through the
-/// scene the host builds.
+/// dropGemItem, the "Coins"/"Gems" pools) and the pads (the speed pad AccelerateTouPao, slow-down
+/// pads, mud, bounce pads), played through the scene the host builds.
 /// </summary>
 public class OlderPartsTests
 {
