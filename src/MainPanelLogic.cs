@@ -60,10 +60,11 @@ public class MainPanelLogic : MonoBehaviour
 	}
 
 	/// <summary>
-	/// 开局（含复活后重置）：收起提示，关掉结束遮罩。
+	/// 开局（含复活后重置）：分数归零，收起提示，关掉结束遮罩。
 	/// </summary>
 	public void GameStart()
 	{
+		ScoreTxt.SetText(0);
 		DistanceTipsObj.SetActive(false);
 		closeResurrectTip();
 		isForceRevive = false;
@@ -130,6 +131,8 @@ public class MainPanelLogic : MonoBehaviour
 		}
 		GameUIController.m_pIns.PauseGame(true);
 		AudioManager.m_pIns.SetPause(true);
+		// 教学的第一局栈里只有标题界面：没有暂停界面就先压入
+		UILogic.m_pIns.PushPanel(PANEL_NAME.PAUSE_PANEL);
 		UILogic.m_pIns.BringLastPanelIn();
 		SoundController.m_pIns.PlaySoundByName("Button");
 	}

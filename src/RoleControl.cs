@@ -1,4 +1,5 @@
 using UnityEngine;
+using GameLogicNew.RoleLogicNew;
 
 /// <summary>
 /// 跑者：沿+z以SpeedManager的速度前进，三条道(x = -SIDE_POS, 0, SIDE_POS)之间换道，跳起、滑铲，
@@ -10,11 +11,14 @@ public class RoleControl : MonoBehaviour
 
 	public float LaneChangeSpeed = 14f;
 	public float JumpSpeed = 10f;
+	//蹦床把跑者弹起的速度
+	public float BounceSpeed = 18f;
 	public float Gravity = 25f;
 	public float SlideTime = 0.8f;
 	//受伤后的短暂无敌时间
 	public float HurtInvincibleTime = 1f;
-	public int MaxHP = 3;
+	//生命等级一级时的生命上限，英雄的生命等级每高一级多一血
+	public int BaseHP = 3;
 	//泰坦状态下镜头抖动的幅度上限
 	public float ShakeFactor = 3f;
 	public Animation m_Anim;
@@ -42,6 +46,11 @@ public class RoleControl : MonoBehaviour
 	private int m_HurtPercent = 0;
 	private float m_TitanCounter = 0;
 	private float m_SpeedRate = 1f;
+
+	public int MaxHP
+	{
+		get { return BaseHP + GameRunningData.m_pIns.CurHeroInfo.RoleRunningInfoObj.GetPropertyLevel(RolePropertyType.HP) - 1; }
+	}
 
 	void Awake()
 	{
@@ -153,6 +162,15 @@ public class RoleControl : MonoBehaviour
 	}
 
 	/// <summary>
+	/// 踩上蹦床：取消滑铲，弹得比跳起高
+	/// </summary>
+	public void Bounce()
+	{
+		ResetSlip();
+		m_VSpeed = BounceSpeed;
+	}
+
+	/// <summary>
 	/// 点屏幕攻击：武器拿在手上，攻击动画的事件(RoleAnimEvent._event_weaponaway_start)把它掷出
 	/// </summary>
 	public void Attack()
@@ -202,6 +220,10 @@ public class RoleControl : MonoBehaviour
 		else if (tObj.tag == SceneBuilder.ACCELERATE_TAG)
 		{
 			SpeedManager.m_pIns.ChangeSpeed(tObj.GetComponent<AccelerateTouPao>().AddSpeed);
+		}
+		else if (tObj.tag == SceneBuilder.BOUNCE_TAG)
+		{
+			Bounce();
 		}
 		else if (tObj.tag == SceneBuilder.OBSTACLE_TAG)
 		{

@@ -146,6 +146,21 @@ public class RunTests
 	}
 
 	[Fact]
+	public void RunningThroughACoinRowOnAHighRoadAddsCoins()
+	{
+		Player();
+		StartFromHeroSelect();
+		SceneBuilder.m_pIns.ClearAllRoads();
+		// High_79: a row in the right lane 7 m in, at the catalogue's high-road coin baseline
+		float start = Runner.z + 5;
+		SceneBuilder.m_pIns.CreateRoad(RoadInfoManager.GetSingleton().GetRoadInfo(RoadID.RoadID_High_79), new Vector3(0, 0, start));
+		GameScene.Swipe("right");
+		int before = Run.Gold;
+		RunUntil(() => Runner.z > start + 7 + SceneBuilder.m_pIns.CoinRowCount * SceneBuilder.m_pIns.CoinSpace, 90);
+		Assert.Equal(before + SceneBuilder.m_pIns.CoinRowCount, Run.Gold);
+	}
+
+	[Fact]
 	public void HittingAnObstacleEndsTheRunAndTheResultsShowItAndSaveTheBest()
 	{
 		string prefs = Player();
@@ -247,6 +262,7 @@ public class RunTests
 		Assert.False(RoleControl.m_pIns.m_bDead);
 		Assert.False(DeathControl.m_pIns.DeathModel.activeSelf);
 		Assert.Equal(0, Run.Score);
+		Assert.Equal("0", MainPanelLogic.m_pIns.ScoreTxt.text);
 		Assert.Equal(0, Run.Gold);
 		Assert.Equal(0, Runner.z);
 		Assert.Equal(RoadHardLevel.ROAD_SIMPLE, Info(Roads()[0]).m_hardLevel);
