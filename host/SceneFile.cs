@@ -38,6 +38,8 @@ public static class SceneFile
 		{ "PreWarAnswerPanelLogic.QuestionLabel", "PreWarAnsPanel" },
 		{ "PreWarAnswerPanelLogic.PreWarQuesOptions", "PreWarAnsPanel" },
 		{ "MainPanelLogic.DistanceTipsTxt", "DistanceTipsObj" },
+		// the tutorial's skip button, over the title and the run alike
+		{ "InitPanelLogic.StepBtn", "UILogic" },
 		{ "PKProgressbar.TipDistanceTxt", "TipRoot" },
 		{ "PKProgressbar.TipRoot", "ProgressBarRoot" },
 		{ "FinishPanelLogic.ShareBtns", "HighScoreSharePanel" },

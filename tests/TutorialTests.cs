@@ -41,7 +41,7 @@ public class TutorialTests
 	static void IntoTheFirstRun()
 	{
 		TestScene.NewPlayer();
-		TestScene.Tap("InitPanelLogic", "Invoke_CharacterPanel");
+		TestScene.HeroSelect();
 		for (int i = 0; i <= 6; i++)
 		{
 			TapDialog();
