@@ -115,7 +115,11 @@ public static class SceneFile
 		// the unlock window: confirm when the money is there, else the offer to buy it
 		{ "UnLockCharacterWin.Invoke_LockRoleByCurrency", "UnLockCharacterWin.Comfirm_Btn" },
 		{ "UnLockCharacterWin.Invoke_IAPBuy", "UnLockCharacterWin.IAPDecObj" },
-		// hero select's popups
+		// hero select's buttons that the code shows and hides, and its popups
+		{ "CharacterPanelLogic.Invoke_NextPresentShowRole", "CharacterPanelLogic.NextRoleBtn" },
+		{ "CharacterPanelLogic.Invoke_LastPresentShowRole", "CharacterPanelLogic.LastRoleBtn" },
+		{ "CharacterPanelLogic.Invoke_Upgrade", "CharacterPanelLogic.button_Upgrade" },
+		{ "PayManager.Invoke_UpgradeAllByOneClick", "CharacterPanelLogic.button_OneClickMax" },
 		{ "CharacterPanelLogic.Invoke_ClosePOP", "CharacterPanelLogic.pop_HandUnlockRoleTip,CharacterPanelLogic.pop_UnlockSuccess" },
 		{ "CharacterPanelLogic.Invoke_HideComingSoon", "CharacterPanelLogic.ComingSoon" },
 		// the run: the revive prompt
