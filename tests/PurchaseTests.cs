@@ -38,19 +38,6 @@ public class PurchaseTests
 		return s;
 	}
 
-	static void Paid(Action _act)
-	{
-		PGIAPManager.TestAnswersPaid = true;
-		try
-		{
-			_act();
-		}
-		finally
-		{
-			PGIAPManager.TestAnswersPaid = false;
-		}
-	}
-
 	static void AssertFailureShownThenClose()
 	{
 		Assert.True(Pop.FailureBuyPackage.activeSelf, "failure popup not shown");
@@ -202,7 +189,7 @@ public class PurchaseTests
 		Crash();
 		TestScene.Tap("PayManager", "Invoke_BuyRevive");
 		AssertFailureShownThenClose();
-		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyRevive"); });
+		TestScene.Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyRevive"); });
 		Assert.False(MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
 	}
 
@@ -216,7 +203,7 @@ public class PurchaseTests
 		AssertFailureShownThenClose();
 		Assert.Equal(gold, Gold());
 		Assert.Equal(dash, Items(ItemType.IBDash));
-		Paid(delegate { TestScene.Tap("PopPackageLogic", "Invoke_BuyOverValuePackageBtn"); });
+		TestScene.Paid(delegate { TestScene.Tap("PopPackageLogic", "Invoke_BuyOverValuePackageBtn"); });
 		// PurchaseConfigMap[Item3]: 8000 coins, 15 gems, one each of IBDash, IBMoreHP, IBPlane
 		Assert.Equal(gold + 8000, Gold());
 		Assert.Equal(gem + 15, Gem());
@@ -236,17 +223,17 @@ public class PurchaseTests
 		OldPlayer();
 		Shop("Invoke_CoinCard");
 		int gold = Gold(), gem = Gem();
-		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyCoin2"); });
+		TestScene.Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyCoin2"); });
 		Assert.Equal(gold + 18000, Gold());
 		Assert.Equal("金币X18000", Pop.SuccessIntroduce.text);
 		Assert.True(Pop.Pic_Gold[1].activeSelf);
 		TestScene.Tap("PopPackageLogic", "Invoke_CloseSuccessBuy");
 		Assert.False(Pop.SuccessBuyPackage.activeSelf);
 		// the 360 packs (Item16/17) use the third picture, as Item22/23 the fourth
-		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyCandy34360"); });
+		TestScene.Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyCandy34360"); });
 		Assert.Equal(gem + 150, Gem());
 		Assert.True(Pop.Pic_Candy[2].activeSelf);
-		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyCoin34360"); });
+		TestScene.Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyCoin34360"); });
 		Assert.Equal(gold + 18000 + 45000, Gold());
 		Assert.True(Pop.Pic_Gold[2].activeSelf);
 		Assert.False(Pop.Pic_Candy[2].activeSelf);
@@ -259,7 +246,7 @@ public class PurchaseTests
 		int gold = Gold(), gem = Gem(), shield = Items(ItemType.IPShield), plane = Items(ItemType.IBPlane);
 		// Item18 is the super pack (Item4) sold in 360 mode
 		Shop("Invoke_PackageCard");
-		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuySuperPackage4360"); });
+		TestScene.Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuySuperPackage4360"); });
 		Assert.Equal(gold + 45000, Gold());
 		Assert.Equal(gem + 80, Gem());
 		Assert.Equal(shield + 3, Items(ItemType.IPShield));
@@ -271,7 +258,7 @@ public class PurchaseTests
 		TestScene.HeroSelect();
 		Engine.Frames(31);
 		TestScene.Tap("PopPackageLogic", "Invoke_OpenIconFacePackage");
-		Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyDisIronMan"); });
+		TestScene.Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyDisIronMan"); });
 		Assert.Equal(gold + 45000 + 1000, Gold());
 		Assert.Equal(plane + 1, Items(ItemType.IBPlane));
 		Assert.NotEqual(HERO_STATE.NOTACTIVE, GameRunningData.m_pIns.LoadedHeroInfoMap[HeroType.IronFaceMan].RoleRunningInfoObj.HeroState);
@@ -359,7 +346,7 @@ public class PurchaseTests
 	public void MonthPassPaysEachDailyCloseAndEndsAfterSevenClaims()
 	{
 		OldPlayer();
-		Paid(delegate { TestScene.Tap("PopPackageLogic", "Invoke_BuyMonthPackageBtn"); });
+		TestScene.Paid(delegate { TestScene.Tap("PopPackageLogic", "Invoke_BuyMonthPackageBtn"); });
 		Assert.Contains("open: PopPackageLogic.MonthPackageToday", GameScene.Show());
 		Assert.True(Pop.MonthPackageToday.activeSelf);
 		Assert.Equal(1, LocalInfoLogic.m_pIns.GetInt("HaveBuyMonthPackage", 0));

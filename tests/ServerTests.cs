@@ -373,15 +373,7 @@ public class ServerTests
 		TestScene.Tap("PowerupsPanelLogic", "Invoke_PackageCard");
 		Assert.False(PowerupsPanelLogic.m_pIns.SuperValuePackage.activeSelf);
 		// Item21: every hero
-		PGIAPManager.TestAnswersPaid = true;
-		try
-		{
-			TestScene.Tap("PayManager", "Invoke_BuyAllHeroPackage");
-		}
-		finally
-		{
-			PGIAPManager.TestAnswersPaid = false;
-		}
+		TestScene.Paid(delegate { TestScene.Tap("PayManager", "Invoke_BuyAllHeroPackage"); });
 		Assert.True(GameRunningData.m_pIns.IsAllHeroUnlcok());
 		Assert.True(PopPackageLogic.m_pIns.AllheroPackageGet_Obj[1].activeSelf);
 		s.Stop();

@@ -66,4 +66,18 @@ public static class TestScene
 			Tap("CharacterPanelLogic", "Invoke_LastPresentShowRole");
 		}
 	}
+
+	/// <summary>What the action buys is paid: the payment stand-in answers paid for its length.</summary>
+	public static void Paid(Action _act)
+	{
+		PGIAPManager.TestAnswersPaid = true;
+		try
+		{
+			_act();
+		}
+		finally
+		{
+			PGIAPManager.TestAnswersPaid = false;
+		}
+	}
 }
