@@ -30,7 +30,12 @@ public static class SceneFile
 		{ "PKEntrancePanelLogic.ArchiveTxt", "PKArchivePopObj" },
 		{ "PKEntrancePanelLogic.GameOverObj", "MainPanelLogic" },
 		{ "PKEntrancePanelLogic.GameOverDesc", "GameOverObj" },
-		{ "PKEntrancePanelLogic.PKExitInGameObj", "MainPanelLogic" },
+		// the in-game exit prompts, opened from the pause screen (QinZi's also from its own panel)
+		{ "PKEntrancePanelLogic.PKExitInGameObj", "PausePanelLogic" },
+		{ "QinZiPanelLogic.QinZiExit", "UILogic" },
+		// what only a PK or QinZi game shows (PKSet / Invoke_ContinueIntoQinZiGame): the pause screen's exit
+		{ "PKEntrancePanelLogic.PKShowObj", "PausePanelLogic" },
+		{ "QinZiPanelLogic.QinZiShowObj", "PausePanelLogic" },
 		{ "PKTutorialDialogManager.ContentTxt", "DialogObj" },
 		{ "BossViewLogic.HPTxt", "HPObj" },
 		{ "NPCViewLogic.HPTxt", "HPObj" },
@@ -43,6 +48,17 @@ public static class SceneFile
 		{ "PKProgressbar.TipDistanceTxt", "TipRoot" },
 		{ "PKProgressbar.TipRoot", "ProgressBarRoot" },
 		{ "FinishPanelLogic.ShareBtns", "HighScoreSharePanel" },
+		// the offers' buttons on the title, and the buttons inside PopPackageLogic's popups
+		{ "PopPackageLogic.SpecialOfferBtn", "InitPanelLogic" },
+		{ "PopPackageLogic.OverValueBtn", "InitPanelLogic" },
+		{ "PopPackageLogic.monthPackageBtn", "InitPanelLogic" },
+		{ "PopPackageLogic.hasbuyMonthPackage", "InitPanelLogic" },
+		{ "PopPackageLogic.MoreGameBtnForEgame", "InitPanelLogic" },
+		{ "PopPackageLogic.NewPlayerPackageGet", "NewPlayerPackage" },
+		{ "PopPackageLogic.PurchaseBtn4360", "NeedMoreCoinCandy" },
+		{ "PopPackageLogic.PurchaseBtn4Common", "NeedMoreCoinCandy" },
+		{ "PopPackageLogic.PurchaseSurperBtn4360", "SuperPackage" },
+		{ "PopPackageLogic.PurchaseSurperBtn4Common", "SuperPackage" },
 		// the labels of PopPackageLogic's popups
 		{ "PopPackageLogic.SuccessIntroduce", "SuccessBuyPackage" },
 		{ "PopPackageLogic.NeedNumber", "NeedMoreCoinCandy" },
@@ -57,6 +73,11 @@ public static class SceneFile
 		// the results' bonus numbers, shown with their bonus
 		{ "FinishPanelLogic.ScoreBuffNumber", "ScoreBuffObj" },
 		{ "FinishPanelLogic.CoinBuffNumber", "CoinBuffObj" },
+	};
+
+	// Parts that are woken and then hidden until the code shows them (a window that slides in).
+	public static readonly HashSet<string> Hidden = new HashSet<string> {
+		"UnLockCharacterWin",
 	};
 
 	// Parts woken first, in this order (the others follow by name, the panels last).
@@ -79,6 +100,11 @@ public static class SceneFile
 		{ "RoleAnimEvent.m_RoleAnimEvent", new string[] { null } },
 	};
 
+	// Invoke_ methods that no button calls: the game calls them after a paid or earned revive.
+	public static readonly HashSet<string> NotButtons = new HashSet<string> {
+		"MainPanelLogic.Invoke_ResurrectYesGoOn", "MainPanelLogic.Invoke_ResurrectYesSuper",
+	};
+
 	// The buttons of the scene, "Part.Method": the Invoke_ handlers, and the other methods named here.
 	// The value names the object that holds the button where the code shows and hides it or it sits in
 	// a popup ("Part.field", "Part.field.N" for an array's element; several, comma-separated, where
@@ -94,7 +120,10 @@ public static class SceneFile
 		{ "PopPackageLogic.FinishPanelClickPackage", "FinishPanelLogic.PackageAnim" },
 		{ "PopPackageLogic.Invole_CloseAllHeroPackage", "PopPackageLogic.AllHeroPackage_Obj" },
 		{ "PopPackageLogic.ClosePandaPackage", "PopPackageLogic.PandaPackage" },
-		{ "UnLockCharacterWin.OnExit", "UnLockCharacterWin.OK_Btn" },
+		{ "UnLockCharacterWin.OnExit", null },
+		{ "PreWarAnswerPanelLogic.Invok_ClosePanel", "PreWarAnswerPanelLogic.PreWarAnsPanel" },
+		// the bubble of the tutorial's line
+		{ "TutorialDialogManager.Invoke_NextAction", "TutorialDialogManager.DialogObj" },
 		{ "GameUIController._invoke_Share", "FinishPanelLogic.SharaBtnObj" },
 		{ "GameUIController._invoke_ShareWEIXIN", "FinishPanelLogic.ShareBtns.0" },
 		{ "GameUIController._invoke_ShareWEIXIN_CIRCLE", "FinishPanelLogic.ShareBtns.1" },
@@ -109,6 +138,7 @@ public static class SceneFile
 		{ "InitPanelLogic.Invoke_ExitGameTipNo", "InitPanelLogic.ExitTip" },
 		{ "InitPanelLogic.Invoke_StepTutor", "InitPanelLogic.StepBtn" },
 		{ "QinZiPanelLogic.Invoke_StartQinZi", "InitPanelLogic.TutorHidQinZi.0" },
+		{ "PopPackageLogic.Invoke_OpenLimitActivityIntro", "InitPanelLogic" },
 		// the options' buttons that InitPanelLogic answers
 		{ "InitPanelLogic.Invoke_CreditPanel", "SettingPanelLogic" },
 		{ "InitPanelLogic.Invoke_HelpPanel", "SettingPanelLogic" },
@@ -122,9 +152,8 @@ public static class SceneFile
 		{ "PayManager.Invoke_UpgradeAllByOneClick", "CharacterPanelLogic.button_OneClickMax" },
 		{ "CharacterPanelLogic.Invoke_ClosePOP", "CharacterPanelLogic.pop_HandUnlockRoleTip,CharacterPanelLogic.pop_UnlockSuccess" },
 		{ "CharacterPanelLogic.Invoke_HideComingSoon", "CharacterPanelLogic.ComingSoon" },
+		{ "CharacterPanelLogic.Invoke_FullLevelBtn", "CharacterPanelLogic.button_MaxSee" },
 		// the run: the revive prompt
-		{ "MainPanelLogic.Invoke_ResurrectYesGoOn", "MainPanelLogic.ResurrectTipObj" },
-		{ "MainPanelLogic.Invoke_ResurrectYesSuper", "MainPanelLogic.ResurrectTipObj" },
 		{ "MainPanelLogic.Invoke_ResurrectNoReturn", "MainPanelLogic.ResurrectTipObj" },
 		{ "PayManager.Invoke_BuyRevive", "MainPanelLogic.ResurrectTipObj" },
 		{ "PayManager.Invoke_BuySuperRevive", "MainPanelLogic.ResurrectTipObj" },
@@ -134,8 +163,23 @@ public static class SceneFile
 		{ "RankPanelLogic.Invoke_RankAwardOK", "RankPanelLogic.RankAwardPopPackage" },
 		{ "QuestionPanelLogic.Invoke_MoreAnswerChanceYes", "QuestionPanelLogic.MoreChanceTip" },
 		{ "QuestionPanelLogic.Invoke_MoreAnswerChanceNo", "QuestionPanelLogic.MoreChanceTip" },
+		// the quiz's pages: rules (and again, from the result) and the question
+		{ "QuestionPanelLogic.Invoke_StartAnswer", "QuestionPanelLogic.QuestionStateObj.0,QuestionPanelLogic.QuestionStateObj.2" },
+		{ "QuestionPanelLogic.Invoke_ChoiceA", "QuestionPanelLogic.QuestionStateObj.1" },
+		{ "QuestionPanelLogic.Invoke_ChoiceB", "QuestionPanelLogic.QuestionStateObj.1" },
+		{ "QuestionPanelLogic.Invoke_ChoiceC", "QuestionPanelLogic.QuestionStateObj.1" },
+		{ "QuestionPanelLogic.Invoke_ChoiceD", "QuestionPanelLogic.QuestionStateObj.1" },
+		// QinZi's pages (rules, goal) and its exit prompt
+		{ "QinZiPanelLogic.Invoke_StartQinZiGame", "QinZiPanelLogic.QinZiTreeStateObj.0" },
+		{ "QinZiPanelLogic.Invoke_ContinueIntoQinZiGame", "QinZiPanelLogic.QinZiTreeStateObj.1" },
+		{ "QinZiPanelLogic.ExitInPlayQinZiGame", "QinZiPanelLogic.QinZiShowObj.0" },
 		{ "QinZiPanelLogic.Invoke_QinZiExitYes", "QinZiPanelLogic.QinZiExit" },
-		// PK's prompts
+		{ "QinZiPanelLogic.InvokeQinZiExitNo", "QinZiPanelLogic.QinZiExit" },
+		// PK's back buttons, the bracket's buttons and the prompts
+		{ "PKEntrancePanelLogic.ShowExitPKPop", null },
+		{ "PKEntrancePanelLogic.ShowExitInGamePop", "PKEntrancePanelLogic.PKShowObj.0" },
+		{ "PKTreeViewPanelLogic.Invoke_StartPKGame", "PKTreeViewPanelLogic.BigBtnObj" },
+		{ "PKTreeViewPanelLogic.Invoke_ChangeRole", "PKTreeViewPanelLogic.ChangeRoleBtn" },
 		{ "PKEntrancePanelLogic.Invoke_ArchivePopContinue", "PKEntrancePanelLogic.PKArchivePopObj" },
 		{ "PKEntrancePanelLogic.Invoke_ArchivePopGiveUp", "PKEntrancePanelLogic.PKArchivePopObj" },
 		{ "PKEntrancePanelLogic.Invoke_ExitPKPopOK", "PKEntrancePanelLogic.PKExitObj" },
@@ -144,7 +188,17 @@ public static class SceneFile
 		{ "PKEntrancePanelLogic.Invoke_ExitInGamePopNO", "PKEntrancePanelLogic.PKExitInGameObj" },
 		{ "PKEntrancePanelLogic.Invoke_PKGameOverOK", "PKEntrancePanelLogic.GameOverObj" },
 		{ "PKTutorialDialogManager.Invoke_CloseDialog", "PKTutorialDialogManager.DialogObj" },
-		// the shop's pages (OptionItem: 1 coins, 2 gems, 3 packs) and its 360 buttons
+		// the shop's pages (OptionItem: 0 power-ups, 1 coins, 2 gems, 3 packs) and its 360 buttons
+		{ "PowerupsPanelLogic.Invoke_UpgradICPMagnet", "PowerupsPanelLogic.OptionItems.0" },
+		{ "PowerupsPanelLogic.Invoke_UpgradICPDash", "PowerupsPanelLogic.OptionItems.0" },
+		{ "PowerupsPanelLogic.Invoke_UpgradICPJump", "PowerupsPanelLogic.OptionItems.0" },
+		{ "PowerupsPanelLogic.Invoke_UpgradICPPlane", "PowerupsPanelLogic.OptionItems.0" },
+		{ "PowerupsPanelLogic.Invoke_UpgradICPHealHP", "PowerupsPanelLogic.OptionItems.0" },
+		{ "PowerupsPanelLogic.Invoke_UpgradIBPlane", "PowerupsPanelLogic.OptionItems.0" },
+		{ "PowerupsPanelLogic.Invoke_UpgradIBMoreHP", "PowerupsPanelLogic.OptionItems.0" },
+		{ "PowerupsPanelLogic.Invoke_UpgradIBDash", "PowerupsPanelLogic.OptionItems.0" },
+		{ "PowerupsPanelLogic.Invoke_UpgradICPBoxFever", "PowerupsPanelLogic.OptionItems.0" },
+		{ "PowerupsPanelLogic.Invoke_UpgradICPLottery", "PowerupsPanelLogic.OptionItems.0" },
 		{ "PayManager.Invoke_BuyCoin1", "PowerupsPanelLogic.OptionItems.1" },
 		{ "PayManager.Invoke_BuyCoin2", "PowerupsPanelLogic.OptionItems.1" },
 		{ "PayManager.Invoke_BuyCoin3", "PowerupsPanelLogic.OptionItems.1" },
@@ -291,6 +345,8 @@ public static class SceneFile
 		"QinZiPanelLogic.QinZiExit", "QuestionPanelLogic.MoreChanceTip", "RankPanelLogic.RankAwardPopPackage",
 		"FinishPanelLogic.ShareSuccessAwardPop", "FinishPanelLogic.HighScoreSharePanel", "FinishPanelLogic.PackageAnim",
 		"PKEntrancePanelLogic.PKExitObj", "PKEntrancePanelLogic.PKExitInGameObj", "PreWarAnswerPanelLogic.PreWarAnsPanel",
+		// the tutorial's bubble until a line is said, and what only a QinZi game shows
+		"TutorialDialogManager.DialogObj", "QinZiPanelLogic.QinZiShowObj",
 	};
 
 	// Fields whose object is a prefab, copied with Instantiate: kept under an inactive holder.

@@ -74,6 +74,28 @@ public class PkTests
 		return PKLogic.m_pIns.PKHistoryInfo.HistoryMap[_turn];
 	}
 
+	// The entrance's back asks first and its OK leaves PK; a paused race is left from its own exit prompt.
+	[Fact]
+	public void PKIsLeftThroughItsExitPrompts()
+	{
+		Player();
+		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
+		TestScene.Tap("PKEntrancePanelLogic", "ShowExitPKPop");
+		TestScene.Tap("PKEntrancePanelLogic", "Invoke_ExitPKPopOK");
+		Assert.Equal(PANEL_NAME.INIT_PANEL, UILogic.m_pIns.CurPanelName);
+		Assert.False(PKEntrancePanelLogic.m_pIns.PKShowObj[0].activeSelf);
+		EnterRoom(1);
+		// the first round has no hero to change yet
+		Assert.False(GameScene.Tap("PKTreeViewPanelLogic", "Invoke_ChangeRole"));
+		StartRace();
+		Run(150, () => !GameUIController.m_pIns.m_PauseGame);
+		TestScene.Tap("MainPanelLogic", "Invoke_Pause");
+		TestScene.Tap("PKEntrancePanelLogic", "ShowExitInGamePop");
+		TestScene.Tap("PKEntrancePanelLogic", "Invoke_ExitInGamePopOK");
+		Assert.False(PKEntrancePanelLogic.m_pIns.PKExitInGameObj.activeSelf);
+		Assert.False(PKRunningLogic.m_pIns.BeInPKModel);
+	}
+
 	[Fact]
 	public void EntranceListsRoomsLockedRoomRefusesOpenRoomTakesItsFee()
 	{

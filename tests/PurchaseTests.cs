@@ -127,6 +127,9 @@ public class PurchaseTests
 		string[] taps = {
 			"PayManager SuccessBuySuperPackage", "PopPackageLogic Invoke_CloseMonthPackageToday", "UnLockCharacterWin Invoke_LockRoleByCurrency",
 			"ItemBeginPanelLogic Invoke_StartGame", "InitPanelLogic Invoke_OptionsPanel", "PayManager Invoke_BuyRevive",
+			// closed popups' buttons, a window not shown, the tutorial's bubble before its first line, a revive's callback
+			"PopPackageLogic Invoke_GetNewPlayerPackage", "PayManager Invoke_BuySuperPackage4360", "PopPackageLogic Invoke_IAPBuy_360_Coin",
+			"UnLockCharacterWin OnExit", "TutorialDialogManager Invoke_NextAction", "MainPanelLogic Invoke_ResurrectYesGoOn",
 		};
 		foreach (string t in taps)
 		{
@@ -149,6 +152,9 @@ public class PurchaseTests
 		AssertFailureShownThenClose();
 		TestScene.Tap("PayManager", "Invoke_BuySuperRevive");
 		AssertFailureShownThenClose();
+		// what the game calls after a paid revive is no button
+		Assert.False(GameScene.Tap("MainPanelLogic", "Invoke_ResurrectYesGoOn"));
+		Assert.False(GameScene.Tap("MainPanelLogic", "Invoke_ResurrectYesSuper"));
 		Assert.True(MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
 		Assert.False(MainPanelLogic.m_pIns.SuperReviveFlag);
 		Assert.Equal(gold, Gold());

@@ -110,6 +110,30 @@ public class QinZiQuizTests
 		Assert.Equal(1, Enumerable.Range(0, 6).Count(i => after[i] > before[i]));
 	}
 
+	// The goal page comes after the rules; a game is left from the pause screen's exit prompt, which No closes.
+	[Fact]
+	public void QinZiShowsItsGoalBeforeTheRunAndIsLeftFromThePauseScreen()
+	{
+		Player();
+		TestScene.Tap("QinZiPanelLogic", "Invoke_StartQinZi");
+		Assert.False(GameScene.Tap("QinZiPanelLogic", "Invoke_ContinueIntoQinZiGame"));
+		TestScene.Tap("QinZiPanelLogic", "Invoke_StartQinZiGame");
+		TestScene.Tap("QinZiPanelLogic", "Invoke_ContinueIntoQinZiGame");
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
+		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
+		TestScene.Tap("MainPanelLogic", "Invoke_Pause");
+		TestScene.Tap("QinZiPanelLogic", "ExitInPlayQinZiGame");
+		TestScene.Tap("QinZiPanelLogic", "InvokeQinZiExitNo");
+		Assert.False(Panel.QinZiExit.activeSelf);
+		Assert.True(QZ.IsInQinZiMode);
+		TestScene.Tap("QinZiPanelLogic", "ExitInPlayQinZiGame");
+		TestScene.Tap("QinZiPanelLogic", "Invoke_QinZiExitYes");
+		Assert.False(QZ.IsInQinZiMode);
+		Assert.True(Panel.QinZiExitFromGame);
+		Assert.False(Panel.QinZiShowObj[0].activeSelf);
+	}
+
 	// The later player must beat the first; a tie goes to the one who played first.
 	[Theory]
 	[InlineData(true, 10, 10, true)]
@@ -195,6 +219,8 @@ public class QinZiQuizTests
 			Assert.Equal(gold + (right ? p.RightAwardGold : 0), (int)GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GOLD].CurrencyValue);
 		}
 		TestScene.Tap("QuestionPanelLogic", "Invoke_StartAnswer");
+		// on the question's page no other question is drawn
+		Assert.False(GameScene.Tap("QuestionPanelLogic", "Invoke_StartAnswer"));
 		TestScene.Tap("QuestionPanelLogic", "Invoke_ChoiceA");
 		Engine.Frames(40);
 		// out of chances: the offer to buy three more for five lollipops

@@ -275,12 +275,12 @@ public class RunTests
 	[Fact]
 	public void ARevivedRunnerRunsOnFromWhereItFellAfterTheCountdown()
 	{
-		Player();
+		// the quiz and the offer used up: the revive button spends 2000 coins
+		Player(",\"ReviveAnswerChance\":0,\"HaveBuySpecialOfferPackage\":1");
 		StartFromHeroSelect();
 		Die();
 		float z = Runner.z;
-		// what the revive button does once the revive is paid for
-		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectYesGoOn");
+		TestScene.Tap("PayManager", "Invoke_BuyRevive");
 		Assert.False(RoleControl.m_pIns.m_bDead);
 		Assert.False(DeathControl.m_pIns.DeathModel.activeSelf);
 		Assert.True(GameUIController.m_pIns.m_PauseGame);

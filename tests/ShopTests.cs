@@ -134,6 +134,10 @@ public class ShopTests
 		Assert.Equal(10, Gem);
 		Assert.True(Locked(HeroType.Panada));
 		Assert.Equal(HeroType.BHSon, Data.CurHeroType);
+		// the window closes without buying
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		TestScene.Tap("UnLockCharacterWin", "OnExit");
+		Assert.False(win.gameObject.activeSelf);
 	}
 
 	[Fact]
@@ -150,6 +154,10 @@ public class ShopTests
 		UnLockCharacterWin win = UnLockCharacterWin.m_pInstance;
 		Assert.True(win.Comfirm_Btn.activeSelf);
 		Assert.False(win.IAPDecObj.activeSelf);
+		// closed, nothing is spent; opened again, confirm
+		TestScene.Tap("UnLockCharacterWin", "OnExit");
+		Assert.False(win.gameObject.activeSelf);
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		Assert.Equal(12000, Gold);
 		TestScene.Tap("UnLockCharacterWin", "Invoke_LockRoleByCurrency");
 		Assert.False(win.gameObject.activeSelf);

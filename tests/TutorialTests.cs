@@ -114,7 +114,7 @@ public class TutorialTests
 		// the first death: mother revives the runner, 50 m later the shield
 		RunUntilLine(10, 3000);
 		TapDialog();
-		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectYesGoOn");
+		TestScene.Tap("PayManager", "Invoke_BuyRevive");
 		// the countdown, then the run goes on
 		Engine.Frames(120);
 		Assert.False(GameUIController.m_pIns.m_PauseGame);
@@ -190,6 +190,8 @@ public class TutorialTests
 		TestScene.Tap("PopPackageLogic", "Invoke_CloseNewPlayerPackage");
 		Assert.Equal(Script(15), Line());
 		TapDialog();
+		// the forced upgrade: no way back before it
+		Assert.False(GameScene.Tap("UILogic", "BringLastPanelIn"));
 		TestScene.Tap("UpgradePanelLogic", "Invoke_UpgradeNormal");
 		Assert.Equal(Script(16), Line());
 		TapDialog();
