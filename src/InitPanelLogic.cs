@@ -221,6 +221,7 @@ public class InitPanelLogic : MonoBehaviour
     public void Invoke_StepTutor() 
     {
 		GameUIController.m_pIns.ResetGame();
+		GameUIController.m_pIns.CancelInvoke("TutorialRevive");
 		MusicController.m_pIns.PlayMusicByIndex(6);
 		TutorialDialogManager.m_pIns.SkipTutorial();
         // Set to 15 so the skip button checks (index < 15) keep it hidden from now on.

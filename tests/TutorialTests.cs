@@ -173,6 +173,19 @@ public class TutorialTests
 	}
 
 	[Fact]
+	public void ASkipAsTheRunnerFallsLeavesNoReviveGoing()
+	{
+		IntoTheFirstRun();
+		Engine.Frames(51);
+		Assert.True(RoleControl.m_pIns.m_bDead);
+		TestScene.Tap("InitPanelLogic", "Invoke_StepTutor");
+		TestScene.Tap("PopPackageLogic", "Invoke_CloseNewPlayerPackage");
+		Engine.Frames(60);
+		Assert.Equal(Script(15), Line());
+		Assert.Equal(0, LocalInfoLogic.m_pIns.GetInt("ReviveCount4Tutorial", 0));
+	}
+
+	[Fact]
 	public void SkipLeavesTheFirstRunForTheUpgradeStepsThenTheBossRun()
 	{
 		string prefs = TestScene.NewPlayer();
