@@ -97,6 +97,12 @@ public class PopPackageLogic : MonoBehaviour {
 	void Awake()
 	{
 		m_pIns = this;
+		ServerControl.On360SDKSwitchChangeEvent += SwitchIn360Mode;
+	}
+
+	void OnDestroy()
+	{
+		ServerControl.On360SDKSwitchChangeEvent -= SwitchIn360Mode;
 	}
 
 	/// <summary>

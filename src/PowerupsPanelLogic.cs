@@ -71,6 +71,12 @@ public class PowerupsPanelLogic : MonoBehaviour, I360SDKLayout
     void Awake()
     {
         m_pIns = this;
+        ServerControl.On360SDKSwitchChangeEvent += SwitchIn360Mode;
+    }
+
+    void OnDestroy()
+    {
+        ServerControl.On360SDKSwitchChangeEvent -= SwitchIn360Mode;
     }
 
     //----------

@@ -361,6 +361,22 @@ public class ServerTests
 	}
 
 	[Fact]
+	public void TheChannelAnswerOfANon360ChannelTakesThe360ButtonsAway()
+	{
+		GameServer s = Serve(Data());
+		Player(s.BaseUrl);
+		TestScene.HeroSelect();
+		TestScene.Tap("CharacterPanelLogic", "Invoke_Powerups");
+		TestScene.Tap("PowerupsPanelLogic", "Invoke_CoinCard");
+		Assert.False(GameScene.Tap("PayManager", "Invoke_BuyCoin34360"));
+		TestScene.Tap("PowerupsPanelLogic", "Invoke_PackageCard");
+		TestScene.Tap("PopPackageLogic", "ShowSuperPackage");
+		Assert.False(GameScene.Tap("PayManager", "Invoke_BuySuperPackage4360"));
+		Assert.False(PopPackageLogic.m_pIns.FailureBuyPackage.activeSelf);
+		s.Stop();
+	}
+
+	[Fact]
 	public void DuringTheSuperHeroEventTheShopSellsEveryHero()
 	{
 		ServerData d = Data();
