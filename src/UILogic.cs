@@ -39,6 +39,15 @@ public class UILogic : MonoBehaviour
 	{
 		curPanelName = _name;
 		showPanel(_name);
+		// 界面进来时的弹包（结算界面的由 FinishPanelLogic 弹）
+		switch (_name)
+		{
+		case PANEL_NAME.INIT_PANEL: PopPackageLogic.m_pIns.InitPanelPopPackage(); break;
+		case PANEL_NAME.CHARACTER_PANEL: PopPackageLogic.m_pIns.CharacterPanelPopPackage(); break;
+		case PANEL_NAME.UPGRADE_PANEL: PopPackageLogic.m_pIns.UpgradePanelPopPackage(); break;
+		case PANEL_NAME.POWERUPS_PANEL: PopPackageLogic.m_pIns.PowerupPanelPopPackage(); break;
+		case PANEL_NAME.ITEMBEGIN_PANEL: PopPackageLogic.m_pIns.ItemBeginPanelPopPackage(); break;
+		}
 	}
 
 	/// <summary>

@@ -343,6 +343,23 @@ public class PurchaseTests
 	}
 
 	[Fact]
+	public void HeroSelectGivesAMonthPassOwnerTheDaysRewardOnce()
+	{
+		OldPlayer(",\"HaveBuyMonthPackage\":1,\"haveGetTodayMonthPackage\":0");
+		int gold = Gold(), gem = Gem();
+		TestScene.HeroSelect();
+		Assert.Contains("open: PopPackageLogic.MonthPackageToday", GameScene.Show());
+		TestScene.Tap("PopPackageLogic", "Invoke_CloseMonthPackageToday");
+		Assert.False(GameScene.Tap("PopPackageLogic", "Invoke_CloseMonthPackageToday"));
+		Assert.Equal(gold + 30000, Gold());
+		Assert.Equal(gem + 100, Gem());
+		// back and in again: today's reward is had
+		TestScene.Tap("UILogic", "BringLastPanelIn");
+		TestScene.HeroSelect();
+		Assert.False(Pop.MonthPackageToday.activeSelf);
+	}
+
+	[Fact]
 	public void MonthPassPaysEachDailyCloseAndEndsAfterSevenClaims()
 	{
 		OldPlayer();

@@ -73,6 +73,17 @@ public class ServerTests
 		Until(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300, 0);
 	}
 
+	// A player against a server that turns the offer tips on, once its answer is in.
+	static GameServer OfferTipsOn()
+	{
+		ServerData d = Data();
+		d.Channel["ENABLE_IAP_TIP"] = "1";
+		GameServer s = Serve(d);
+		Player(s.BaseUrl);
+		Until(() => GameUIController.m_pIns.enable_IAP_tip);
+		return s;
+	}
+
 	static void Redeem(string _code)
 	{
 		TestScene.Tap("PopPackageLogic", "Invoke_OpenRedeemPanel");
@@ -342,11 +353,7 @@ public class ServerTests
 	[Fact]
 	public void WithOfferTipsOnARunsResultsOfferTheFreeGift()
 	{
-		ServerData d = Data();
-		d.Channel["ENABLE_IAP_TIP"] = "1";
-		GameServer s = Serve(d);
-		Player(s.BaseUrl);
-		Until(() => GameUIController.m_pIns.enable_IAP_tip);
+		GameServer s = OfferTipsOn();
 		int dash = Items(ItemType.IPDash), shield = Items(ItemType.IPShield);
 		PlayARun();
 		// the first run's offer is the free gift
@@ -357,6 +364,21 @@ public class ServerTests
 		Assert.Equal(dash + 1, Items(ItemType.IPDash));
 		Assert.Equal(shield + 1, Items(ItemType.IPShield));
 		Assert.False(PopPackageLogic.m_pIns.FreePackage.activeSelf);
+		s.Stop();
+	}
+
+	[Fact]
+	public void WithOfferTipsOnTheTitleOffersThePandaPackOnItsSecondVisit()
+	{
+		GameServer s = OfferTipsOn();
+		for (int visit = 1; visit <= 2; visit++)
+		{
+			Assert.False(PopPackageLogic.m_pIns.PandaPackage.activeSelf);
+			TestScene.HeroSelect();
+			TestScene.Tap("UILogic", "BringLastPanelIn");
+		}
+		Assert.Equal(PANEL_NAME.INIT_PANEL, UILogic.m_pIns.CurPanelName);
+		Assert.True(PopPackageLogic.m_pIns.PandaPackage.activeSelf);
 		s.Stop();
 	}
 
