@@ -110,8 +110,8 @@ public static class SceneFile
 	// a popup ("Part.field", "Part.field.N" for an array's element; several, comma-separated, where
 	// more than one button calls it); a tap is refused while that object, or the part's, is hidden.
 	public static readonly Dictionary<string, string> Buttons = new Dictionary<string, string> {
-		// buttons that call other methods
-		{ "UILogic.BringLastPanelIn", null },
+		// buttons that call other methods; the back, on the panels with no back or leave button of their own
+		{ "UILogic.BringLastPanelIn", "SettingPanelLogic,RecordPanelLogic,CharacterPanelLogic,PowerupsPanelLogic,UpgradePanelLogic,ItemBeginPanelLogic,FinishPanelLogic,PausePanelLogic,PKTreeViewPanelLogic" },
 		{ "PopPackageLogic.ShowSpecialOfferPackage", "PopPackageLogic.SpecialOfferBtn" },
 		{ "PopPackageLogic.ShowOverValuePackage", "PopPackageLogic.OverValueBtn" },
 		{ "PopPackageLogic.ShowSuperPackage", "PowerupsPanelLogic.SuperValuePackage" },

@@ -80,6 +80,7 @@ public class PkTests
 	{
 		Player();
 		TestScene.Tap("InitPanelLogic", "Invoke_ShowPK");
+		Assert.False(GameScene.Tap("UILogic", "BringLastPanelIn"));
 		TestScene.Tap("PKEntrancePanelLogic", "ShowExitPKPop");
 		TestScene.Tap("PKEntrancePanelLogic", "Invoke_ExitPKPopOK");
 		Assert.Equal(PANEL_NAME.INIT_PANEL, UILogic.m_pIns.CurPanelName);

@@ -52,6 +52,26 @@ public class UiShellTests
 		AssertOnScreen(PANEL_NAME.INIT_PANEL);
 	}
 
+	// The back is held where the screen has a back, pause or leave button of its own: the title, a run.
+	[Fact]
+	public void TheBackIsHeldOnTheTitleAndInARun()
+	{
+		OldPlayer();
+		Assert.False(GameScene.Tap("UILogic", "BringLastPanelIn"));
+		Assert.Equal(PANEL_NAME.NONE_PANEL, UILogic.m_pIns.CurPanelName);
+		TestScene.HeroSelect();
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
+		for (int i = 0; i < 150 && GameUIController.m_pIns.m_PauseGame; i++)
+		{
+			Engine.Frame();
+		}
+		Assert.False(GameScene.Tap("UILogic", "BringLastPanelIn"));
+		AssertOnScreen(PANEL_NAME.MAIN_PANEL);
+		TestScene.Tap("MainPanelLogic", "Invoke_Pause");
+		Assert.Equal(PANEL_NAME.PAUSE_PANEL, UILogic.m_pIns.CurPanelName);
+	}
+
 	[Fact]
 	public void PanelStackPushCutsBackToATargetAndEmptyStackGoesToTitle()
 	{
@@ -60,7 +80,7 @@ public class UiShellTests
 		TestScene.Tap("InitPanelLogic", "Invoke_OptionsPanel");
 		TestScene.Tap("InitPanelLogic", "Invoke_CreditPanel");
 		AssertOnScreen(PANEL_NAME.DAILYLOG_PANEL);
-		TestScene.Tap("UILogic", "BringLastPanelIn");
+		TestScene.Tap("DailyLogPanel", "Invoke_Close");
 		AssertOnScreen(PANEL_NAME.OPTIONS_PANEL);
 		TestScene.Tap("UILogic", "BringLastPanelIn");
 		AssertOnScreen(PANEL_NAME.INIT_PANEL);
@@ -156,7 +176,7 @@ public class UiShellTests
 		Engine.Frames(100);
 		Assert.False(GameUIController.m_pIns.m_PauseGame);
 		TestScene.Tap("MainPanelLogic", "Invoke_Pause");
-		AssertOnScreen(PANEL_NAME.PAUSE_PANEL);
+		Assert.Equal(PANEL_NAME.PAUSE_PANEL, UILogic.m_pIns.CurPanelName);
 		Assert.True(GameUIController.m_pIns.m_PauseGame);
 		float _length = RoleRunLogic.m_pIns.CurStatisticsInfo.Length;
 		Engine.Frames(60);
@@ -179,6 +199,6 @@ public class UiShellTests
 		Assert.True(RoleRunLogic.m_pIns.CurStatisticsInfo.Length > _length);
 		// the run's back target is the pause panel again
 		TestScene.Tap("MainPanelLogic", "Invoke_Pause");
-		AssertOnScreen(PANEL_NAME.PAUSE_PANEL);
+		Assert.Equal(PANEL_NAME.PAUSE_PANEL, UILogic.m_pIns.CurPanelName);
 	}
 }
