@@ -22,16 +22,7 @@ public class OlderPartsTests
 		TestScene.HeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
-		RunUntil(() => !GameUIController.m_pIns.m_PauseGame && SpeedManager.m_pIns.MoveSpeed > 0, 150);
-	}
-
-	static void RunUntil(Func<bool> _done, int _maxFrames)
-	{
-		for (int i = 0; i < _maxFrames && !_done(); i++)
-		{
-			Engine.Frame();
-		}
-		Assert.True(_done(), "not reached in " + _maxFrames + " frames");
+		TestScene.RunUntil(() => !GameUIController.m_pIns.m_PauseGame && SpeedManager.m_pIns.MoveSpeed > 0, 150);
 	}
 
 	// The track becomes _road, laid by the game's builder _dz ahead of the runner.
@@ -75,7 +66,7 @@ public class OlderPartsTests
 	{
 		GameObject obstacle = ShieldedTowardsAnObstacle();
 		Vector3 hit = obstacle.transform.position;
-		RunUntil(() => !obstacle.activeSelf, 60);
+		TestScene.RunUntil(() => !obstacle.activeSelf, 60);
 		Assert.False(RoleControl.m_pIns.m_bDead);
 		// (the run's opening coin row is behind by now)
 		int gold = Run.Gold, gem = Run.Gem;
@@ -83,7 +74,7 @@ public class OlderPartsTests
 		dropGemItem jewel = Thrown<dropGemItem>();
 		Assert.True(Vector3.Distance(hit, coin.transform.position) < 1.5f && Vector3.Distance(hit, jewel.transform.position) < 1.5f);
 
-		RunUntil(() => !coin.gameObject.activeSelf && !jewel.gameObject.activeSelf, 90);
+		TestScene.RunUntil(() => !coin.gameObject.activeSelf && !jewel.gameObject.activeSelf, 90);
 		Assert.Equal(gold + 1, Run.Gold);
 		Assert.Equal(gem + 1, Run.Gem);
 		Assert.Equal(Run.Gold.ToString(), FinishPanelLogic.m_pIns.CoinNumText.text);
@@ -95,7 +86,7 @@ public class OlderPartsTests
 	{
 		GameObject obstacle = ShieldedTowardsAnObstacle();
 		Vector3 hit = obstacle.transform.position;
-		RunUntil(() => !obstacle.activeSelf, 60);
+		TestScene.RunUntil(() => !obstacle.activeSelf, 60);
 		dropCoinItem coin = Thrown<dropCoinItem>();
 		// the route this hit recorded: offsets from the hit point, after the hit point itself
 		List<Vector3> route = new List<Vector3>();
@@ -118,14 +109,14 @@ public class OlderPartsTests
 		}
 		Assert.Equal(route.Count, next);
 		Assert.Equal(DropCoinState.Coin_Sorb, coin.State);
-		RunUntil(() => !coin.gameObject.activeSelf, 90);
+		TestScene.RunUntil(() => !coin.gameObject.activeSelf, 90);
 	}
 
 	[Fact]
 	public void APauseFreezesAThrownCoinOnItsRouteButLosesOneBeingDrawnIn()
 	{
 		GameObject obstacle = ShieldedTowardsAnObstacle();
-		RunUntil(() => !obstacle.activeSelf, 60);
+		TestScene.RunUntil(() => !obstacle.activeSelf, 60);
 		int gold = Run.Gold;
 		dropCoinItem coin = Thrown<dropCoinItem>();
 		Engine.Frames(3);
@@ -136,8 +127,8 @@ public class OlderPartsTests
 		Assert.Equal(DropCoinState.Coin_Wait, coin.State);
 
 		TestScene.Tap("PausePanelLogic", "Invoke_BackToGame");
-		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
-		RunUntil(() => coin.State == DropCoinState.Coin_Sorb, 60);
+		TestScene.RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
+		TestScene.RunUntil(() => coin.State == DropCoinState.Coin_Sorb, 60);
 		TestScene.Tap("MainPanelLogic", "Invoke_Pause");
 		Assert.False(coin.gameObject.activeSelf);
 		Assert.Equal(gold, Run.Gold);
@@ -156,7 +147,7 @@ public class OlderPartsTests
 
 		float speed = SpeedManager.m_pIns.speed;
 		float t = Time.time;
-		RunUntil(() => Runner.z > pad.transform.position.z + 1, 60);
+		TestScene.RunUntil(() => Runner.z > pad.transform.position.z + 1, 60);
 		// the pad's 2 on top of the slow growth with time
 		Assert.Equal(speed + pad.AddSpeed + SpeedManager.m_pIns.Acceleration * (Time.time - t), SpeedManager.m_pIns.speed, 2);
 		Assert.True(SpeedManager.m_pIns.MoveSpeed > speed + 1.9f);
@@ -171,7 +162,7 @@ public class OlderPartsTests
 		float speed = SpeedManager.m_pIns.speed;
 		float t = Time.time;
 		// both of the road's pads (5 m and 66 m, middle lane) passed in the left lane
-		RunUntil(() => Runner.z > 80, 200);
+		TestScene.RunUntil(() => Runner.z > 80, 200);
 		Assert.Equal(speed + SpeedManager.m_pIns.Acceleration * (Time.time - t), SpeedManager.m_pIns.speed, 2);
 	}
 
@@ -186,7 +177,7 @@ public class OlderPartsTests
 		float start = Runner.z;
 		TrackIs(road, 0);
 		GameObject apple = GameObject.FindGameObjectsWithTag(SceneBuilder.STUDYITEM_TAG).Single(o => o.activeInHierarchy);
-		RunUntil(() => Runner.z > start + 28, 90);
+		TestScene.RunUntil(() => Runner.z > start + 28, 90);
 		Assert.False(apple.activeSelf);
 		Assert.False(RoleControl.m_pIns.m_bDead);
 	}
@@ -205,7 +196,7 @@ public class OlderPartsTests
 		TrackIs(road, 0);
 		float speed = SpeedManager.m_pIns.speed;
 		float t = Time.time;
-		RunUntil(() => Runner.z > start + 27, 60);
+		TestScene.RunUntil(() => Runner.z > start + 27, 60);
 		Assert.Equal(speed + 4 - 4 * SceneBuilder.m_pIns.SlowSpeed + SpeedManager.m_pIns.Acceleration * (Time.time - t), SpeedManager.m_pIns.speed, 2);
 	}
 

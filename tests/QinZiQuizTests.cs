@@ -16,22 +16,13 @@ public class QinZiQuizTests
 		TestScene.SavedPlayer("{\"TutorialState\":0,\"DailyLogDate\":\"" + DateTime.Now.ToString("yyyy-MM-dd") + "\"}");
 	}
 
-	static void RunUntil(Func<bool> _done, int _maxFrames)
-	{
-		for (int i = 0; i < _maxFrames && !_done(); i++)
-		{
-			Engine.Frame();
-		}
-		Assert.True(_done(), "not reached in " + _maxFrames + " frames");
-	}
-
 	// Hero select → pre-run shop → start, run until the runner falls and the revive prompt shows.
 	static void RunToDeath()
 	{
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
-		RunUntil(() => RoleControl.m_pIns.m_bDead, 3000);
-		RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
+		TestScene.RunUntil(() => RoleControl.m_pIns.m_bDead, 3000);
+		TestScene.RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
 	}
 
 	// the quiz's option that is (or is not) the right answer, pressed
@@ -79,7 +70,7 @@ public class QinZiQuizTests
 			RunToDeath();
 			Assert.Equal(round, QZ.CurrentGameNum);
 			TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
-			RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+			TestScene.RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
 			results[round - 1] = QZ.CurrentGameResult;
 			Assert.Equal(results[round - 1].ToString(), FinishPanelLogic.m_pIns.TotalScoreText.text);
 			TestScene.Tap("FinishPanelLogic", "Invoke_QinZiContinue");
@@ -103,7 +94,7 @@ public class QinZiQuizTests
 
 		int[] before = Holdings();
 		TestScene.Tap("QinZiResultPanelLogic", "Invoke_StartQinZiLottory");
-		RunUntil(() => Cur == PANEL_NAME.QINZI_PANEL, 300);
+		TestScene.RunUntil(() => Cur == PANEL_NAME.QINZI_PANEL, 300);
 		Assert.StartsWith("恭喜获得", Panel.LottoryResultTxt.text);
 		Assert.False(QZ.IsInQinZiMode);
 		int[] after = Holdings();
@@ -121,7 +112,7 @@ public class QinZiQuizTests
 		TestScene.Tap("QinZiPanelLogic", "Invoke_ContinueIntoQinZiGame");
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
-		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
+		TestScene.RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
 		TestScene.Tap("MainPanelLogic", "Invoke_Pause");
 		TestScene.Tap("QinZiPanelLogic", "ExitInPlayQinZiGame");
 		TestScene.Tap("QinZiPanelLogic", "InvokeQinZiExitNo");
@@ -175,7 +166,7 @@ public class QinZiQuizTests
 			// the result screen, as a game's second results bring it in
 			UILogic.m_pIns.BringIn(PANEL_NAME.QINZIRESULT_PANEL);
 			TestScene.Tap("QinZiResultPanelLogic", "Invoke_StartQinZiLottory");
-			RunUntil(() => Panel.LottoryResultTxt.text != "", 300);
+			TestScene.RunUntil(() => Panel.LottoryResultTxt.text != "", 300);
 
 			UI_Slot[] slots = UI_SlotMachine.m_pIns.m_Slots;
 			int stop = Array.IndexOf(SlotData.ITEM_POS, slots[0].transform.localPosition.y);
@@ -255,7 +246,7 @@ public class QinZiQuizTests
 		Assert.Equal(!_right, MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf);
 		if (_right)
 		{
-			RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
+			TestScene.RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
 			Assert.Equal(1, RoleRunLogic.m_pIns.CurStatisticsInfo.ReviveCount);
 		}
 		else

@@ -23,16 +23,7 @@ public class RunTests
 		TestScene.HeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
-		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
-	}
-
-	static void RunUntil(Func<bool> _done, int _maxFrames)
-	{
-		for (int i = 0; i < _maxFrames && !_done(); i++)
-		{
-			Engine.Frame();
-		}
-		Assert.True(_done(), "not reached in " + _maxFrames + " frames");
+		TestScene.RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
 	}
 
 	static Vector3 Runner { get { return RoleControl.m_pIns.transform.position; } }
@@ -64,8 +55,8 @@ public class RunTests
 
 	static void Die()
 	{
-		RunUntil(() => RoleControl.m_pIns.m_bDead, 3000);
-		RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
+		TestScene.RunUntil(() => RoleControl.m_pIns.m_bDead, 3000);
+		TestScene.RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
 	}
 
 	[Fact]
@@ -138,7 +129,7 @@ public class RunTests
 		}
 		int before = Run.Gold;
 		int left = Tagged(SceneBuilder.COIN_TAG).Count;
-		RunUntil(() => Runner.z > coin.transform.position.z + 1, 120);
+		TestScene.RunUntil(() => Runner.z > coin.transform.position.z + 1, 120);
 		Assert.False(coin.activeSelf);
 		Assert.True(Run.Gold > before);
 		Assert.Equal(left - Tagged(SceneBuilder.COIN_TAG).Count, Run.Gold - before);
@@ -156,7 +147,7 @@ public class RunTests
 		SceneBuilder.m_pIns.CreateRoad(RoadInfoManager.GetSingleton().GetRoadInfo(RoadID.RoadID_High_79), new Vector3(0, 0, start));
 		GameScene.Swipe("right");
 		int before = Run.Gold;
-		RunUntil(() => Runner.z > start + 7 + SceneBuilder.m_pIns.CoinRowCount * SceneBuilder.m_pIns.CoinSpace, 90);
+		TestScene.RunUntil(() => Runner.z > start + 7 + SceneBuilder.m_pIns.CoinRowCount * SceneBuilder.m_pIns.CoinSpace, 90);
 		Assert.Equal(before + SceneBuilder.m_pIns.CoinRowCount, Run.Gold);
 	}
 
@@ -175,7 +166,7 @@ public class RunTests
 
 		// the revive prompt is declined
 		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
-		RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+		TestScene.RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
 		Assert.Equal(PANEL_NAME.FINISH_PANEL, UILogic.m_pIns.CurPanelName);
 		int score = Run.Score;
 		Assert.True(score > 0);
@@ -198,7 +189,7 @@ public class RunTests
 		StartFromHeroSelect();
 		Die();
 		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
-		RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+		TestScene.RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
 		Assert.False(FinishPanelLogic.m_pIns.newHisRecord);
 		Assert.Equal("历史最高分99999", FinishPanelLogic.m_pIns.text_highRecord.text);
 		Assert.Equal(99999, GameRunningData.m_pIns.SingleStatisticsInfo.Score);
@@ -218,11 +209,11 @@ public class RunTests
 			TestScene.Tap("MagicBoxView", "Invoke_DrawBox");
 		} while (MagicBoxManager.m_pIns.CurMBType != _box && ++tries < 30);
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
-		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
+		TestScene.RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
 		Die();
 		int[] bare = { Run.Score, Run.Gold, GameRunningData.m_pIns.CurrencyInfoMap[CURRENCY_TYPE.GOLD].CurrencyValue };
 		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
-		RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+		TestScene.RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
 		return bare;
 	}
 
@@ -256,7 +247,7 @@ public class RunTests
 		StartFromHeroSelect();
 		Die();
 		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
-		RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+		TestScene.RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
 		TestScene.Tap("FinishPanelLogic", "Invoke_RestartGame");
 		Assert.Equal(PANEL_NAME.MAIN_PANEL, UILogic.m_pIns.CurPanelName);
 		Assert.False(RoleControl.m_pIns.m_bDead);
@@ -267,7 +258,7 @@ public class RunTests
 		Assert.Equal(0, Runner.z);
 		Assert.Equal(RoadHardLevel.ROAD_SIMPLE, Info(Roads()[0]).m_hardLevel);
 		Assert.Equal(0, Roads()[0].position.z);
-		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
+		TestScene.RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
 		Engine.Frames(30);
 		Assert.True(Run.Length > 8 && Run.Score > 0);
 	}
@@ -284,7 +275,7 @@ public class RunTests
 		Assert.False(RoleControl.m_pIns.m_bDead);
 		Assert.False(DeathControl.m_pIns.DeathModel.activeSelf);
 		Assert.True(GameUIController.m_pIns.m_PauseGame);
-		RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
+		TestScene.RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
 		// through the obstacle it fell on, unhurt
 		Engine.Frames(30);
 		Assert.False(RoleControl.m_pIns.m_bDead);
@@ -315,9 +306,9 @@ public class RunTests
 	{
 		OneObstacleAhead(_obstacle);
 		float start = Runner.z;
-		RunUntil(() => Runner.z > start + 10, 60);
+		TestScene.RunUntil(() => Runner.z > start + 10, 60);
 		GameScene.Swipe(_swipe);
-		RunUntil(() => Runner.z > start + 20 || RoleControl.m_pIns.m_bDead, 60);
+		TestScene.RunUntil(() => Runner.z > start + 20 || RoleControl.m_pIns.m_bDead, 60);
 		Assert.Equal(!_passes, RoleControl.m_pIns.m_bDead);
 	}
 

@@ -55,15 +55,6 @@ public class ShopTests
 		Assert.Equal(_hero, Heroes.PreSeeRoleType);
 	}
 
-	static void RunUntil(Func<bool> _done, int _maxFrames)
-	{
-		for (int i = 0; i < _maxFrames && !_done(); i++)
-		{
-			Engine.Frame();
-		}
-		Assert.True(_done(), "not reached in " + _maxFrames + " frames");
-	}
-
 	static bool ModelShown(int _hero)
 	{
 		return CharacterManager.m_pIns[_hero - 1].activeSelf;
@@ -108,7 +99,7 @@ public class ShopTests
 		Assert.Equal(PANEL_NAME.MAIN_PANEL, UILogic.m_pIns.CurPanelName);
 		Assert.Equal(HeroType.BHSon, Data.CurHeroType);
 		Assert.False(ModelShown(HeroType.BHSon));
-		RunUntil(() => RoleRunLogic.m_pIns.CurStatisticsInfo.Length > 1, 400);
+		TestScene.RunUntil(() => RoleRunLogic.m_pIns.CurStatisticsInfo.Length > 1, 400);
 	}
 
 	[Fact]
@@ -404,12 +395,12 @@ public class ShopTests
 		OpenHeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
-		RunUntil(() => RoleControl.m_pIns.m_bDead, 3000);
-		RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
+		TestScene.RunUntil(() => RoleControl.m_pIns.m_bDead, 3000);
+		TestScene.RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
 		// a far run: past 巨人, 巨难 and 巨兔 (ranks 10 to 8)
 		RoleRunLogic.m_pIns.CurStatisticsInfo.Score = 90000;
 		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
-		RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+		TestScene.RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
 		Assert.True(RankLogic.m_pIns.ForceSeeRank);
 		int gold = Gold, gem = Gem;
 		int chips = Data.CollectionManager.PersistantCollectionMap[StudyItemType.XiaoMingChip].ItemCount;

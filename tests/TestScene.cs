@@ -67,6 +67,16 @@ public static class TestScene
 		}
 	}
 
+	/// <summary>Frames run until the condition holds, at most _maxFrames; it must hold then.</summary>
+	public static void RunUntil(Func<bool> _done, int _maxFrames)
+	{
+		for (int i = 0; i < _maxFrames && !_done(); i++)
+		{
+			Engine.Frame();
+		}
+		Xunit.Assert.True(_done(), "not reached in " + _maxFrames + " frames");
+	}
+
 	/// <summary>What the action buys is paid: the payment stand-in answers paid for its length.</summary>
 	public static void Paid(Action _act)
 	{

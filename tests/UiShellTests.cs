@@ -62,10 +62,7 @@ public class UiShellTests
 		TestScene.HeroSelect();
 		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
 		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
-		for (int i = 0; i < 150 && GameUIController.m_pIns.m_PauseGame; i++)
-		{
-			Engine.Frame();
-		}
+		TestScene.RunUntil(() => !GameUIController.m_pIns.m_PauseGame, 150);
 		Assert.False(GameScene.Tap("UILogic", "BringLastPanelIn"));
 		AssertOnScreen(PANEL_NAME.MAIN_PANEL);
 		TestScene.Tap("MainPanelLogic", "Invoke_Pause");
