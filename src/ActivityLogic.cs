@@ -95,6 +95,8 @@ public class ActivityLogic : MonoBehaviour
             {
                 _curActivityContent = value;
                 activityView.OnActivityChangeEvent(_curActivityContent, activityStartTime, activityFinishTime);
+                this.CoinRate = 1f;
+                this.GemRate = 1f;
                 if ( _curActivityContent.Equals( string.Empty))
                 {
                     return;
@@ -287,7 +289,7 @@ public class ActivityLogic : MonoBehaviour
                 if (WeeklyInfoLst[j].WeekDayID == _curTime.DayOfWeek)
                 {
                     if (WeeklyInfoLst[j].StartTime <= _time
-                        && WeeklyInfoLst[j].FinishTime >= _time)
+                        && WeeklyInfoLst[j].FinishTime > _time)
                     {
                         activityStartTime = new DateTime(_curTime.Year, _curTime.Month, _curTime.Day, WeeklyInfoLst[j].StartTime / 60, WeeklyInfoLst[j].StartTime % 60, 0);
                         if (WeeklyInfoLst[j].FinishTime / 60 > 23)
