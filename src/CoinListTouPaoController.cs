@@ -28,6 +28,8 @@ public class CoinListTouPaoController : TouPaoLogicBase
 	
 	public void DestoryMySelf ()
 	{
+		m_state = CoinState.Coin_Wait;
+		m_jixianOffset = 0;
 		PoolManager.Pools ["Coins"].Despawn (transform);
 	}
 	
