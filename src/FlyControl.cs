@@ -157,6 +157,10 @@ public class FlyControl : MonoBehaviour {
     private void beginLand()
     {
         DeltaPos = Vector3.zero;
+        if (BeFlying)
+        {
+            BeFlying = false;
+        }
         BeLanding = true;
         CameraFocus.m_pIns.BeLanding = true;
         RoleControl.m_pIns.BeLanding = true;
