@@ -511,7 +511,7 @@ public partial class RoadInfoManager
             RoadInfo1.m_StudyItemInfoLst.Add(new CreateInfo4SI(new Vector3(-2, 4, 87), StudyItemType.PEAR));
 
             // Registers the segment through AddRoad.
-            AddRoad(RoadInfo1, RoadID.RoadID_PK_Wall_Simple_009, RoadID.RoadID_PK_Wall_Simple_009);
+            AddRoad(RoadInfo1, RoadID.RoadID_PK_High_Simple_009, RoadID.RoadID_PK_High_Simple_009);
         }
         //--------------------------------------------------------------------------
         {
@@ -1153,7 +1153,7 @@ public partial class RoadInfoManager
             RoadInfo1.m_ItemInfoList.Add(new ItemCreateInfo(new Vector3(0, 3.0f, 76f), GameLogicNew.ItemLogic.ItemType.ICPShield, 100));
 
             // Registers the segment through AddRoad.
-            AddRoad(RoadInfo1, RoadID.RoadID_PK_Wall_Simple_020, RoadID.RoadID_PK_Wall_Simple_020);
+            AddRoad(RoadInfo1, RoadID.RoadID_PK_High_Simple_020, RoadID.RoadID_PK_High_Simple_020);
         }
         //--------------------------------------------------------------------------
         {
