@@ -9,6 +9,8 @@ public class GemsTouPaoController : TouPaoLogicBase
 	
 	private float m_jixianOffset = 0.0f;	//速度增量修饰，用于制作冲刺上金币时金币的加速修饰
 	
+	private float m_curveFlyTime = 0.0f;	//弧形飞行累计时间
+	
 	//吸取状态标记
 	public bool isSorbing = false;
 	
@@ -29,7 +31,8 @@ public class GemsTouPaoController : TouPaoLogicBase
 			//抛物线修改为半圆
 			
 			//抛物线方案
-			var theta = Time.deltaTime * _kInvSingleFlyTime;
+			m_curveFlyTime += Time.deltaTime;
+			var theta = m_curveFlyTime * _kInvSingleFlyTime;
 			// Clamped to 1 before being scaled by the rotation count.
 			if (theta > 1.0f)
 				theta = 1.0f;
