@@ -121,12 +121,14 @@ public class PKLoseOrGiveUpPanelLogic : MonoBehaviour
             }
         }
 
-        // Only the slot just after the last award is hidden; slots further on keep their earlier
-        // state.
+        // Every slot after the last award is hidden.
         if (i < TournamentAwardIcon.Length)
         {
-            TournamentAwardIcon[i].gameObject.SetActive(false);
-            TournamentAwardTxt[i].gameObject.SetActive(false);
+            for (int n = i; n < TournamentAwardIcon.Length; ++n)
+            {
+                TournamentAwardIcon[n].gameObject.SetActive(false);
+                TournamentAwardTxt[n].gameObject.SetActive(false);
+            }
             TournamentAwardIcon[0].transform.localPosition = ONEAWARDPOS;
         }
 
@@ -152,8 +154,11 @@ public class PKLoseOrGiveUpPanelLogic : MonoBehaviour
 
         if (j < ThisGameAwardIcon.Length)
         {
-            ThisGameAwardIcon[j].gameObject.SetActive(false);
-            ThisGameAwardTxt[j].gameObject.SetActive(false);
+            for (int n = j; n < ThisGameAwardIcon.Length; ++n)
+            {
+                ThisGameAwardIcon[n].gameObject.SetActive(false);
+                ThisGameAwardTxt[n].gameObject.SetActive(false);
+            }
             ThisGameAwardIcon[0].transform.localPosition = ONEAWARDPOS;
         }
 
@@ -179,8 +184,11 @@ public class PKLoseOrGiveUpPanelLogic : MonoBehaviour
 
         if (k < ChampionAwardIcon.Length)
         {
-            ChampionAwardIcon[k].gameObject.SetActive(false);
-            ChampionAwardTxt[k].gameObject.SetActive(false);
+            for (int n = k; n < ChampionAwardIcon.Length; ++n)
+            {
+                ChampionAwardIcon[n].gameObject.SetActive(false);
+                ChampionAwardTxt[n].gameObject.SetActive(false);
+            }
             ChampionAwardIcon[0].transform.localPosition = ONEAWARDPOS + new Vector3(0, 30, 0);
         }
 
