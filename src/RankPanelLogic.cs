@@ -425,12 +425,22 @@ public class RankPanelLogic : MonoBehaviour
         RankAwardTween.PlayForward();
     }
 
+    private Vector3[] awardPicBaseScale;
+
     /// <summary>
     /// 奖励过程文本显示、影藏
     /// </summary>
     /// <param name="_typeNumebr"></param>
     private void setAwardIcon(int _typeNumebr)
     {
+        if (awardPicBaseScale == null)
+        {
+            awardPicBaseScale = new Vector3[AwardPic.Length];
+            for (int i = 0; i < AwardPic.Length; i++)
+            {
+                awardPicBaseScale[i] = AwardPic[i].transform.localScale;
+            }
+        }
         //执行对应奖励前，隐藏所有的奖励文本
         for (int i = AwardPic.Length-1; i >= _typeNumebr; i--)
         {
@@ -441,7 +451,7 @@ public class RankPanelLogic : MonoBehaviour
         for (int i = 0; i < _typeNumebr; i++)
         {
             AwardPic[i].gameObject.SetActive(true);
-            Vector3 v = new Vector3(AwardPic[i].transform.localScale.x * (0.1f * (6f + _typeNumebr)), AwardPic[i].transform.localScale.y * (0.1f * (6f + _typeNumebr)), 1);
+            Vector3 v = new Vector3(awardPicBaseScale[i].x * (0.1f * (6f + _typeNumebr)), awardPicBaseScale[i].y * (0.1f * (6f + _typeNumebr)), 1);
             AwardPic[i].transform.localScale = v;
         }
     }
