@@ -71,9 +71,8 @@ public class RoadInfo  {
         m_BounceTrickInfoList = new List<BounceTrickInfo>();
         m_MudTrickInfoList = new List<MudTrickInfo>();
 
-        // num-1 plain sections are added, then a turn section goes at index num-1. The
-        // InsertSection bound uses m_SectionNum, which is still 0 here, so the turn is skipped
-        // unless the count was set elsewhere.
+        // num-1 plain sections are added, then a turn section goes at index num-1. InsertSection
+        // appends when the index is the end of the list.
         for (int i = 0; i < num-1; i++)
         {
             AddSection(SectionType.SECTION_NORMAL_COMPLETE,1);
@@ -111,8 +110,13 @@ public class RoadInfo  {
     public void InsertSection(SectionType type, int index)
     {
         SectionInfo info = SectionFactory.GetSingleton().GetSectionInfo(type);
-        if (info.m_type == SectionType.SECTION_NONE||index>m_SectionNum-1)
+        if (info.m_type == SectionType.SECTION_NONE||index>m_SectionList.Count)
         {
+            return;
+        }
+        if (index == m_SectionList.Count)
+        {
+            m_SectionList.Add(info);
             return;
         }
         m_SectionList[index] = info;
