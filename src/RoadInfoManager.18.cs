@@ -100,7 +100,7 @@ public partial class RoadInfoManager
         road.m_MudTrickInfoList.Add(new MudTrickInfo(MudTrpType.MudTrp2, new Vector3(-2, 0.1f, 38)));
         road.m_MudTrickInfoList.Add(new MudTrickInfo(MudTrpType.MudTrp2, new Vector3(0, 0.1f, 38)));
 
-        AddRoad(road, RoadID.RoadID_PK_Wall_Hard_002, RoadID.RoadID_PK_Wall_Hard_002);
+        AddRoad(road, RoadID.RoadID_PK_High_Hard_002, RoadID.RoadID_PK_High_Hard_002);
         #endregion
 
         #region 1.3	PK_High_Hard_003
@@ -436,7 +436,7 @@ public partial class RoadInfoManager
         road.m_StudyItemInfoLst.Add(new CreateInfo4SI(new Vector3(-2, 4, 87), StudyItemType.PEAR));
         road.m_StudyItemInfoLst.Add(new CreateInfo4SI(new Vector3(-2, 4, 90), StudyItemType.PEAR));
 
-        AddRoad(road, RoadID.RoadID_PK_Wall_Hard_009, RoadID.RoadID_PK_Wall_Hard_009);
+        AddRoad(road, RoadID.RoadID_PK_High_Hard_009, RoadID.RoadID_PK_High_Hard_009);
         #endregion
 
         #region 2.6	PK_High_Hard_010
