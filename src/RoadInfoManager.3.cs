@@ -26,6 +26,8 @@ public partial class RoadInfoManager
 
     private Dictionary<RoadID, RoadInfo> m_RoadMap;
 
+    private readonly object m_RoadLock = new object();
+
     /// <summary>
     /// Lazily created on first access with no locking; the first call should happen on the main
     /// thread before InitSync starts its thread.
@@ -50,7 +52,10 @@ public partial class RoadInfoManager
         info.CalRoadLength();
         // Dictionary.Add throws on a duplicate ID, so each RoadID can be registered only once and
         // running the init twice would fail.
-        m_RoadMap.Add(info.m_ID, info);
+        lock (m_RoadLock)
+        {
+            m_RoadMap.Add(info.m_ID, info);
+        }
     }
 
     /// <summary>
@@ -59,17 +64,20 @@ public partial class RoadInfoManager
     /// </summary>
     public RoadInfo GetRoadInfo(RoadID id)
     {
-        if (!m_RoadMap.ContainsKey(id))
+        lock (m_RoadLock)
         {
-            return null;
+            if (!m_RoadMap.ContainsKey(id))
+            {
+                return null;
+            }
+            return m_RoadMap[id];
         }
-        return m_RoadMap[id];
     }
 
     /// <summary>
     /// Shared scratch list reused by both random pickers; it is only cleared after a successful
-    /// pick, so an empty result leaves nothing behind, but two callers at once (for example the
-    /// loader thread) would mix entries.
+    /// pick, so an empty result leaves nothing behind; callers using it hold m_RoadLock so their
+    /// entries do not mix.
     /// </summary>
     private List<RoadID> list = new List<RoadID>();
     /// <summary>
@@ -78,6 +86,8 @@ public partial class RoadInfoManager
     /// </summary>
     public RoadInfo GetRandomRoad(RoadType type, int roadNum, RoadShapeType shape, RoadHardLevel hard)
     {
+        lock (m_RoadLock)
+        {
         //从列表里筛选出要求的类型和难度的路段
         foreach (KeyValuePair<RoadID, RoadInfo> kv in m_RoadMap)
         {
@@ -117,6 +127,7 @@ public partial class RoadInfoManager
         list.Clear();
 
         return m_RoadMap[roadId];
+        }
     }
 
     /// <summary>
@@ -125,6 +136,8 @@ public partial class RoadInfoManager
     /// </summary>
     public RoadInfo GetRandomRoad4Plane(RoadType type, int roadNum, RoadHardLevel hard)
     {
+        lock (m_RoadLock)
+        {
         //从列表里筛选出要求的类型和难度的路段
         foreach (KeyValuePair<RoadID, RoadInfo> kv in m_RoadMap)
         {
@@ -151,6 +164,7 @@ public partial class RoadInfoManager
         list.Clear();
 
         return m_RoadMap[roadId];
+        }
     }
     
 	public void Init()
@@ -179,8 +193,7 @@ public partial class RoadInfoManager
     }
 	/// <summary>
 	/// Loads the remaining road sets on a new thread while the game keeps running. These roads show
-	/// up in m_RoadMap gradually, and the Dictionary writes are not synchronized with reads from
-	/// the pickers.
+	/// up in m_RoadMap gradually; the Dictionary writes and the pickers' reads share m_RoadLock.
 	/// </summary>
 	public void InitSync()
 	{
