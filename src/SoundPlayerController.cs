@@ -57,6 +57,11 @@ public class SoundPlayerController : MonoBehaviour
 				_state.audioSource.volume = AudioManager.m_pIns.m_SoundVolume;
 			}
 			
+			if (_state.isFading)
+			{
+				_state.isFading = false;
+				fadingCount--;
+			}
 			_state.audioSource.Stop();
 			_state.audioSource.clip = _audioClip;
 			_state.audioSource.Play();
