@@ -76,7 +76,10 @@ public class UIDialogShow : MonoBehaviour
         Str = _str;
         StrBak = _str;
 
-        ContentTxt = _label;
+        if (_label != null)
+        {
+            ContentTxt = _label;
+        }
 
         if (ContentTxt != null)
         {
