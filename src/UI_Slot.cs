@@ -125,7 +125,7 @@ public class UI_Slot : MonoBehaviour
 
         int intId = (int)id;
 
-        intId = Mathf.Clamp((int)id, 0, 5);
+        intId = Mathf.Clamp((Mathf.RoundToInt(id) + 5) % 6, 0, 5);
 
         return (SLOT_ITEM)intId;
     }

@@ -232,6 +232,7 @@ namespace UnityEngine
         public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
         public static float Floor(float f) { return (float)Math.Floor(f); }
         public static float Round(float f) { return (float)Math.Round(f, MidpointRounding.ToEven); }
+        public static int RoundToInt(float f) { return (int)Math.Round(f, MidpointRounding.ToEven); }
         public static float Sign(float f) { return f >= 0f ? 1f : -1f; }
         public static bool Approximately(float a, float b)
         {
