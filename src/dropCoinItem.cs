@@ -37,11 +37,13 @@ public class dropCoinItem : MonoBehaviour
 	public DropCoinState State = DropCoinState.Coin_Wait;
 
 	private Transform mTransPlayer;
+	private float mInitDropSpeed;
 
 	// Use this for initialization
 	void Awake ()
 	{
 		mTrans = transform;
+		mInitDropSpeed = DropSpeed;
 		mTransPlayer = GameObject.FindWithTag ("Player").transform;
 	}
 
@@ -51,6 +53,7 @@ public class dropCoinItem : MonoBehaviour
 		// enable.
 		mStartPos = mTrans.position;
 		State = DropCoinState.Coin_Wait;
+		DropSpeed = mInitDropSpeed;
 
 		mCurTrackCount = 0;
 		mCurRecordNode = null;
