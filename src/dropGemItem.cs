@@ -34,11 +34,13 @@ public class dropGemItem : MonoBehaviour
 	public DropGemState State = DropGemState.Gem_Wait;
 
 	private Transform mTransPlayer;
+	private float mInitDropSpeed;
 
 	// Use this for initialization
 	void Awake ()
 	{
 		mTrans = transform;
+		mInitDropSpeed = DropSpeed;
 		mTransPlayer = GameObject.FindWithTag ("Player").transform;
 	}
 
@@ -48,6 +50,7 @@ public class dropGemItem : MonoBehaviour
 		// position.
 		mStartPos = mTrans.position;
 		State = DropGemState.Gem_Wait;
+		DropSpeed = mInitDropSpeed;
 
 		mCurTrackCount = 0;
 		mCurRecordNode = null;
