@@ -79,6 +79,19 @@ public class OlderPartsTests
 		Assert.Equal(gem + 1, Run.Gem);
 		Assert.Equal(Run.Gold.ToString(), FinishPanelLogic.m_pIns.CoinNumText.text);
 		Assert.Equal(Run.Gem.ToString(), FinishPanelLogic.m_pIns.JewelNumText.text);
+
+		// the next hit throws the same pooled coin and gem again, at their first speeds, not at
+		// the speeds they had grown to while drawn in
+		Assert.True(coin.DropSpeed > 15f && jewel.DropSpeed > 30f);
+		RoadInfo road = PlainRoad();
+		road.ObstacleInfoLst.Add(new ObstacleInfo(ObstacleType.TUTENG, new Vector3(0, 0, 15)));
+		TrackIs(road, 0);
+		GameObject second = GameObject.FindGameObjectsWithTag(SceneBuilder.OBSTACLE_TAG).Single(o => o.activeInHierarchy);
+		TestScene.RunUntil(() => !second.activeSelf, 60);
+		Assert.Same(coin, Thrown<dropCoinItem>());
+		Assert.Same(jewel, Thrown<dropGemItem>());
+		Assert.Equal(15f, coin.DropSpeed);
+		Assert.Equal(30f, jewel.DropSpeed);
 	}
 
 	[Fact]
