@@ -427,5 +427,22 @@ public class ShopTests
 		Engine.Frames(30 * 4);
 		Assert.Equal(gold + 7500, Gold);
 		Assert.False(RankLogic.m_pIns.ForceSeeRank);
+
+		// a second rise in the session (past 马丽, rank 7): the icons are sized from their own
+		// scale again, not shrunk once more from the first popup's
+		Vector3 first = RankPanelLogic.m_pIns.AwardPic[0].transform.localScale;
+		TestScene.Tap("RankPanelLogic", "Invoke_Return");
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
+		TestScene.RunUntil(() => RoleControl.m_pIns.m_bDead, 3000);
+		TestScene.RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
+		RoleRunLogic.m_pIns.CurStatisticsInfo.Score = 110000;
+		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
+		TestScene.RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+		TestScene.Tap("FinishPanelLogic", "Invoke_RestartGame");
+		Engine.Frames(30 * 4);
+		Assert.Equal(7, RankLogic.m_pIns.BestRank);
+		int shown = RankPanelLogic.m_pIns.AwardPic.Count(p => p.gameObject.activeSelf);
+		Assert.Equal(first.x / 0.9f * 0.1f * (6 + shown), RankPanelLogic.m_pIns.AwardPic[0].transform.localScale.x, 4);
 	}
 }
