@@ -229,6 +229,23 @@ public class ServerTests
 	}
 
 	[Fact]
+	public void AtAnEventsFinishMinuteTheNextEventTakesOverWithOnlyItsOwnRates()
+	{
+		ServerData d = Data();
+		// a second before 10:00: three times the coins until 10:00, then twice the gems
+		d.Now = () => Monday10.AddSeconds(-1);
+		d.Weekly = Monday(540, 600, "COIN:3").TrimEnd(']') + "," + Monday(600, 690, "GEM:2").TrimStart('[');
+		GameServer s = Serve(d);
+		Player(s.BaseUrl);
+		Until(() => ActivityLogic.m_pIns.CoinRate == 3f);
+		Until(() => ActivityLogic.m_pIns.GemRate == 2f, 300);
+		Assert.Equal(1f, ActivityLogic.m_pIns.CoinRate);
+		Engine.Frame();
+		Assert.True(GameRunningData.m_pIns.m_bIsActivityAwared);
+		s.Stop();
+	}
+
+	[Fact]
 	public void AnEventLaterTodayCountsDownToItsStartACachedWeekIsUsedAndAFlashAwardComesFirst()
 	{
 		ServerData d = Data();
