@@ -119,13 +119,11 @@ public class UI_Slot : MonoBehaviour
         }
         float height = transform.localPosition.y - SlotData.MAX_HEIGHT;
 
-        // Example: y = -206 gives height -168, and -168 / -84 = 2. The result is clamped to 0
-        // through 5.
+        // Example: y = -206 gives height -168, and -168 / -84 = 2, one past item 1 that rests
+        // there; -38 gives 0, item 5. The result is clamped to 0 through 5.
         float id = height / (-SlotData.HEIGHT_ONE);
 
-        int intId = (int)id;
-
-        intId = Mathf.Clamp((Mathf.RoundToInt(id) + 5) % 6, 0, 5);
+        int intId = Mathf.Clamp((Mathf.RoundToInt(id) + 5) % 6, 0, 5);
 
         return (SLOT_ITEM)intId;
     }
