@@ -6,7 +6,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The older runner parts (issue 13): the coin and gem a hit throws (playerMgr, dropCoinItem,
+/// The older runner parts: the coin and gem a hit throws (playerMgr, dropCoinItem,
 /// dropGemItem, the "Coins"/"Gems" pools) and the pads (the speed pad AccelerateTouPao, slow-down
 /// pads, mud, bounce pads), played through the scene the host builds.
 /// </summary>

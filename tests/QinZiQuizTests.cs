@@ -6,7 +6,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Parent-and-child mode with its prize slot machine, and the quiz (issue 11), through the scene the host builds.
+/// Parent-and-child mode with its prize slot machine, and the quiz, through the scene the host builds.
 /// </summary>
 public class QinZiQuizTests
 {

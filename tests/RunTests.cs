@@ -6,12 +6,12 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The run (issue 5): hero select's start, the track from the catalogue, swipes, coins, death,
+/// The run: hero select's start, the track from the catalogue, swipes, coins, death,
 /// the results screen and restart, played through the scene the host builds.
 /// </summary>
 public class RunTests
 {
-	// A player who has turned the tutorial off (the tutorial's own run is issue 9), with extra save keys.
+	// A player who has turned the tutorial off (the tutorial's own run is in TutorialTests), with extra save keys.
 	static string Player(string _extra = "")
 	{
 		return TestScene.SavedPlayer("{\"TutorialState\":0" + _extra + "}");

@@ -7,7 +7,7 @@ using Xunit;
 using GameLogicNew.ItemLogic;
 
 /// <summary>
-/// The server's replies (issue 12): channel switches, server time, timed events, the redeem code
+/// The server's replies: channel switches, server time, timed events, the redeem code
 /// and sharing, against a stand-in server of the test's own on 127.0.0.1.
 /// </summary>
 public class ServerTests

@@ -7,12 +7,12 @@ using GameLogicNew.ItemLogic;
 using GameLogicNew.RoleLogicNew;
 
 /// <summary>
-/// Hero select, the pre-run shop, the power-up shop, the hero upgrade, unlock and the rank panel
-/// (issue 7), played through the scene the host builds.
+/// Hero select, the pre-run shop, the power-up shop, the hero upgrade, unlock and the rank panel,
+/// played through the scene the host builds.
 /// </summary>
 public class ShopTests
 {
-	// A player who has turned the tutorial off (the tutorial is issue 9).
+	// A player who has turned the tutorial off (the tutorial is in TutorialTests).
 	static string Player()
 	{
 		return TestScene.SavedPlayer("{\"TutorialState\":0}");
@@ -177,7 +177,7 @@ public class ShopTests
 		TestScene.Tap("UnLockCharacterWin", "Invoke_LockRoleByCurrency");
 		Assert.False(Locked(HeroType.Sugar));
 		Assert.Equal(5000, Gold);
-		// the window on an owned hero returns before reading a price (GAPS §4 null check)
+		// the window on an owned hero returns before reading a price
 		UnLockCharacterWin.m_pInstance.OnEnter(HeroType.Sugar);
 		Assert.Equal(5000, Gold);
 		Assert.False(UnLockCharacterWin.m_pInstance.Comfirm_Btn.activeSelf);
