@@ -115,7 +115,7 @@ public class dropCoinItem : MonoBehaviour
 					direction.Normalize();
 					// Waiting coins move at a fixed 30 units per second. DropSpeed is used only
 					// while sorbing.
-					mTrans.Translate(direction * 30 * Time.deltaTime, Space.World);
+					mTrans.Translate(direction * fStep, Space.World);
 				}
 			} else {
 				var player = playerMgr.m_pIns;
