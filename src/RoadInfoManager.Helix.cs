@@ -13,9 +13,9 @@ public partial class RoadInfoManager {
     {
         IList<Vector3> returnList= new List<Vector3>();
         RoadInfo road = new RoadInfo(RoadID.RoadID_Plane_01, RoadType.ROAD_LEFT, RoadHardLevel.ROAD_SIMPLE, RoadShapeType.ROAD_PLANE, 0);
-        float tmpStartAngle = _startAngle / 180f * Mathf.PI;
-        float tmpEndAngle = _endAngle / 180f * Mathf.PI;
-        float tmpDtAngle = _deltaAngle / 180f * Mathf.PI;
+        float tmpStartAngle = _startAngle * Mathf.Deg2Rad;
+        float tmpEndAngle = _endAngle * Mathf.Deg2Rad;
+        float tmpDtAngle = _deltaAngle * Mathf.Deg2Rad;
         float tmpdtz = (_deltaZ * 1f);
         float tmpAngle=tmpStartAngle;
         int indexcount = 0;
