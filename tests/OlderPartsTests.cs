@@ -41,19 +41,25 @@ public class OlderPartsTests
 		return road;
 	}
 
-	// Shielded (the in-run shop's shield, bought with gems) on a road with one obstacle 15 m ahead
-	// in the runner's lane; returns the obstacle.
-	static GameObject ShieldedTowardsAnObstacle()
+	// The track becomes a road with one obstacle 15 m ahead in the runner's lane; returns the obstacle.
+	static GameObject AnObstacleAhead()
 	{
-		StartRun();
 		RoadInfo road = PlainRoad();
 		road.ObstacleInfoLst.Add(new ObstacleInfo(ObstacleType.TUTENG, new Vector3(0, 0, 15)));
 		TrackIs(road, 0);
+		return GameObject.FindGameObjectsWithTag(SceneBuilder.OBSTACLE_TAG).Single(o => o.activeInHierarchy);
+	}
+
+	// Shielded (the in-run shop's shield, bought with gems) towards an obstacle; returns the obstacle.
+	static GameObject ShieldedTowardsAnObstacle()
+	{
+		StartRun();
+		GameObject obstacle = AnObstacleAhead();
 		GameRunningData.m_pIns.UpdateGem(10);
 		TestScene.Tap("MainPanelLogic", "Invoke_BuyIPShield");
 		TestScene.Tap("MainPanelLogic", "Invoke_UseIPShield");
 		Assert.True(RoleRunLogic.m_pIns.BeInShield);
-		return GameObject.FindGameObjectsWithTag(SceneBuilder.OBSTACLE_TAG).Single(o => o.activeInHierarchy);
+		return obstacle;
 	}
 
 	static T Thrown<T>() where T : Component
@@ -83,10 +89,7 @@ public class OlderPartsTests
 		// the next hit throws the same pooled coin and gem again, at their first speeds, not at
 		// the speeds they had grown to while drawn in
 		Assert.True(coin.DropSpeed > 15f && jewel.DropSpeed > 30f);
-		RoadInfo road = PlainRoad();
-		road.ObstacleInfoLst.Add(new ObstacleInfo(ObstacleType.TUTENG, new Vector3(0, 0, 15)));
-		TrackIs(road, 0);
-		GameObject second = GameObject.FindGameObjectsWithTag(SceneBuilder.OBSTACLE_TAG).Single(o => o.activeInHierarchy);
+		GameObject second = AnObstacleAhead();
 		TestScene.RunUntil(() => !second.activeSelf, 60);
 		Assert.Same(coin, Thrown<dropCoinItem>());
 		Assert.Same(jewel, Thrown<dropGemItem>());

@@ -388,19 +388,25 @@ public class ShopTests
 		Assert.Equal(PANEL_NAME.CHARACTER_PANEL, UILogic.m_pIns.CurPanelName);
 	}
 
+	// A run from hero select that ends with the given score, the revive turned down: the results.
+	static void RunScoring(int _score)
+	{
+		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
+		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
+		TestScene.RunUntil(() => RoleControl.m_pIns.m_bDead, 3000);
+		TestScene.RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
+		RoleRunLogic.m_pIns.CurStatisticsInfo.Score = _score;
+		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
+		TestScene.RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+	}
+
 	[Fact]
 	public void ARunPassingRivalsRaisesTheRankAndPaysEachPassedRivalsAwardOnce()
 	{
 		Player();
 		OpenHeroSelect();
-		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
-		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
-		TestScene.RunUntil(() => RoleControl.m_pIns.m_bDead, 3000);
-		TestScene.RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
 		// a far run: past 巨人, 巨难 and 巨兔 (ranks 10 to 8)
-		RoleRunLogic.m_pIns.CurStatisticsInfo.Score = 90000;
-		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
-		TestScene.RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+		RunScoring(90000);
 		Assert.True(RankLogic.m_pIns.ForceSeeRank);
 		int gold = Gold, gem = Gem;
 		int chips = Data.CollectionManager.PersistantCollectionMap[StudyItemType.XiaoMingChip].ItemCount;
@@ -432,13 +438,7 @@ public class ShopTests
 		// scale again, not shrunk once more from the first popup's
 		Vector3 first = RankPanelLogic.m_pIns.AwardPic[0].transform.localScale;
 		TestScene.Tap("RankPanelLogic", "Invoke_Return");
-		TestScene.Tap("CharacterPanelLogic", "Invoke_StartGame");
-		TestScene.Tap("ItemBeginPanelLogic", "Invoke_StartGame");
-		TestScene.RunUntil(() => RoleControl.m_pIns.m_bDead, 3000);
-		TestScene.RunUntil(() => MainPanelLogic.m_pIns.ResurrectTipObj.activeSelf, 60);
-		RoleRunLogic.m_pIns.CurStatisticsInfo.Score = 110000;
-		TestScene.Tap("MainPanelLogic", "Invoke_ResurrectNoReturn");
-		TestScene.RunUntil(() => FinishPanelLogic.m_pIns.CouldExitFinishPanel, 300);
+		RunScoring(110000);
 		TestScene.Tap("FinishPanelLogic", "Invoke_RestartGame");
 		Engine.Frames(30 * 4);
 		Assert.Equal(7, RankLogic.m_pIns.BestRank);
