@@ -14,8 +14,6 @@ public class BeginItemInShop : ItemInShopBase
 	
 	public virtual void Invoke_BuyBeginItem()
 	{
-		// Currency is spent before GetItem; if GetItem returns false at the item cap the spent
-		// currency is not given back here.
 		if(couldBuyIPItem(CurItemType))
 		{
 			if(ItemClassManager.m_pIns.GetItem(CurItemType) == false)

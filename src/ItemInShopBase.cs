@@ -56,6 +56,12 @@ public abstract class ItemInShopBase : MonoBehaviour
 	{
 		CurrencyTypeValuePair[] currencyNeed = ItemClassManager.m_pIns.GetCurrencyNeed4Purchase(_itemType, _itemNum);
 		
+		if(ItemClassManager.m_pIns.GetItemSurplusNumber(_itemType) + _itemNum > ItemRunning.MaxItemCount) //Item count Max
+		{
+			MyDebug.LogError("Item count has been Max!!");
+			return false;
+		}
+		
 		if(GameRunningData.m_pIns.CurrencyInfoMap.IsCurrencyEnough(currencyNeed) == false) //Currency Not Enough
 		{
 			return false;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 using GameLogicNew.ItemLogic;
@@ -401,19 +402,29 @@ public class ItemsTests
 	[Fact]
 	public void ItemCountsStopAt99()
 	{
-		StartRun();
+		StartRun(10000);
 		ItemClassManager items = ItemClassManager.m_pIns;
+		IDictionary<CURRENCY_TYPE, CurrencyTypeValuePair> money = GameRunningData.m_pIns.CurrencyInfoMap;
 		Assert.True(items.GetItem(ItemType.IBPlane, 95));
 		Assert.False(items.GetItem(ItemType.IBPlane, 10));
 		Assert.Equal(95, items.GetItemSurplusNumber(ItemType.IBPlane));
 		Assert.True(items.GetItem(ItemType.IBPlane, 4));
 		Assert.False(items.GetItem(ItemType.IBPlane));
 		Assert.Equal(99, items.GetItemSurplusNumber(ItemType.IBPlane));
+		// at 99 the shops sell no more and take nothing
+		int gold = money[CURRENCY_TYPE.GOLD].CurrencyValue;
+		TestScene.Tap("ItemBeginPanelLogic", "Invoke_BuyIBPlane");
+		Assert.Equal(gold, (int)money[CURRENCY_TYPE.GOLD].CurrencyValue);
+		Go();
 		// a forced grant is cut to 99
 		Assert.True(items.GetItem(ItemType.IPShield, 120, true));
 		Assert.Equal(99, items.GetItemSurplusNumber(ItemType.IPShield));
 		// kept in the save
 		Assert.Equal(99, PlayerPrefs.GetInt("IPShieldCount", 0));
+		GameRunningData.m_pIns.UpdateGem(10);
+		int gems = money[CURRENCY_TYPE.GEM].CurrencyValue;
+		TestScene.Tap("MainPanelLogic", "Invoke_BuyIPShield");
+		Assert.Equal(gems, (int)money[CURRENCY_TYPE.GEM].CurrencyValue);
 		// none left: using one does nothing
 		Assert.False(RoleRunLogic.m_pIns.UseItem(ItemType.IPDash));
 		Assert.Equal(0, items.GetItemSurplusNumber(ItemType.IPDash));
